@@ -2008,7 +2008,6 @@ namespace Rentavel
             CommandRes += CSQLindexes.CreateSQLTableIndex("NonClustered", "IX_TikEstimates_ADM_NU_ID", "TikEstimates", "(ADM_NU Asc,ID Asc)");
             CommandRes += CSQLindexes.CreateSQLTableIndex("NonClustered", "IX_TikEstimates_BEDSORE_RISK_ADM_NU_ID", "TikEstimates_BEDSORE_RISK", "(ADM_NU Asc,ID Asc)");
             CommandRes += CSQLindexes.CreateSQLTableIndex("NonClustered", "IX_TikEstimates_CENTRAL_CATHETER_FOLLOWUP_ADM_NU_ID", "TikEstimates_CENTRAL_CATHETER_FOLLOWUP", "(ADM_NU Asc,ID Asc)");
-            CommandRes += CSQLindexes.CreateSQLTableIndex("NonClustered", "IX_TikEstimates_DIABETIC_FOOT_ADM_NU_ID", "TikEstimates_DIABETIC_FOOT", "(ADM_NU Asc,ID Asc)");
             CommandRes += CSQLindexes.CreateSQLTableIndex("NonClustered", "IX_TikEstimates_DIABETICFOOT_ADM_NU_ID", "TikEstimates_DIABETICFOOT", "(ADM_NU Asc,ID Asc)");
             CommandRes += CSQLindexes.CreateSQLTableIndex("NonClustered", "IX_TikEstimates_EXCRETIONS_ADM_NU_ID", "TikEstimates_EXCRETIONS", "(ADM_NU Asc,ID Asc)");
             CommandRes += CSQLindexes.CreateSQLTableIndex("NonClustered", "IX_TikEstimates_FALL_RISK_ADM_NU_ID", "TikEstimates_FALL_RISK", "(ADM_NU Asc,ID Asc)");

@@ -273,6 +273,16 @@ namespace Rentavel
             return retVal;
         }
 
+        public bool FillRepoTemplate1(string MyTemplateFile, string MyDestFile, int TemplateIndex, string MyID, string MyAdmNu, string DateReciept, string MyTitle, string ProbName)
+        {
+            throw new NotImplementedException();
+        }
+
+        public bool FillSocialTemplate1(string MyTemplateFile, string MyDestFile, string Tewl, string MyID, string MyAdmNu, string DateReciept, string MyTitle, string Tewl2, string DepName, string BedNum)
+        {
+            throw new NotImplementedException();
+        }
+
         public void SetWordTextBoxValue(Microsoft.Office.Interop.Word.Document oDoc, string TextBoxTitle, string newContent)
         {
             foreach (ContentControl TB in oDoc.ContentControls)

@@ -16,7 +16,6 @@ using SlimSettings;
 using SlimIOFiles;
 using SlimControls;
 using SlimOffice;
-using SlimInterface;
 
 
 namespace Rentavel

@@ -10,8 +10,6 @@ using SlimDbFunc;
 using SlimGrid;
 using SlimIOFiles;
 using SlimOffice;
-using SlimPrinting;
-using SlimSqlServerConnect;
 using SlimStrings;
 using SlimWinForms;
 
@@ -395,7 +393,7 @@ namespace Rentavel
 
         void LoadTikEstimates()
         {
-            uC_TikEstimates1.initControl(ID, this.PatientName, this.ADM_NU, this.TikLabel,this.TikLocked, EnableNursing);
+            uC_TikEstimates1.initControl(ID, PatientName, ADM_NU, this.TikLabel,this.TikLocked, EnableNursing);
             this.tabControlSeodi.TabPages.Remove(this.tabPageEstimatesList);
             this.tabControlSeodi.Dock = DockStyle.Fill;
         }

@@ -13,17 +13,7 @@ namespace Rentavel
 
     public partial class FormTikRefoe : Form
     {
-        public static string ID;
-        public static string ADM_NU;
 
-        /// <summary>
-        /// SqlQuote doubles single quotes so the value can sit inside a quoted SQL literal. A null
-        /// value becomes an empty literal.
-        /// </summary>
-        static string SqlQuote(string Value)
-        {
-            return Value == null ? "" : Value.Replace("'", "''");
-        }
 
         void ChangeDataGridMedicineDesign(DataGridView DV)
         {

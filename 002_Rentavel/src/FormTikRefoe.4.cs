@@ -18,8 +18,6 @@ namespace Rentavel
         /// Static, so every open instance of this form shares one patient ID and admission number;
         /// setting them for one file changes them for all. Every query here reads these two fields.
         /// </summary>
-        public static string ID;
-        public static string ADM_NU;
 
         #endregion
 

@@ -1,17 +1,12 @@
 namespace Rentavel
 {
     using CrystalDecisions.Windows.Forms;
-    using SlimDal;
-    using SlimDal.Modules.GRD;
     using SlimDbFunc;
     using SlimGrid;
-    using SlimInterface;
     using SlimIOFiles;
     using SlimMath;
     using SlimOffice;
-    using SlimOffice.Class;
     using SlimScanning;
-    using SlimSectorFind;
     using SlimStrings;
     using System;
 	using System.Data;
@@ -100,7 +95,7 @@ namespace Rentavel
             Cursor.Current = Cursors.WaitCursor;            
             int irow = dataGridViewTikimForSameID.CurrentRow.Index;
             string adm_nu = dataGridViewTikimForSameID.Rows[irow].Cells["ADM_NU"].Value.ToString();
-            FormTikRefoe f = new FormTikRefoe(ID, adm_nu, this.PatientName, "");
+            FormTikRefoe f = new FormTikRefoe(ID, adm_nu, PatientName, "");
             f.ShowInTaskbar = false;            
             f.ShowDialog();
         }

@@ -7,7 +7,6 @@ using SlimControls;
 using SlimStrings;
 using SlimDbFunc;
 using SlimWinForms;
-using SlimPrinting;
 using SlimMath;
 using System.Drawing.Printing;
 using System.Data.SqlClient;
@@ -16,16 +15,12 @@ using SlimInternet;
 using SlimIOFiles;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
-using SlimInterface;
 using Microsoft.VisualBasic.PowerPacks;
 
 namespace Rentavel
 {
     public partial class FormTikRefoe : Form
     {
-        public static string ID;
-        public static string ADM_NU;
-        public static string PatientName;
 
 
         private void dataGridViewNutriotions_SelectionChanged(object sender, EventArgs e)

@@ -15,7 +15,6 @@ using SlimWinForms;
 using System.Linq;
 using Rentavel.UserControls;
 using SlimInternet;
-using SlimInterface=SlimInterface.SubCustomControls;
 
 namespace Rentavel
 {
@@ -32,9 +31,6 @@ namespace Rentavel
         SqlDataAdapter DA_REPORT_SIKOM;
        
         //vaiables
-        public static String ID;
-        public static String ADM_NU;
-        public static String PatientName;
         String TikLabel = "";
         SByte TikStatus = -1;
         String TikFolder = "";
@@ -68,7 +64,7 @@ namespace Rentavel
         bool EnableTzona = false;
         bool EnableDocInstructApprove = false;
 
-        UC_TikEstimatesList uc_TikEstimatesList = new UC_TikEstimatesList();
+        UC_TikEstimates uc_TikEstimatesList = new UC_TikEstimates();
         UC_Nutrition ucNutrition = new UC_Nutrition();
         UC_SurgeryReport UC_SurgeryReport1 = new UC_SurgeryReport();
         UC_LogActions UC_BdikotLogActions = new UC_LogActions();

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using SlimGrid;
-using SlimInterface;
 using SlimDbFunc;        // ClassDB
 using SlimStrings;
 using SlimMath;

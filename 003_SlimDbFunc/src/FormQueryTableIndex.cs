@@ -497,7 +497,7 @@ namespace SlimDbFunc
             {
                 File.Delete(ExcelFileName);
             }
-            SlimExcel.ExportDgToExcel(dataGridView1, ExcelFileName, true);
+            SlimExcel.ExportDgToExcel(dataGridView1, false, ExcelFileName, true);
             // This loop spins on the UI thread until the export file appears. If the export never
             // writes the file, the form stops responding.
             while (!File.Exists(ExcelFileName))

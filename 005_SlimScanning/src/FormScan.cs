@@ -180,6 +180,11 @@ namespace SlimScanning
             comboBoxType.SelectedIndex = 0;
         }
 
+        public FormScan(string _DestFolder, string fileType, string scanFolder) : this(_DestFolder)
+        {
+            comboBoxType.SelectedItem = fileType;
+        }
+
         private void button2_Click(object sender, EventArgs e) //ביטול
         {
             Close();

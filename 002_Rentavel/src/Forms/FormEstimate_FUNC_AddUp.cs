@@ -5,18 +5,14 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using SlimDbFunc;
 using SlimGrid;
-using SlimInterface;
 using SlimInternet;
 using SlimIOFiles;
-using SlimIniFiles;
 using SlimOffice;
 using SlimMath;
-using SlimPrinting;
 using SlimStrings;
 using SlimControls;
 using SlimScanning;
 using SlimWinForms;
-using SlimSqlServerConnect;
 
 namespace Rentavel.Forms
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Rentavel.Forms;
-using SlimSqlServerConnect;
 using System.Data.SqlClient;
 using SlimSettings;
 using System.Data;
@@ -10,7 +9,6 @@ using System.Security.Permissions;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using SlimIOFiles;
-using SlimIniFiles;
 using SlimWinForms;
 using SlimControls;
 using SlimDbFunc;

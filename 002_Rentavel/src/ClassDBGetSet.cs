@@ -1,0 +1,366 @@
+using System;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+
+namespace Rentavel
+{
+    /// <summary>
+    /// Reads and writes the application's own tables: the estimate table names, the estimate
+    /// header rows, the action log, the login rows and the medicine checks. Each method opens its
+    /// own connection from the connection string given to the constructor and closes it again.
+    /// </summary>
+    public class ClassDBGetSet
+    {
+        private string ConnStr = "";
+        private SqlConnection CN;
+        private SlimDbFunc.ClassDB CDB = new SlimDbFunc.ClassDB();
+
+        public ClassDBGetSet(string _ConnStr)
+        {
+            ConnStr = _ConnStr;
+            CN = new SqlConnection(ConnStr);
+        }
+
+        #region ExecuteCommand - start
+        /// <summary>
+        /// Runs one parameterised statement on a connection of its own.
+        /// </summary>
+        private void ExecuteCommand(SqlCommand cmd)
+        {
+            using (SqlConnection cn = new SqlConnection(ConnStr))
+            {
+                cmd.Connection = cn;
+                cn.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+        #endregion ExecuteCommand - end
+
+        #region AddLogAction - start
+        /// <summary>
+        /// Records that a user opened or saved something of a file: one LogActions row stamped with
+        /// the server time. reportType is the report section (0 when none), bNum the lab test
+        /// number (0 when none).
+        /// </summary>
+        public void AddLogAction(int userNum, string id, string admNu, string tableName, int reportType, int bNum, string rem)
+        {
+            SqlCommand cmd = new SqlCommand("INSERT INTO LogActions (UserNum, ActDateTime, ID, ADM_NU, TABLE_NAME, REPORT_TYPE, B_NUM, Rem) " +
+                                            "VALUES (@UserNum, GETDATE(), @ID, @ADM_NU, @TABLE_NAME, @REPORT_TYPE, @B_NUM, @Rem)");
+            cmd.Parameters.AddWithValue("@UserNum", userNum);
+            cmd.Parameters.AddWithValue("@ID", id ?? "");
+            cmd.Parameters.AddWithValue("@ADM_NU", admNu ?? "");
+            cmd.Parameters.AddWithValue("@TABLE_NAME", tableName ?? "");
+            cmd.Parameters.AddWithValue("@REPORT_TYPE", reportType);
+            cmd.Parameters.AddWithValue("@B_NUM", bNum);
+            cmd.Parameters.AddWithValue("@Rem", rem ?? "");
+            ExecuteCommand(cmd);
+        }
+        #endregion AddLogAction - end
+
+        #region AddUpTikEstimateLine - start
+        /// <summary>
+        /// Writes the header row of an estimate in TikEstimates. "Add" inserts it under the next
+        /// EstimateNum; "Up" updates the row of estimateNum. Returns the EstimateNum, which keys the
+        /// estimate's own lines.
+        /// </summary>
+        public int AddUpTikEstimateLine(string connStr, string action, string id, string admNu,
+                                        DateTime createDateTime, int createUser, int estimateNum, byte sogEstimate,
+                                        short codePainLocation, short codePainNature, byte painValue, float regularity,
+                                        short codePainRegularity, short codePainEfect,
+                                        string treatment, string interventionProgramList, string rem)
+        {
+            string sql;
+            if (action == "Add")
+            {
+                estimateNum = CDB.GetLastValuePlusOne(connStr, "TikEstimates", "EstimateNum", "");
+                sql = "INSERT INTO TikEstimates (ID, ADM_NU, EstimateNum, CreateDateTime, CreateUser, SogEstimate, Code_PainLocation, " +
+                      "Code_PainNature, PainValue, Regularity, Code_PainRegularity, Code_PainEfect, Treatment, InterventionProgramList, Rem) " +
+                      "VALUES (@ID, @ADM_NU, @EstimateNum, @CreateDateTime, @CreateUser, @SogEstimate, @Code_PainLocation, " +
+                      "@Code_PainNature, @PainValue, @Regularity, @Code_PainRegularity, @Code_PainEfect, @Treatment, @InterventionProgramList, @Rem)";
+            }
+            else
+            {
+                sql = "UPDATE TikEstimates SET ID=@ID, ADM_NU=@ADM_NU, CreateDateTime=@CreateDateTime, CreateUser=@CreateUser, " +
+                      "SogEstimate=@SogEstimate, Code_PainLocation=@Code_PainLocation, Code_PainNature=@Code_PainNature, " +
+                      "PainValue=@PainValue, Regularity=@Regularity, Code_PainRegularity=@Code_PainRegularity, " +
+                      "Code_PainEfect=@Code_PainEfect, Treatment=@Treatment, InterventionProgramList=@InterventionProgramList, Rem=@Rem " +
+                      "WHERE EstimateNum=@EstimateNum";
+            }
+            SqlCommand cmd = new SqlCommand(sql);
+            cmd.Parameters.AddWithValue("@ID", id ?? "");
+            cmd.Parameters.AddWithValue("@ADM_NU", admNu ?? "");
+            cmd.Parameters.AddWithValue("@EstimateNum", estimateNum);
+            cmd.Parameters.AddWithValue("@CreateDateTime", createDateTime);
+            cmd.Parameters.AddWithValue("@CreateUser", createUser);
+            cmd.Parameters.AddWithValue("@SogEstimate", sogEstimate);
+            cmd.Parameters.AddWithValue("@Code_PainLocation", codePainLocation);
+            cmd.Parameters.AddWithValue("@Code_PainNature", codePainNature);
+            cmd.Parameters.AddWithValue("@PainValue", painValue);
+            cmd.Parameters.AddWithValue("@Regularity", (double)regularity);
+            cmd.Parameters.AddWithValue("@Code_PainRegularity", codePainRegularity);
+            cmd.Parameters.AddWithValue("@Code_PainEfect", codePainEfect);
+            cmd.Parameters.AddWithValue("@Treatment", treatment ?? "");
+            cmd.Parameters.AddWithValue("@InterventionProgramList", interventionProgramList ?? "");
+            cmd.Parameters.AddWithValue("@Rem", rem ?? "");
+            ExecuteCommand(cmd);
+            return estimateNum;
+        }
+        #endregion AddUpTikEstimateLine - end
+
+        #region CalcBMI - start
+        /// <summary>
+        /// Body mass index from the weight in kg and the height in cm: kg / m², 2 decimals. 0 when
+        /// either value is missing.
+        /// </summary>
+        public double CalcBMI(double weight, double height)
+        {
+            if (weight <= 0 || height <= 0) return 0;
+            double m = height / 100;
+            return Math.Round(weight / (m * m), 2);
+        }
+        #endregion CalcBMI - end
+
+        #region CalcBSA - start
+        /// <summary>
+        /// Body surface area (Mosteller) from the weight in kg and the height in cm: the square root
+        /// of cm × kg / 3600, 3 decimals. 0 when either value is missing.
+        /// </summary>
+        public double CalcBSA(double weight, double height)
+        {
+            if (weight <= 0 || height <= 0) return 0;
+            return Math.Round(Math.Sqrt(height * weight / 3600), 3);
+        }
+        #endregion CalcBSA - end
+
+        #region ChangePainValueNameDesignByVal - start
+        /// <summary>
+        /// Colours the grade-name label by the severity of the score for the estimate type. Belongs
+        /// to a later issue.
+        /// </summary>
+        public void ChangePainValueNameDesignByVal(byte sogEstimate, byte score, Label nameLabel)
+        {
+            throw new NotImplementedException();
+        }
+        #endregion ChangePainValueNameDesignByVal - end
+
+        #region ChangeSubMEsurementsStyle - start
+        /// <summary>
+        /// Styles the sub-measurement rows of a measurement grid. Belongs to a later issue.
+        /// </summary>
+        public void ChangeSubMEsurementsStyle(DataGridView grid)
+        {
+            throw new NotImplementedException();
+        }
+        #endregion ChangeSubMEsurementsStyle - end
+
+        #region CheckCurrHourWithBackwardsLimit - start
+        /// <summary>
+        /// The same rule as ClassGetFromDb.CheckIfMedicineGivePassesTimeLimit, backwards only: a
+        /// time that lies hoursBack hours or more before the server time is refused with a message.
+        /// </summary>
+        public bool CheckCurrHourWithBackwardsLimit(DateTime serverNow, DateTime chosen, double hoursBack)
+        {
+            bool retVal = true;
+            TimeSpan MyTimeSpan = chosen - serverNow;
+            if (MyTimeSpan.TotalHours <= -hoursBack)
+            {
+                MessageBox.Show("לא ניתן להזין לשעה אחורה יותר מ " + hoursBack + " שעות ! ", "הגבלת זמן", MessageBoxButtons.OK, MessageBoxIcon.Stop, MessageBoxDefaultButton.Button2, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
+                retVal = false;
+            }
+            return retVal;
+        }
+        #endregion CheckCurrHourWithBackwardsLimit - end
+
+        #region CheckPrescriptionMedicinesHasDosage - start
+        /// <summary>
+        /// False when a medicine line of the prescription has no dosage (empty or 0).
+        /// </summary>
+        public bool CheckPrescriptionMedicinesHasDosage(string id, string admNu, int prescriptionNum)
+        {
+            SqlCommand cmd = new SqlCommand("SELECT COUNT(*) FROM PrescriptionsMedicinesLines WHERE ID=@ID AND ADM_NU=@ADM_NU " +
+                                            "AND PrescriptionNum=@PrescriptionNum AND (Dosage IS NULL OR Dosage=0)");
+            cmd.Parameters.AddWithValue("@ID", id ?? "");
+            cmd.Parameters.AddWithValue("@ADM_NU", admNu ?? "");
+            cmd.Parameters.AddWithValue("@PrescriptionNum", prescriptionNum);
+            using (SqlConnection cn = new SqlConnection(ConnStr))
+            {
+                cmd.Connection = cn;
+                cn.Open();
+                return Convert.ToInt32(cmd.ExecuteScalar()) == 0;
+            }
+        }
+        #endregion CheckPrescriptionMedicinesHasDosage - end
+
+        #region Estimate tables - start
+        /// <summary>
+        /// The name part of the tables of the estimate types that are scored like FLACC (a kinds
+        /// table, an options table and the file's lines), "" for any other type. The types are
+        /// those of UC_TikEstimates.
+        /// </summary>
+        private string GetFlaccName(byte sogEstimate)
+        {
+            switch (sogEstimate)
+            {
+                case 3: return "FLACC";
+                case 4: return "MUST";
+                case 5: return "NORTON";
+                case 6: return "BEDSORE_RISK";
+                case 7: return "FALL_RISK";
+                case 9: return "DIABETICFOOT";
+                case 12: return "SYSTEMIC";
+                case 13: return "FUNCTIONING";
+                case 14: return "WOUND";
+                case 15: return "EXCRETIONS";
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// The name part of the tables of the tree estimates: 1 ADL, 8 wound in each treatment, 10
+        /// wounds follow-up, 11 central catheter follow-up. "" for any other type.
+        /// </summary>
+        private string GetFunctionalName(byte sogEstimate)
+        {
+            switch (sogEstimate)
+            {
+                case 1: return "FUNCTIONAL";
+                case 8: return "WOUNDS";
+                case 10: return "WOUNDS_FOLLOWUP";
+                case 11: return "CENTRAL_CATHETER_FOLLOWUP";
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// The file's lines table of a FLACC-shaped estimate, e.g. 3 gives TikEstimates_FLACC.
+        /// </summary>
+        public string GetEstimateFlaccTable(byte sogEstimate)
+        {
+            string name = GetFlaccName(sogEstimate);
+            return name == "" ? "" : "TikEstimates_" + name;
+        }
+
+        /// <summary>
+        /// The kinds (categories) table of a FLACC-shaped estimate, e.g. 3 gives
+        /// SOG_Estimates_FLACC_Kinds.
+        /// </summary>
+        public string GetSogFlaccKindTable(byte sogEstimate)
+        {
+            string name = GetFlaccName(sogEstimate);
+            return name == "" ? "" : "SOG_Estimates_" + name + "_Kinds";
+        }
+
+        /// <summary>
+        /// The options table of a FLACC-shaped estimate, e.g. 3 gives SOG_Estimates_FLACC.
+        /// </summary>
+        public string GetSogFlaccTable(byte sogEstimate)
+        {
+            string name = GetFlaccName(sogEstimate);
+            return name == "" ? "" : "SOG_Estimates_" + name;
+        }
+
+        /// <summary>
+        /// The tree-definition table of a tree estimate, e.g. 1 gives SOG_Estimates_FUNCTIONAL.
+        /// </summary>
+        public string GetSog_Estimate_Table(byte sogEstimate)
+        {
+            string name = GetFunctionalName(sogEstimate);
+            return name == "" ? "" : "SOG_Estimates_" + name;
+        }
+
+        /// <summary>
+        /// The file's table of any estimate type: TikEstimates_VAS for 2, the tree table for 1, 8,
+        /// 10 and 11, and the lines table for the FLACC-shaped types.
+        /// </summary>
+        public string GetTikEstimateTable(byte sogEstimate)
+        {
+            if (sogEstimate == 2) return "TikEstimates_VAS";
+            string name = GetFunctionalName(sogEstimate);
+            if (name != "") return "TikEstimates_" + name;
+            return GetEstimateFlaccTable(sogEstimate);
+        }
+        #endregion Estimate tables - end
+
+        #region GetEstimate_Functional_ToTreeView - start
+        /// <summary>
+        /// Marks the saved sections of a tree estimate in the tree. Belongs to a later issue.
+        /// </summary>
+        public void GetEstimate_Functional_ToTreeView(TreeView tree, string connStr, string tikTable, string id, string admNu, int estimateNum)
+        {
+            throw new NotImplementedException();
+        }
+        #endregion GetEstimate_Functional_ToTreeView - end
+
+        #region GetLastAndNewADM_NUM - start
+        /// <summary>
+        /// Proposes the next admission number. Belongs to a later issue.
+        /// </summary>
+        public string GetLastAndNewADM_NUM()
+        {
+            throw new NotImplementedException();
+        }
+        #endregion GetLastAndNewADM_NUM - end
+
+        #region GetMedicinesToApprove - start
+        /// <summary>
+        /// How many medicines wait for approval: the same filter as the "to approve" window of
+        /// FormMainMDI (Status 1, StepNum 1).
+        /// </summary>
+        public int GetMedicinesToApprove()
+        {
+            return CDB.GetCountRecsByCondition(CN, "Medicines", "(Status =1) AND (StepNum =1)");
+        }
+        #endregion GetMedicinesToApprove - end
+
+        #region GetPainValueBySogEstimate - start
+        /// <summary>
+        /// The grade name of a score for the estimate type. Belongs to a later issue.
+        /// </summary>
+        public string GetPainValueBySogEstimate(byte sogEstimate, string score, GroupBox options, int optionsCount)
+        {
+            throw new NotImplementedException();
+        }
+        #endregion GetPainValueBySogEstimate - end
+
+        #region GetPainValueInfoWithYesNoOptions - start
+        /// <summary>
+        /// The score text of a fall-risk estimate from its yes/no items. Belongs to a later issue.
+        /// </summary>
+        public string GetPainValueInfoWithYesNoOptions(string tikTable, byte sogEstimate, string id, string admNu, int estimateNum)
+        {
+            throw new NotImplementedException();
+        }
+        #endregion GetPainValueInfoWithYesNoOptions - end
+
+        #region SaveUserLogInOut - start
+        /// <summary>
+        /// Records a login or logout of the user on this computer in UsersLoged. Belongs to the
+        /// start issue.
+        /// </summary>
+        public void SaveUserLogInOut(int userNum, bool loggedIn, string computerName)
+        {
+            throw new NotImplementedException();
+        }
+        #endregion SaveUserLogInOut - end
+
+        #region StartPrescriptionPrepare - start
+        /// <summary>
+        /// Starts preparing a prescription. Belongs to a later issue.
+        /// </summary>
+        public void StartPrescriptionPrepare(string id, string admNu, int prescriptionNum, DateTime now)
+        {
+            throw new NotImplementedException();
+        }
+        #endregion StartPrescriptionPrepare - end
+
+        #region UpdateMedicinesForGiviningExpiration - start
+        /// <summary>
+        /// Stops the medicines whose giving period has ended. Belongs to the start issue.
+        /// </summary>
+        public void UpdateMedicinesForGiviningExpiration(int userNum)
+        {
+            throw new NotImplementedException();
+        }
+        #endregion UpdateMedicinesForGiviningExpiration - end
+    }
+}

@@ -1,0 +1,13 @@
+namespace SlimScanning
+{
+    /// <summary>
+    /// FormScan opened on a patient's folder with the file type set by the caller.
+    /// </summary>
+    public class FormScanFile : FormScan
+    {
+        public FormScanFile(string _DestFolder, string fileType, string scanFolder)
+            : base(_DestFolder, fileType, scanFolder)
+        {
+        }
+    }
+}
