@@ -113,7 +113,7 @@ namespace Rentavel
             FormMedicineInProtocolAddUp formMedicineProtocolAddUp2 = new FormMedicineInProtocolAddUp("Up", ProtocolNum, -1);
             // The LEFT joins keep a protocol line even when its unit, medicine or protocol row is
             // missing.
-            string SQL1 = "elect dbo.SOG_MidicinesInProtocols.RecNum, dbo.SOG_MedicinesProtocols.ProtocolName, \r\n" +
+            string SQL1 = "select dbo.SOG_MidicinesInProtocols.RecNum, dbo.SOG_MedicinesProtocols.ProtocolName, \r\n" +
                       "                      dbo.SOG_MidicinesInProtocols.MedicineNum, dbo.SOG_Medicines.MedicineName, dbo.SOG_Medicines.SolutionName, dbo.SOG_Medicines.SolutionVolume, \r\n" +
                       "                      dbo.SOG_MidicinesInProtocols.Dosage, dbo.SOG_MedicineUnit.Name, dbo.SOG_MidicinesInProtocols.Duration, \r\n" +
                       "                      dbo.SOG_MidicinesInProtocols.Frequency, dbo.SOG_MidicinesInProtocols.Remarks\r\n" +
