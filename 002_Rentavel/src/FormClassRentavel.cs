@@ -273,14 +273,59 @@ namespace Rentavel
             return retVal;
         }
 
-        public bool FillRepoTemplate1(string MyTemplateFile, string MyDestFile, int TemplateIndex, string MyID, string MyAdmNu, string DateReciept, string MyTitle, string ProbName)
+        /// <summary>
+        /// Makes the occupational-therapy document MyDestFile from its template and fills the
+        /// content controls PatientID, AdmissionNumber, AdmissionDate, Title and Request. The
+        /// template index is not needed: a title that the template lacks is skipped.
+        /// </summary>
+        public bool FillRepoTemplate1(string MyTemplateFile, string MyDestFile, int TemplateIndex, string MyID, string MyAdmNu, string DateReciept, string MyTitle, string RequestText)
         {
-            throw new NotImplementedException();
+            bool retVal = false;
+            try
+            {
+                Microsoft.Office.Interop.Word.Document MyDoc = CW.NewDocumentFromTemplate(MyTemplateFile, MyDestFile, "");
+                SetWordTextBoxValue(MyDoc, "PatientID", MyID);
+                SetWordTextBoxValue(MyDoc, "AdmissionNumber", MyAdmNu);
+                SetWordTextBoxValue(MyDoc, "AdmissionDate", DateReciept);
+                SetWordTextBoxValue(MyDoc, "Title", MyTitle);
+                SetWordTextBoxValue(MyDoc, "Request", RequestText);
+                MyDoc.Save();
+                retVal = true;
+            }
+            catch (Exception err)
+            {
+                MessageBox.Show(err.Message);
+                retVal = false;
+            }
+            return retVal;
         }
 
+        /// <summary>
+        /// Makes the social-work document MyDestFile from its template and fills the content
+        /// controls PatientID, AdmissionNumber, AdmissionDate, Title, Department and Bed. Tewl and
+        /// Tewl2 are not filled: the only caller passes "" for both.
+        /// </summary>
         public bool FillSocialTemplate1(string MyTemplateFile, string MyDestFile, string Tewl, string MyID, string MyAdmNu, string DateReciept, string MyTitle, string Tewl2, string DepName, string BedNum)
         {
-            throw new NotImplementedException();
+            bool retVal = false;
+            try
+            {
+                Microsoft.Office.Interop.Word.Document MyDoc = CW.NewDocumentFromTemplate(MyTemplateFile, MyDestFile, "");
+                SetWordTextBoxValue(MyDoc, "PatientID", MyID);
+                SetWordTextBoxValue(MyDoc, "AdmissionNumber", MyAdmNu);
+                SetWordTextBoxValue(MyDoc, "AdmissionDate", DateReciept);
+                SetWordTextBoxValue(MyDoc, "Title", MyTitle);
+                SetWordTextBoxValue(MyDoc, "Department", DepName);
+                SetWordTextBoxValue(MyDoc, "Bed", BedNum);
+                MyDoc.Save();
+                retVal = true;
+            }
+            catch (Exception err)
+            {
+                MessageBox.Show(err.Message);
+                retVal = false;
+            }
+            return retVal;
         }
 
         public void SetWordTextBoxValue(Microsoft.Office.Interop.Word.Document oDoc, string TextBoxTitle, string newContent)

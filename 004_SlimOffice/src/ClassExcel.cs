@@ -177,7 +177,7 @@ namespace SlimOffice
             releaseObject(oExcel);
 
             // exceptions causes because of more than one instances
-            Marshal.ReleaseComObject(oExcel);
+            if (Marshal.IsComObject(oExcel)) Marshal.ReleaseComObject(oExcel);
 
             // Only a file at the target path ends this loop. If SaveAs wrote nothing there and did
             // not throw, the UI thread spins forever with no timeout.
@@ -215,7 +215,7 @@ namespace SlimOffice
         {
             try
             {
-                Marshal.ReleaseComObject(obj);
+                if (Marshal.IsComObject(obj)) Marshal.ReleaseComObject(obj);
                 // Setting obj to null only clears the local copy, not the caller's variable. The
                 // forced collection afterwards is what finalises the remaining runtime callable
                 // wrappers.
@@ -350,7 +350,7 @@ namespace SlimOffice
             // is released here, so the sheet and range wrappers stay alive until collection.
             oWB.Close(null, null, null); //not save
             oApp.Quit();
-            Marshal.ReleaseComObject(oApp);
+            if (Marshal.IsComObject(oApp)) Marshal.ReleaseComObject(oApp);
 
             return AllExcelData;
         }
@@ -448,7 +448,7 @@ namespace SlimOffice
             }
             oWB.Close(null, null, null); //not save
             oApp.Quit();
-            Marshal.ReleaseComObject(oApp);
+            if (Marshal.IsComObject(oApp)) Marshal.ReleaseComObject(oApp);
 
             return Res;
         }

@@ -23,11 +23,15 @@ namespace SlimIOFiles
 
         #region OpenFile - start
         /// <summary>
-        /// Opens the file with the system's default program.
+        /// Opens the file with the system's default program. On Linux that is xdg-open, started
+        /// directly: Mono's shell execute does not hand a document to it.
         /// </summary>
         public void OpenFile(string path)
         {
-            Process.Start(LocalPath(path));
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start(new ProcessStartInfo("xdg-open", "\"" + LocalPath(path) + "\"") { UseShellExecute = false });
+            else
+                Process.Start(LocalPath(path));
         }
         #endregion OpenFile - end
 
