@@ -293,11 +293,26 @@ namespace Rentavel
 
         #region GetLastAndNewADM_NUM - start
         /// <summary>
-        /// Proposes the next admission number. Belongs to a later issue.
+        /// Proposes the next admission number: the highest numeric ADM_NU in RECEPTIONS plus one
+        /// ("1" for the first admission). ADM_NU is text, so the numbers are compared in code.
         /// </summary>
         public string GetLastAndNewADM_NUM()
         {
-            throw new NotImplementedException();
+            long last = 0;
+            using (SqlConnection cn = new SqlConnection(ConnStr))
+            using (SqlCommand cmd = new SqlCommand("SELECT ADM_NU FROM RECEPTIONS", cn))
+            {
+                cn.Open();
+                using (SqlDataReader dr = cmd.ExecuteReader())
+                {
+                    while (dr.Read())
+                    {
+                        long n;
+                        if (long.TryParse(dr[0].ToString(), out n) && n > last) last = n;
+                    }
+                }
+            }
+            return (last + 1).ToString();
         }
         #endregion GetLastAndNewADM_NUM - end
 
@@ -334,12 +349,22 @@ namespace Rentavel
 
         #region SaveUserLogInOut - start
         /// <summary>
-        /// Records a login or logout of the user on this computer in UsersLoged. Belongs to the
-        /// start issue.
+        /// Records a login or logout of the user on this computer in UsersLoged, which keeps the
+        /// history: the user's open rows on this computer are closed, and a new row with the state
+        /// and the server time is added. FormMainMDI stays open only while the user's last login row
+        /// on this computer is open (IsLoged true).
         /// </summary>
         public void SaveUserLogInOut(int userNum, bool loggedIn, string computerName)
         {
-            throw new NotImplementedException();
+            SqlCommand cmd = new SqlCommand("UPDATE UsersLoged SET IsLoged=0 WHERE UserNum=@UserNum AND CoputerName=@CoputerName AND IsLoged=1");
+            cmd.Parameters.AddWithValue("@UserNum", userNum);
+            cmd.Parameters.AddWithValue("@CoputerName", computerName);
+            ExecuteCommand(cmd);
+            cmd = new SqlCommand("INSERT INTO UsersLoged (UserNum, IsLoged, DateLoged, CoputerName) VALUES (@UserNum, @IsLoged, GETDATE(), @CoputerName)");
+            cmd.Parameters.AddWithValue("@UserNum", userNum);
+            cmd.Parameters.AddWithValue("@IsLoged", loggedIn);
+            cmd.Parameters.AddWithValue("@CoputerName", computerName);
+            ExecuteCommand(cmd);
         }
         #endregion SaveUserLogInOut - end
 
@@ -355,11 +380,16 @@ namespace Rentavel
 
         #region UpdateMedicinesForGiviningExpiration - start
         /// <summary>
-        /// Stops the medicines whose giving period has ended. Belongs to the start issue.
+        /// Stops the medicines in giving (Status 1, StepNum 2) whose giving finish day has passed,
+        /// as a manual stop does: Status 2 (stopped), StepNum 3, stopped by the user at the server
+        /// time. They then wait for a nurse's approval like any stopped medicine.
         /// </summary>
         public void UpdateMedicinesForGiviningExpiration(int userNum)
         {
-            throw new NotImplementedException();
+            SqlCommand cmd = new SqlCommand("UPDATE Medicines SET Status=2, StepNum=3, MedicineStopedBy_UserNum=@UserNum, MedicineStoped_Date=GETDATE() " +
+                                            "WHERE Status=1 AND StepNum=2 AND GivingFinishDay < GETDATE()");
+            cmd.Parameters.AddWithValue("@UserNum", userNum);
+            ExecuteCommand(cmd);
         }
         #endregion UpdateMedicinesForGiviningExpiration - end
     }

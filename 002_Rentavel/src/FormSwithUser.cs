@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace Rentavel
 {
     /// <summary>
-    /// Logs another user in on this computer. After OK FormMainMDI records the switch with
-    /// NewUserNum.
+    /// Logs another user in on this computer through the login of FormSplash, which sets the
+    /// ClassPubVars user fields. After OK FormMainMDI records the switch with NewUserNum.
     /// </summary>
     public partial class FormSwithUser : Form
     {
@@ -19,14 +19,40 @@ namespace Rentavel
             InitializeComponent();
         }
 
-        #region FormSwithUser_Load - start
-        /// <summary>
-        /// The screen's job belongs to a later issue; until then opening it stops here.
-        /// </summary>
-        private void FormSwithUser_Load(object sender, EventArgs e)
+        #region buttonOK_Click - start
+        private void buttonOK_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            if (FormSplash.UserLogin(textBoxUserId.Text.Trim(), textBoxUserPass.Text))
+            {
+                NewUserNum = ClassPubVars.UserNum;
+                DialogResult = DialogResult.OK;
+            }
+            else
+            {
+                textBoxUserPass.Text = "";
+                textBoxUserPass.Focus();
+            }
         }
-        #endregion FormSwithUser_Load - end
+        #endregion buttonOK_Click - end
+
+        #region FormSwithUser_FormClosed - start
+        /// <summary>
+        /// Under Mono the message boxes this window showed stay owned by it. They are let go here,
+        /// on the window's thread: otherwise the garbage collector's clean-up of the closed window
+        /// lays it out again on its own thread, over fonts already freed, and the program stops.
+        /// </summary>
+        private void FormSwithUser_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            foreach (Form frm in OwnedForms)
+                frm.Owner = null;
+        }
+        #endregion FormSwithUser_FormClosed - end
+
+        #region buttonCancel_Click - start
+        private void buttonCancel_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+        }
+        #endregion buttonCancel_Click - end
     }
 }

@@ -13,6 +13,7 @@ namespace Rentavel.Tests
     {
         private readonly Timer timer = new Timer { Interval = 100 };
         public readonly List<string> Captions = new List<string>();
+        private readonly HashSet<Form> handling = new HashSet<Form>();
 
         public ModalCloser() : this(f => f.Close())
         {
@@ -23,12 +24,19 @@ namespace Rentavel.Tests
         /// </summary>
         public ModalCloser(Action<Form> handle)
         {
+            // The form is handed on from the message loop, not from the tick: under Mono the timer
+            // does not tick again while its handler runs, so a box that handle opens would stay.
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !handling.Contains(f)).ToList())
                 {
-                    Captions.Add(f.Text);
-                    handle(f);
+                    handling.Add(f);
+                    f.BeginInvoke(new Action(() =>
+                    {
+                        Captions.Add(f.Text);
+                        handle(f);
+                        handling.Remove(f);
+                    }));
                 }
             };
             timer.Start();
