@@ -145,11 +145,20 @@ namespace Rentavel
 
         #region ChangeSubMEsurementsStyle - start
         /// <summary>
-        /// Styles the sub-measurement rows of a measurement grid. Belongs to a later issue.
+        /// Styles the sub-measurement rows of a measurement grid: a MeasureValue above its
+        /// UpperValue or below its LowerValue (SOG_SubMeasurements) is shown in red.
         /// </summary>
         public void ChangeSubMEsurementsStyle(DataGridView grid)
         {
-            throw new NotImplementedException();
+            foreach (DataGridViewRow row in grid.Rows)
+            {
+                if (row.IsNewRow) continue;
+                double value, limit;
+                bool outside = double.TryParse(row.Cells["MeasureValue"].Value + "", out value) &&
+                    ((double.TryParse(row.Cells["UpperValue"].Value + "", out limit) && value > limit) ||
+                     (double.TryParse(row.Cells["LowerValue"].Value + "", out limit) && value < limit));
+                row.Cells["MeasureValue"].Style.ForeColor = outside ? System.Drawing.Color.Red : System.Drawing.Color.Empty;
+            }
         }
         #endregion ChangeSubMEsurementsStyle - end
 

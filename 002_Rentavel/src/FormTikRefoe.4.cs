@@ -686,14 +686,12 @@ namespace Rentavel
                 string FileIwantToOpen = "";
                 Process myProcess = new Process();
                 System.Windows.Forms.ListView.SelectedListViewItemCollection selectedItemCollection = listView1.SelectedItems;
-                // One Process object is reused, and each Start launches a separate program for
-                // each selected file.
+                // Each selected file is opened with its default program (ClassFiles.OpenFile, as
+                // the death notice's PDF is; Mono's shell execute does not open a document).
                 foreach (System.Windows.Forms.ListViewItem item in selectedItemCollection)
                 {
                     FileIwantToOpen = TikFolder + @"\" + item.Text;
-                    ProcessStartInfo myProcessStartInfo = new ProcessStartInfo(FileIwantToOpen);
-                    myProcess.StartInfo = myProcessStartInfo;
-                    myProcess.Start();
+                    CF.OpenFile(FileIwantToOpen);
                 }
             }
         }

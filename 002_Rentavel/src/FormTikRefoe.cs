@@ -238,10 +238,10 @@ namespace Rentavel
 
             //set tik folder on server
             TikFolder = ClassPubVars.FilesFolder + "\\" + ID + "\\" + ADM_NU;
-            // Any '/' in the ID, admission number or base folder becomes '-'. Otherwise a slash
+            // Any '/' in the ID or admission number becomes '-'. Otherwise a slash
             // inside a key would add extra folder levels and split one file's documents across
             // nested directories.
-            TikFolder = TikFolder.Replace("/", "-");
+            TikFolder = ClassPubVars.FilesFolder + "\\" + (ID + "\\" + ADM_NU).Replace("/", "-");
             // Creates the patient folder and the admission subfolder when missing, so later file
             // listing and saving in this folder can assume it exists.
             if (!Directory.Exists(TikFolder))

@@ -12,6 +12,7 @@ namespace Rentavel
         /// Set after a save. The parent polls it with a timer, reloads its list and resets it.
         /// </summary>
         public bool SaveDone = false;
+        SlimDbFunc.ClassDB CDB = new SlimDbFunc.ClassDB();
 
         public UC_Nutrition()
         {
@@ -20,21 +21,33 @@ namespace Rentavel
 
         #region ClearControl - start
         /// <summary>
-        /// Empties the fields. Belongs to a later issue.
+        /// Empties the fields (numbers to 0).
         /// </summary>
         public void ClearControl()
         {
-            throw new NotImplementedException();
+            CDB.SetDefaultValuesToControls(panelNutrition, ClassPubVars.ConnStr, panelNutrition.Tag.ToString());
         }
         #endregion ClearControl - end
 
         #region initControl - start
         /// <summary>
-        /// Shows ("View"), adds ("Add"), updates ("Up") or duplicates ("Duplicate") the row. Belongs to a later issue.
+        /// "Add" shows empty fields with the latest height, weight and BMI; "View", "Up" and
+        /// "Duplicate" show the row RecNum, read-only for "View". Saving belongs to a later issue.
         /// </summary>
         public void initControl(string _MyAction, string _ID, string _ADM_NU, int _RecNum, double _BH, double _BW, double _BMI)
         {
-            throw new NotImplementedException();
+            ClearControl();
+            if (_MyAction == "Add")
+            {
+                textBoxCurrentBH.Text = _BH.ToString();
+                textBoxCurrentBW.Text = _BW.ToString();
+                textBoxCurrentBMI.Text = _BMI.ToString();
+            }
+            else
+            {
+                CDB.GetDbValuesToContainerControls(panelNutrition, ClassPubVars.ConnStr, panelNutrition.Tag.ToString(), "where RecNum =" + _RecNum);
+            }
+            CDB.LockFieldsInContainer(panelNutrition, _MyAction != "View");
         }
         #endregion initControl - end
     }

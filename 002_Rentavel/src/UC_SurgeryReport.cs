@@ -15,11 +15,18 @@ namespace Rentavel
 
         #region initControl - start
         /// <summary>
-        /// Loads the admission's surgery. Hosting the existing FormTikSurgery belongs to a later issue.
+        /// Shows the admission's surgery file: FormTikSurgery, hosted inside the control. Locking
+        /// it and tracking unsaved changes belong to a later issue.
         /// </summary>
         public void initControl(string _ID, string _ADM_NU, string _PatientName, bool _TikLocked)
         {
-            throw new NotImplementedException();
+            Controls.Clear();
+            FormTikSurgery f = new FormTikSurgery(_ID, _ADM_NU, _PatientName);
+            f.TopLevel = false;
+            f.FormBorderStyle = FormBorderStyle.None;
+            f.Dock = DockStyle.Fill;
+            Controls.Add(f);
+            f.Show();
         }
         #endregion initControl - end
 

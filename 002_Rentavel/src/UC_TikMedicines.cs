@@ -1,4 +1,7 @@
 using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace Rentavel
@@ -16,21 +19,65 @@ namespace Rentavel
 
         #region initControl - start
         /// <summary>
-        /// Loads the list with the extra SQL filter. Belongs to a later issue.
+        /// Shows the medicines of the admission (of every file when the ID is empty), narrowed by
+        /// the extra SQL filter, in the order they were added to the file. Adding and updating
+        /// medicines belong to a later issue.
         /// </summary>
         public void initControl(string _ID, string _ADM_NU, string _PatientName, string _TikLabel, bool _TikLocked, bool _AllowAdd, bool _ShowPatient, string _Title, string _ExtraFilter, bool _ShowTikButton, bool _ShowDocHoraot)
         {
-            throw new NotImplementedException();
+            labelTitle.Text = _Title;
+            string sql = @"SELECT dbo.Medicines.RecNum, dbo.Medicines.NumInFile, dbo.Users.UserFullName, dbo.SOG_MedicineStatus.Name AS StatusName,
+                           dbo.Medicines.DateAdded, dbo.SOG_Medicines.MedicineName, dbo.Medicines.Dosage, dbo.Medicines.Regularity,
+                           dbo.Medicines.GivingStartDay, dbo.Medicines.GivingFinishDay, dbo.SOG_MedicineStep.Name AS StepName, dbo.Medicines.Remarks,
+                           dbo.Medicines.Status, dbo.Medicines.StepNum, dbo.SOG_MedicineStep.Color AS StepColor
+                           FROM dbo.Medicines LEFT OUTER JOIN
+                           dbo.Users ON dbo.Medicines.UserNum = dbo.Users.UserNum LEFT OUTER JOIN
+                           dbo.SOG_MedicineStatus ON dbo.Medicines.Status = dbo.SOG_MedicineStatus.Code LEFT OUTER JOIN
+                           dbo.SOG_Medicines ON dbo.Medicines.MedicineKind = dbo.SOG_Medicines.MedicineNum LEFT OUTER JOIN
+                           dbo.SOG_MedicineStep ON dbo.Medicines.StepNum = dbo.SOG_MedicineStep.Code
+                           WHERE (1=1)";
+            SqlDataAdapter da = new SqlDataAdapter("", ClassPubVars.ConnStr);
+            if (_ID != "")
+            {
+                sql += " AND (dbo.Medicines.ID = @ID) AND (dbo.Medicines.ADM_NU = @ADM_NU)";
+                da.SelectCommand.Parameters.AddWithValue("@ID", _ID);
+                da.SelectCommand.Parameters.AddWithValue("@ADM_NU", _ADM_NU);
+            }
+            da.SelectCommand.CommandText = sql + " " + _ExtraFilter;
+            DataTable dt = new DataTable();
+            da.Fill(dt);
+            ClassPubVars.CG.GridFillData(dt, dataGridViewMedicines, "NumInFile", false, new DataView(dt));
+            ClassPubVars.CG.UpColInGrid(dataGridViewMedicines, "NumInFile", "מספר", 50, "Arial", 9, "", true);
+            ClassPubVars.CG.UpColInGrid(dataGridViewMedicines, "UserFullName", "רופא שהוסיף", 100, "Arial", 9, "", true);
+            ClassPubVars.CG.UpColInGrid(dataGridViewMedicines, "StatusName", "סטטוס", 60, "Arial", 9, "", true);
+            ClassPubVars.CG.UpColInGrid(dataGridViewMedicines, "DateAdded", "תאריך הוספה", 80, "Arial", 9, "dd/MM/yyyy", true);
+            ClassPubVars.CG.UpColInGrid(dataGridViewMedicines, "MedicineName", "שם תרופה", 150, "Arial", 9, "", true);
+            ClassPubVars.CG.UpColInGrid(dataGridViewMedicines, "Dosage", "מינון", 50, "Arial", 9, "", true);
+            ClassPubVars.CG.UpColInGrid(dataGridViewMedicines, "Regularity", "תדירות ליום", 70, "Arial", 9, "", true);
+            ClassPubVars.CG.UpColInGrid(dataGridViewMedicines, "GivingStartDay", "התחלת מתן ב", 80, "Arial", 9, "dd/MM/yyyy", true);
+            ClassPubVars.CG.UpColInGrid(dataGridViewMedicines, "GivingFinishDay", "הפסקת מתן ב", 80, "Arial", 9, "dd/MM/yyyy", true);
+            ClassPubVars.CG.UpColInGrid(dataGridViewMedicines, "StepName", "בשלב", 70, "Arial", 9, "", true);
+            ClassPubVars.CG.UpColInGrid(dataGridViewMedicines, "Remarks", "הערות", 150, "Arial", 9, "", true);
+            dataGridViewMedicines.Columns["RecNum"].Visible = false;
+            dataGridViewMedicines.Columns["Status"].Visible = false;
+            dataGridViewMedicines.Columns["StepNum"].Visible = false;
+            dataGridViewMedicines.Columns["StepColor"].Visible = false;
+            ChangeGridsLinesColor();
         }
         #endregion initControl - end
 
         #region ChangeGridsLinesColor - start
         /// <summary>
-        /// Colours the rows by step. Belongs to a later issue.
+        /// Colours each row by its step, with the colour name kept in SOG_MedicineStep.Color.
         /// </summary>
         public void ChangeGridsLinesColor()
         {
-            throw new NotImplementedException();
+            if (!dataGridViewMedicines.Columns.Contains("StepColor")) return;
+            foreach (DataGridViewRow row in dataGridViewMedicines.Rows)
+            {
+                string color = row.Cells["StepColor"].Value.ToString();
+                if (color != "") row.DefaultCellStyle.BackColor = Color.FromName(color);
+            }
         }
         #endregion ChangeGridsLinesColor - end
     }

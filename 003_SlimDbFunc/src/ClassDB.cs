@@ -517,10 +517,29 @@ namespace SlimDbFunc
                 if (v == DBNull.Value)
                     ((ComboBox)c).SelectedIndex = -1;
                 else
-                    ((ComboBox)c).SelectedValue = v;
+                    ((ComboBox)c).SelectedValue = ComboValue((ComboBox)c, v);
             }
             else
                 c.Text = ValueToText(v, c.AccessibleDescription);
+        }
+
+        /// <summary>
+        /// A stored value as the type of the combo's value column: .NET's list search converts it
+        /// (the text "2" finds the code 2), Mono's compares it as it is.
+        /// </summary>
+        static object ComboValue(ComboBox combo, object v)
+        {
+            DataTable dt = combo.DataSource as DataTable;
+            if (dt == null || !dt.Columns.Contains(combo.ValueMember))
+                return v;
+            try
+            {
+                return Convert.ChangeType(v, dt.Columns[combo.ValueMember].DataType);
+            }
+            catch (FormatException)
+            {
+                return v;
+            }
         }
 
         /// <summary>

@@ -11,11 +11,12 @@ namespace SlimIOFiles
     {
         #region OpenMyFolder - start
         /// <summary>
-        /// Opens the folder in the system's file manager.
+        /// Opens the folder in the system's file manager, as ClassFiles.OpenFile opens a file (on
+        /// Linux through xdg-open: Mono's shell execute does not open a folder).
         /// </summary>
         public void OpenMyFolder(string folder)
         {
-            Process.Start(folder.Replace('\\', Path.DirectorySeparatorChar));
+            new ClassFiles().OpenFile(folder);
         }
         #endregion OpenMyFolder - end
     }
