@@ -134,12 +134,18 @@ namespace Rentavel
 
         #region ChangePainValueNameDesignByVal - start
         /// <summary>
-        /// Colours the grade-name label by the severity of the score for the estimate type. Belongs
-        /// to a later issue.
+        /// Colours the grade-name label by the severity of the score for the estimate type: red for
+        /// the highest grade, dark orange for the middle one, green for the lowest (the grades of
+        /// GetPainValueBySogEstimate). Fall risk (7) has no numeric grade, so its label is red when
+        /// it shows the increased-risk text.
         /// </summary>
         public void ChangePainValueNameDesignByVal(byte sogEstimate, byte score, Label nameLabel)
         {
-            throw new NotImplementedException();
+            int level = sogEstimate == 7 ? (nameLabel.Text == FallRiskText ? 3 : 1) : GetGradeLevel(sogEstimate, score);
+            if (level == 3) nameLabel.ForeColor = System.Drawing.Color.Red;
+            else if (level == 2) nameLabel.ForeColor = System.Drawing.Color.DarkOrange;
+            else if (level == 1) nameLabel.ForeColor = System.Drawing.Color.Green;
+            else nameLabel.ForeColor = System.Drawing.SystemColors.ControlText;
         }
         #endregion ChangePainValueNameDesignByVal - end
 
@@ -292,11 +298,38 @@ namespace Rentavel
 
         #region GetEstimate_Functional_ToTreeView - start
         /// <summary>
-        /// Marks the saved sections of a tree estimate in the tree. Belongs to a later issue.
+        /// Marks the saved sections of a tree estimate in the tree: each node whose Tag is a saved
+        /// CodeEstimate is checked and bolded with its parents, and a saved note is added to its
+        /// text as "name | note" (the format UC_EstimatesFUNC reads back).
         /// </summary>
         public void GetEstimate_Functional_ToTreeView(TreeView tree, string connStr, string tikTable, string id, string admNu, int estimateNum)
         {
-            throw new NotImplementedException();
+            SqlCommand cmd = new SqlCommand("SELECT CodeEstimate, Rem FROM " + tikTable + " WHERE ID=@ID AND ADM_NU=@ADM_NU AND EstimateNum=@EstimateNum");
+            cmd.Parameters.AddWithValue("@ID", id ?? "");
+            cmd.Parameters.AddWithValue("@ADM_NU", admNu ?? "");
+            cmd.Parameters.AddWithValue("@EstimateNum", estimateNum);
+            System.Data.DataTable tb = new System.Data.DataTable();
+            using (SqlConnection cn = new SqlConnection(connStr))
+            {
+                cmd.Connection = cn;
+                new SqlDataAdapter(cmd).Fill(tb);
+            }
+            foreach (System.Data.DataRow row in tb.Rows)
+            {
+                foreach (TreeNode node in tree.Nodes) MarkSavedNode(tree, node, row["CodeEstimate"].ToString(), row["Rem"].ToString());
+            }
+        }
+
+        private void MarkSavedNode(TreeView tree, TreeNode node, string code, string rem)
+        {
+            if (node.Tag != null && node.Parent != null && node.Tag.ToString() == code)
+            {
+                if (rem.Trim() != "") node.Text = node.Text + " | " + rem;
+                node.Checked = true;
+                for (TreeNode tn = node; tn != null; tn = tn.Parent)
+                    tn.NodeFont = new System.Drawing.Font(tree.Font, System.Drawing.FontStyle.Bold);
+            }
+            foreach (TreeNode child in node.Nodes) MarkSavedNode(tree, child, code, rem);
         }
         #endregion GetEstimate_Functional_ToTreeView - end
 
@@ -337,22 +370,94 @@ namespace Rentavel
         #endregion GetMedicinesToApprove - end
 
         #region GetPainValueBySogEstimate - start
+        private const string FallRiskText = "סיכון נפילה מוגבר";
+
         /// <summary>
-        /// The grade name of a score for the estimate type. Belongs to a later issue.
+        /// The grade of a score, by the bands of each type's instructions (SOG_Estimates.Instructions
+        /// seeded in ClassBuildTables.UpdateSog_Esitames): 3 the highest grade, 2 the middle, 1 the
+        /// lowest, 0 no grade.
+        /// </summary>
+        private int GetGradeLevel(byte sogEstimate, int score)
+        {
+            switch (sogEstimate)
+            {
+                case 3: return score >= 8 ? 3 : score >= 4 ? 2 : 1;   // FLACC: 0, 1-3, 4-7, 8-10
+                case 4: return score >= 2 ? 3 : score == 1 ? 2 : 1;   // MUST: 0, 1, 2 and more
+                case 5: return score == 0 ? 0 : score < 13 ? 3 : score <= 16 ? 2 : 1; // NORTON: 17-20, 13-16, under 13
+                case 6:
+                case 9: return score >= 1 ? 3 : 1;                    // one positive answer
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// The grade name of a score for the estimate type, from the same bands as the type's
+        /// instructions. Fall risk (7) is graded by its yes answers: when the FLACC form passes its
+        /// options group, the combos there (AccessibleDescription = the item, value 1 = yes) are
+        /// read. Other types have no grade names ("").
         /// </summary>
         public string GetPainValueBySogEstimate(byte sogEstimate, string score, GroupBox options, int optionsCount)
         {
-            throw new NotImplementedException();
+            int value = 0;
+            int.TryParse(score, out value);
+            int level = GetGradeLevel(sogEstimate, value);
+            switch (sogEstimate)
+            {
+                case 3: return value == 0 ? "ללא כאב" : level == 1 ? "כאב קל" : level == 2 ? "כאב בינוני" : "כאב חזק";
+                case 4: return level == 1 ? "סיכון נמוך לתת תזונה" : level == 2 ? "סיכון בינוני לתת תזונה" : "סיכון גבוה לתת תזונה";
+                case 5: return level == 0 ? "" : level == 1 ? "סיכון נמוך לפצע לחץ" : level == 2 ? "סיכון בינוני לפצע לחץ" : "סיכון גבוה לפצע לחץ";
+                case 6: return level == 3 ? "יש למלא טופס נורטון" : "ללא סיכון לפצע לחץ";
+                case 7:
+                    System.Collections.Generic.List<string> yes = new System.Collections.Generic.List<string>();
+                    if (options != null)
+                    {
+                        foreach (Control ctrl in options.Controls)
+                        {
+                            ComboBox cb = ctrl as ComboBox;
+                            if (cb != null && cb.AccessibleDescription != null && cb.SelectedValue != null && cb.SelectedValue.ToString() == "1")
+                                yes.Add(cb.AccessibleDescription);
+                        }
+                    }
+                    return GetFallRiskText(yes);
+                case 9: return level == 3 ? "מסוכנות" : "ללא מסוכנות";
+            }
+            return "";
+        }
+
+        /// <summary>
+        /// The fall-risk rule of its instructions: increased risk with at least one yes in items
+        /// 1-4, or yes in both items 5 and 6.
+        /// </summary>
+        private string GetFallRiskText(System.Collections.Generic.List<string> yesItems)
+        {
+            bool risk = yesItems.Contains("1") || yesItems.Contains("2") || yesItems.Contains("3") || yesItems.Contains("4") ||
+                        (yesItems.Contains("5") && yesItems.Contains("6"));
+            return risk ? FallRiskText : "ללא סיכון נפילה מוגבר";
         }
         #endregion GetPainValueBySogEstimate - end
 
         #region GetPainValueInfoWithYesNoOptions - start
         /// <summary>
-        /// The score text of a fall-risk estimate from its yes/no items. Belongs to a later issue.
+        /// The score text of a fall-risk estimate from its yes/no items saved in its lines table
+        /// (MainCode = the item, CodeValue 1 = yes), by the rule of GetPainValueBySogEstimate.
         /// </summary>
         public string GetPainValueInfoWithYesNoOptions(string tikTable, byte sogEstimate, string id, string admNu, int estimateNum)
         {
-            throw new NotImplementedException();
+            System.Collections.Generic.List<string> yes = new System.Collections.Generic.List<string>();
+            SqlCommand cmd = new SqlCommand("SELECT MainCode FROM " + tikTable + " WHERE ID=@ID AND ADM_NU=@ADM_NU AND EstimateNum=@EstimateNum AND CodeValue=1");
+            cmd.Parameters.AddWithValue("@ID", id ?? "");
+            cmd.Parameters.AddWithValue("@ADM_NU", admNu ?? "");
+            cmd.Parameters.AddWithValue("@EstimateNum", estimateNum);
+            using (SqlConnection cn = new SqlConnection(ConnStr))
+            {
+                cmd.Connection = cn;
+                cn.Open();
+                using (SqlDataReader dr = cmd.ExecuteReader())
+                {
+                    while (dr.Read()) yes.Add(dr[0].ToString());
+                }
+            }
+            return GetFallRiskText(yes);
         }
         #endregion GetPainValueInfoWithYesNoOptions - end
 
@@ -379,11 +484,54 @@ namespace Rentavel
 
         #region StartPrescriptionPrepare - start
         /// <summary>
-        /// Starts preparing a prescription. Belongs to a later issue.
+        /// Starts preparing a prescription: it takes the next preparation number
+        /// (Settings.Last_PreperationNumber), each medicine line gets one PrescriptionsMedicinesCycles
+        /// row per cycle (TotalCycles, 1 when empty), to prepare on the start day, and the lines
+        /// are marked in preparation (Status 1) from now. The caller sets the request's own status.
         /// </summary>
         public void StartPrescriptionPrepare(string id, string admNu, int prescriptionNum, DateTime now)
         {
-            throw new NotImplementedException();
+            System.Data.DataTable dt = new System.Data.DataTable();
+            SqlCommand cmd = new SqlCommand("SELECT * FROM PrescriptionsMedicinesLines WHERE ID=@ID AND ADM_NU=@ADM_NU AND PrescriptionNum=@PrescriptionNum ORDER BY MedicineLine");
+            cmd.Parameters.AddWithValue("@ID", id ?? "");
+            cmd.Parameters.AddWithValue("@ADM_NU", admNu ?? "");
+            cmd.Parameters.AddWithValue("@PrescriptionNum", prescriptionNum);
+            using (SqlConnection cn = new SqlConnection(ConnStr))
+            {
+                cmd.Connection = cn;
+                new SqlDataAdapter(cmd).Fill(dt);
+            }
+            int PreperationNumber;
+            using (SqlConnection cn = new SqlConnection(ConnStr))
+            {
+                cn.Open();
+                PreperationNumber = Convert.ToInt32(new SqlCommand("SELECT ISNULL(MAX(Last_PreperationNumber),0)+1 FROM Settings", cn).ExecuteScalar());
+                SqlCommand num = new SqlCommand("UPDATE Settings SET Last_PreperationNumber=@Num", cn);
+                num.Parameters.AddWithValue("@Num", PreperationNumber);
+                num.ExecuteNonQuery();
+            }
+            foreach (System.Data.DataRow r in dt.Rows)
+            {
+                int cycles = r["TotalCycles"] == DBNull.Value || Convert.ToInt32(r["TotalCycles"]) == 0 ? 1 : Convert.ToInt32(r["TotalCycles"]);
+                for (int c = 1; c <= cycles; c++)
+                {
+                    SqlCommand ins = new SqlCommand("INSERT INTO PrescriptionsMedicinesCycles (UserNum, ADM_NU, ID, PrescriptionNum, ProtocolNum, MedicineLine, MedicineNum, Dosage, CalcUnit, SerumCreat, DosageCalc, StabilityKind, Frequency, TotalCycles, CycleNum, DayNum, PrepareDate, DocRemarks, Status, PreperationNumber) " +
+                                                    "VALUES (@UserNum, @ADM_NU, @ID, @PrescriptionNum, @ProtocolNum, @MedicineLine, @MedicineNum, @Dosage, @CalcUnit, @SerumCreat, @DosageCalc, @StabilityKind, @Frequency, @TotalCycles, @CycleNum, 1, @PrepareDate, @DocRemarks, 0, @PreperationNumber)");
+                    foreach (string col in new string[] { "UserNum", "ADM_NU", "ID", "PrescriptionNum", "ProtocolNum", "MedicineLine", "MedicineNum", "Dosage", "CalcUnit", "SerumCreat", "DosageCalc", "StabilityKind", "Frequency", "TotalCycles", "DocRemarks" })
+                        ins.Parameters.AddWithValue("@" + col, r[col]);
+                    ins.Parameters.AddWithValue("@CycleNum", c);
+                    ins.Parameters.AddWithValue("@PrepareDate", now.Date);
+                    ins.Parameters.AddWithValue("@PreperationNumber", PreperationNumber);
+                    ExecuteCommand(ins);
+                }
+            }
+            SqlCommand up = new SqlCommand("UPDATE PrescriptionsMedicinesLines SET Status=1, Date_Start_Prepare=@Now, PreperationNumber=@PreperationNumber WHERE ID=@ID AND ADM_NU=@ADM_NU AND PrescriptionNum=@PrescriptionNum");
+            up.Parameters.AddWithValue("@Now", now);
+            up.Parameters.AddWithValue("@PreperationNumber", PreperationNumber);
+            up.Parameters.AddWithValue("@ID", id ?? "");
+            up.Parameters.AddWithValue("@ADM_NU", admNu ?? "");
+            up.Parameters.AddWithValue("@PrescriptionNum", prescriptionNum);
+            ExecuteCommand(up);
         }
         #endregion StartPrescriptionPrepare - end
 

@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace Rentavel
@@ -9,19 +11,138 @@ namespace Rentavel
     /// </summary>
     public partial class FormSogSubMeasurements : Form
     {
+        DataTable dtMeasurements = new DataTable();
+        DataTable dtSubMeasurements = new DataTable();
+
         public FormSogSubMeasurements()
         {
             InitializeComponent();
         }
 
         #region FormSogSubMeasurements_Load - start
-        /// <summary>
-        /// The screen's job belongs to a later issue; until then opening it stops here.
-        /// </summary>
         private void FormSogSubMeasurements_Load(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            LoadTables();
         }
         #endregion FormSogSubMeasurements_Load - end
+
+        #region LoadTables - start
+        /// <summary>
+        /// Reads both tables; the lower grid shows the sub-measurements of the measurement chosen
+        /// in the upper grid.
+        /// </summary>
+        void LoadTables()
+        {
+            dtMeasurements = new DataTable();
+            dtSubMeasurements = new DataTable();
+            using (SqlConnection CN = new SqlConnection(ClassPubVars.ConnStr))
+            {
+                new SqlDataAdapter("select RecNum, Code, Name from SOG_Measurements order by Code", CN).Fill(dtMeasurements);
+                new SqlDataAdapter("select RecNum, CodeMeasure, CodeSubMeasure, SubMeasureName, UpperValue, LowerValue, SpecialProperty from SOG_SubMeasurements order by CodeMeasure, CodeSubMeasure", CN).Fill(dtSubMeasurements);
+            }
+            // A new sub-measurement belongs to the measurement chosen above.
+            dtSubMeasurements.TableNewRow += (s, ev) => ev.Row["CodeMeasure"] = CurrentCodeMeasure();
+            dataGridViewMeasurements.DataSource = dtMeasurements;
+            dataGridViewSubMeasurements.DataSource = new DataView(dtSubMeasurements);
+            dataGridViewMeasurements.Columns["RecNum"].Visible = false;
+            dataGridViewMeasurements.Columns["Code"].HeaderText = "קוד";
+            dataGridViewMeasurements.Columns["Name"].HeaderText = "שם מדידה";
+            dataGridViewSubMeasurements.Columns["RecNum"].Visible = false;
+            dataGridViewSubMeasurements.Columns["CodeMeasure"].Visible = false;
+            dataGridViewSubMeasurements.Columns["CodeSubMeasure"].HeaderText = "קוד";
+            dataGridViewSubMeasurements.Columns["SubMeasureName"].HeaderText = "שם תת מדידה";
+            dataGridViewSubMeasurements.Columns["UpperValue"].HeaderText = "ערך עליון";
+            dataGridViewSubMeasurements.Columns["LowerValue"].HeaderText = "ערך תחתון";
+            dataGridViewSubMeasurements.Columns["SpecialProperty"].HeaderText = "תכונה (BH/BW/BMI/BSA)";
+            dataGridViewMeasurements_SelectionChanged(null, null);
+        }
+        #endregion LoadTables - end
+
+        object CurrentCodeMeasure()
+        {
+            DataGridViewRow r = dataGridViewMeasurements.CurrentRow;
+            if (r == null || r.IsNewRow || r.Cells["Code"].Value == null) return DBNull.Value;
+            return r.Cells["Code"].Value;
+        }
+
+        #region dataGridViewMeasurements_SelectionChanged - start
+        private void dataGridViewMeasurements_SelectionChanged(object sender, EventArgs e)
+        {
+            DataView dv = dataGridViewSubMeasurements.DataSource as DataView;
+            if (dv == null) return;
+            object code = CurrentCodeMeasure();
+            dv.RowFilter = code == DBNull.Value ? "CodeMeasure is null" : "CodeMeasure = " + Convert.ToInt32(code);
+        }
+        #endregion dataGridViewMeasurements_SelectionChanged - end
+
+        #region buttonSave_Click - start
+        private void buttonSave_Click(object sender, EventArgs e)
+        {
+            this.Validate();
+            dataGridViewMeasurements.EndEdit();
+            dataGridViewSubMeasurements.EndEdit();
+            // A measurement that still has sub-measurements is not deleted.
+            foreach (DataRow dr in dtMeasurements.Select("", "", DataViewRowState.Deleted))
+            {
+                if (dtSubMeasurements.Select("CodeMeasure = " + Convert.ToInt32(dr["Code", DataRowVersion.Original])).Length > 0)
+                {
+                    MessageBox.Show("לא ניתן למחוק סוג מדידה שיש לו תתי מדידות", "סוגי מדידות");
+                    dr.RejectChanges();
+                }
+            }
+            SaveTable(dtMeasurements, "SOG_Measurements", new string[] { "Code", "Name" });
+            SaveTable(dtSubMeasurements, "SOG_SubMeasurements", new string[] { "CodeMeasure", "CodeSubMeasure", "SubMeasureName", "UpperValue", "LowerValue", "SpecialProperty" });
+            LoadTables();
+        }
+        #endregion buttonSave_Click - end
+
+        #region SaveTable - start
+        /// <summary>
+        /// Writes the added, changed and deleted rows of dt to table by RecNum; values go as
+        /// parameters.
+        /// </summary>
+        void SaveTable(DataTable dt, string table, string[] cols)
+        {
+            using (SqlConnection CN = new SqlConnection(ClassPubVars.ConnStr))
+            {
+                CN.Open();
+                foreach (DataRow dr in dt.Rows)
+                {
+                    SqlCommand cmd = new SqlCommand("", CN);
+                    if (dr.RowState == DataRowState.Deleted)
+                    {
+                        cmd.CommandText = "delete from " + table + " where RecNum = @RecNum";
+                        cmd.Parameters.AddWithValue("@RecNum", dr["RecNum", DataRowVersion.Original]);
+                    }
+                    else if (dr.RowState == DataRowState.Added || dr.RowState == DataRowState.Modified)
+                    {
+                        foreach (string c in cols)
+                            cmd.Parameters.AddWithValue("@" + c, dr[c]);
+                        if (dr.RowState == DataRowState.Added)
+                            cmd.CommandText = "insert into " + table + " (" + string.Join(",", cols) + ") values (@" + string.Join(",@", cols) + ")";
+                        else
+                        {
+                            cmd.CommandText = "update " + table + " set " + string.Join(",", Array.ConvertAll(cols, c => c + "=@" + c)) + " where RecNum = @RecNum";
+                            cmd.Parameters.AddWithValue("@RecNum", dr["RecNum"]);
+                        }
+                    }
+                    else continue;
+                    try
+                    {
+                        cmd.ExecuteNonQuery();
+                    }
+                    catch (Exception Ex)
+                    {
+                        MessageBox.Show(Ex.Message, table);
+                    }
+                }
+            }
+        }
+        #endregion SaveTable - end
+
+        private void buttonClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
     }
 }

@@ -279,10 +279,7 @@ namespace Rentavel
                     if (File.Exists(f1))
                     {
                         Cursor.Current = Cursors.WaitCursor;
-                        Process myProcess = new Process();
-                        ProcessStartInfo myProcessStartInfo = new ProcessStartInfo(f1);
-                        myProcess.StartInfo = myProcessStartInfo;
-                        myProcess.Start();
+                        CF.OpenFile(f1);
 
                         // Only the first open by this user is logged: the label reads "לא" until
                         // then and is switched to "כן" right after. Later opens start the file

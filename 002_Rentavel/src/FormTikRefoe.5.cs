@@ -403,12 +403,9 @@ namespace Rentavel
                 }
 
 
-                // The file is started through the shell, so it opens in whatever program Windows
-                // associates with its extension.
-                Process Exc = new Process();
-                System.Diagnostics.ProcessStartInfo procinfo = new System.Diagnostics.ProcessStartInfo(FilePath);
-                Exc.StartInfo = procinfo;
-                Exc.Start();
+                // The file opens in whatever program the system associates with its extension
+                // (ClassFiles.OpenFile; Mono's shell execute does not open a document).
+                CF.OpenFile(FilePath);
                 Cursor.Current = Cursors.Default;
             }
             else

@@ -173,6 +173,7 @@ namespace Rentavel
                    drow["PrescriptionNum"] = PrescriptionNum;
                    drow["ProtocolNum"] = ProtocolNum;
                    drow["MedicineLine"] = ii;
+                   drow["PreperationNumber"] = 0;
                    if (dr["MedicineNum"] != DBNull.Value) drow["MedicineNum"] = dr["MedicineNum"];
                    if (dr["Dosage"] != DBNull.Value) drow["Dosage"] = dr["Dosage"];
                    if (dr["CalcUnit"] != DBNull.Value) drow["CalcUnit"] = dr["CalcUnit"];
