@@ -28,12 +28,61 @@ namespace Rentavel
 
         #region FormDocHoraa_Load - start
         /// <summary>
-        /// The screen's job belongs to a later issue; until then opening it stops here.
+        /// Fills the instruction kinds, then either stamps a new instruction with the admission,
+        /// the current user and the server time ("Add") or loads the row ("Up"). Nurses and the
+        /// manager see the approval box in "Up".
         /// </summary>
         private void FormDocHoraa_Load(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            ClassPubVars.CDB.ComboFillQuery(CN, "select * from SOG_Instructions order by Code asc", "Name", "Code", comboBoxSOG_Instruct, 1);
+            ClassPubVars.CDB.SetDefaultValuesToControls(panelMain, ClassPubVars.ConnStr, "DOCTOR_INSTRUCIONS");
+            if (MyAction == "Add")
+            {
+                labelAction.Text = "הוספה";
+                labelID.Text = ID;
+                labelADM_NU.Text = ADM_NU;
+                labelUserNum.Text = ClassPubVars.UserNum.ToString();
+                DateTime now = ClassPubVars.CDB.GetServerCurrentDatetime(ClassPubVars.ConnStr);
+                dateTimePickerINSTRUCT_DATE.Value = now;
+                dateTimePickerINSTRUCT_TIME.Value = now;
+                if (comboBoxSOG_Instruct.Items.Count > 0) comboBoxSOG_Instruct.SelectedIndex = 0;
+            }
+            else
+            {
+                labelAction.Text = "עדכון";
+                ClassPubVars.CDB.GetDbValuesToContainerControls(panelMain, ClassPubVars.ConnStr, "DOCTOR_INSTRUCIONS", "where REC_NO=" + RecNo);
+                ClassPubVars.CDB.GetDbValuesToContainerControls(groupBoxApprove, ClassPubVars.ConnStr, "DOCTOR_INSTRUCIONS", "where REC_NO=" + RecNo);
+            }
+            groupBoxApprove.Visible = MyAction == "Up" && (ClassPubVars.UserType == 3 || ClassPubVars.UserType == 0);
         }
         #endregion FormDocHoraa_Load - end
+
+        #region buttonOK_Click - start
+        /// <summary>
+        /// Saves the instruction; an approval shown on the form is stamped with the user and the
+        /// server time.
+        /// </summary>
+        private void buttonOK_Click(object sender, EventArgs e)
+        {
+            if (MyAction == "Add")
+                ClassPubVars.CDB.UpdateFieldsFromContainer(panelMain, ClassPubVars.ConnStr, "DOCTOR_INSTRUCIONS", true, "", "Insert");
+            else
+            {
+                ClassPubVars.CDB.UpdateFieldsFromContainer(panelMain, ClassPubVars.ConnStr, "DOCTOR_INSTRUCIONS", true, "where REC_NO=" + RecNo, "Update");
+                if (groupBoxApprove.Visible)
+                {
+                    labelUserNum_Approved.Text = ClassPubVars.UserNum.ToString();
+                    dateTimePickerDate_Approved.Value = ClassPubVars.CDB.GetServerCurrentDatetime(ClassPubVars.ConnStr);
+                    ClassPubVars.CDB.UpdateFieldsFromContainer(groupBoxApprove, ClassPubVars.ConnStr, "DOCTOR_INSTRUCIONS", true, "where REC_NO=" + RecNo, "Update");
+                }
+            }
+            DialogResult = DialogResult.OK;
+        }
+        #endregion buttonOK_Click - end
+
+        private void buttonCancel_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace Rentavel
@@ -20,12 +21,32 @@ namespace Rentavel
         }
 
         #region initControl - start
+        FormFilterFiles FormFilter = null;
+
         /// <summary>
-        /// Fills the filter's lists. Hosting the existing FormFilterFiles belongs to a later issue.
+        /// Hosts the existing FormFilterFiles inside the control (its constructor fills the lists).
+        /// Its buttons hide it; the control then takes its FilterStr (empty when cancelled), shows
+        /// it again and changes its own width so that the parent's SizeChanged reloads the list.
         /// </summary>
         public void initControl()
         {
-            throw new NotImplementedException();
+            FormFilter = new FormFilterFiles();
+            FormFilter.TopLevel = false;
+            FormFilter.FormBorderStyle = FormBorderStyle.None;
+            FormFilter.Dock = DockStyle.Fill;
+            FormFilter.VisibleChanged += new EventHandler(FormFilter_VisibleChanged);
+            Controls.Add(FormFilter);
+            FormFilter.Show();
+        }
+
+        private void FormFilter_VisibleChanged(object sender, EventArgs e)
+        {
+            // Only the filter's own Hide counts, not the hiding of the window that holds the control.
+            if (FormFilter.Visible || !Visible) return;
+            // The medicines list has its own Status column, so the file status is qualified.
+            FilterStr = FormFilter.DoFilter ? Regex.Replace(FormFilter.FilterStr, @"(?<![\w.])Status\b", "dbo.RECEPTIONS.Status") : "";
+            FormFilter.Show();
+            Width += (Width % 2 == 0) ? 1 : -1;
         }
         #endregion initControl - end
     }
