@@ -20,7 +20,8 @@ namespace Rentavel
         #region initControl - start
         /// <summary>
         /// Shows the medicines of the admission (of every file when the ID is empty), narrowed by
-        /// the extra SQL filter, in the order they were added to the file. Adding and updating
+        /// the extra SQL filter on the medicine or its admission (RECEPTIONS), in the order they were
+        /// added to the file. Adding and updating
         /// medicines belong to a later issue.
         /// </summary>
         public void initControl(string _ID, string _ADM_NU, string _PatientName, string _TikLabel, bool _TikLocked, bool _AllowAdd, bool _ShowPatient, string _Title, string _ExtraFilter, bool _ShowTikButton, bool _ShowDocHoraot)
@@ -34,7 +35,8 @@ namespace Rentavel
                            dbo.Users ON dbo.Medicines.UserNum = dbo.Users.UserNum LEFT OUTER JOIN
                            dbo.SOG_MedicineStatus ON dbo.Medicines.Status = dbo.SOG_MedicineStatus.Code LEFT OUTER JOIN
                            dbo.SOG_Medicines ON dbo.Medicines.MedicineKind = dbo.SOG_Medicines.MedicineNum LEFT OUTER JOIN
-                           dbo.SOG_MedicineStep ON dbo.Medicines.StepNum = dbo.SOG_MedicineStep.Code
+                           dbo.SOG_MedicineStep ON dbo.Medicines.StepNum = dbo.SOG_MedicineStep.Code LEFT OUTER JOIN
+                           dbo.RECEPTIONS ON dbo.Medicines.ID = dbo.RECEPTIONS.ID AND dbo.Medicines.ADM_NU = dbo.RECEPTIONS.ADM_NU
                            WHERE (1=1)";
             SqlDataAdapter da = new SqlDataAdapter("", ClassPubVars.ConnStr);
             if (_ID != "")

@@ -1,3 +1,4 @@
+using System.Linq;
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
@@ -170,23 +171,24 @@ namespace Rentavel.Tests
         }
 
         // M13: the files filter (hosted as FormMedicinesStoped hosts it) builds its clause, stays shown
-        // and signals the parent by its size.
+        // The stopped-medicines list (FormMainMDI's button_MedicinesStopedToApprove) narrowed by the
+        // file filter to released admissions.
         [Fact]
-        public void FilterFiles_FilterBuildsClauseAndSignalsParent()
+        public void MedicinesStoped_FilterNarrowsTheListToReleasedFiles()
         {
-            using (Form parent = new Form())
+            foreach (string[] f in new[] { new[] { "F-REL", "1" }, new[] { "F-OPEN", "0" } })
             {
-                UC_FilterFiles filter = new UC_FilterFiles { Dock = DockStyle.Right, Size = new System.Drawing.Size(454, 592) };
-                parent.Controls.Add(filter);
-                parent.Show();
-                filter.initControl();
-                int changes = 0;
-                filter.SizeChanged += (s, e) => changes++;
-                filter.Find<RadioButton>("radioButtonStatus1").Checked = true;
-                filter.Find<Button>("button1").PerformClick();
-                Assert.Equal("And (dbo.RECEPTIONS.Status ='1')", filter.FilterStr);
-                Assert.Equal(1, changes);
-                Assert.True(filter.Find<Button>("button1").Visible);
+                db.Scalar("INSERT INTO RECEPTIONS (I_NUM, ID, ADM_NU, Status) SELECT ISNULL(MAX(I_NUM),0)+1, 'filt', @a, @s FROM RECEPTIONS", new SqlParameter("@a", f[0]), new SqlParameter("@s", f[1]));
+                db.Scalar("INSERT INTO Medicines (UserNum, ID, ADM_NU, NumInFile, Status, StepNum) VALUES (1, 'filt', @a, 1, 2, 3)", new SqlParameter("@a", f[0]));
+            }
+            using (FormMedicinesStoped frm = new FormMedicinesStoped("", "", false, "", " And (dbo.Medicines.Status = 2) AND (dbo.Medicines.StepNum = 3) And (dbo.Medicines.ID = 'filt') ", "", "מרשמי תרופות שהופסקו שיש לאשר "))
+            {
+                frm.Show();
+                DataGridView grid = frm.Find<DataGridView>("dataGridViewMedicines");
+                Assert.Equal(2, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                frm.Find<RadioButton>("radioButtonStatus1").Checked = true;
+                frm.Find<UC_FilterFiles>("uC_FilterFiles1").Find<Button>("button1").PerformClick();
+                Assert.Equal(1, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
             }
         }
     }
