@@ -66,8 +66,13 @@ namespace Rentavel
                             FROM         dbo.BDIKOT LEFT OUTER JOIN
                             dbo.Users ON dbo.BDIKOT.USER_NUM = dbo.Users.UserNum LEFT OUTER JOIN
                             dbo.SOG_BDIKA ON dbo.BDIKOT.SUG_BDIKA = dbo.SOG_BDIKA.CODE
-                            WHERE dbo.BDIKOT.ID ='" + ID.Replace("'", "''") + "' AND ADM_NU ='" + ADM_NU.Replace("'", "''") + "' order by dbo.BDIKOT.B_DATE_TIME DESC";
-            CG.GridFillDataSqlServr(dataGridViewBdikot, CN, SqlStr, false, false);
+                            WHERE dbo.BDIKOT.ID = @ID AND ADM_NU = @ADM_NU";
+            SqlDataAdapter da = new SqlDataAdapter(SqlStr, CN);
+            da.SelectCommand.Parameters.AddWithValue("@ID", ID);
+            da.SelectCommand.Parameters.AddWithValue("@ADM_NU", ADM_NU);
+            System.Data.DataTable dt = new System.Data.DataTable();
+            da.Fill(dt);
+            CG.GridFillData(dt, dataGridViewBdikot, "B_DATE_TIME", true, new System.Data.DataView(dt));
             dataGridViewBdikot.Columns["USER_NUM"].Visible = false;
             dataGridViewBdikot.Columns["FILE_SCANED"].Visible = false;
             dataGridViewBdikot.Columns["REM"].Width = 200;
