@@ -22,6 +22,7 @@ namespace Rentavel
         {
             this.labelTitle = new System.Windows.Forms.Label();
             this.dataGridViewMedicinesToGive = new System.Windows.Forms.DataGridView();
+            this.buttonGive = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewMedicinesToGive)).BeginInit();
             this.SuspendLayout();
             // 
@@ -48,12 +49,23 @@ namespace Rentavel
             this.dataGridViewMedicinesToGive.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridViewMedicinesToGive.Size = new System.Drawing.Size(900, 475);
             this.dataGridViewMedicinesToGive.TabIndex = 1;
+            this.dataGridViewMedicinesToGive.DoubleClick += new System.EventHandler(this.buttonGive_Click);
+            // 
+            // buttonGive
+            // 
+            this.buttonGive.Dock = System.Windows.Forms.DockStyle.Top;
+            this.buttonGive.Name = "buttonGive";
+            this.buttonGive.Size = new System.Drawing.Size(900, 30);
+            this.buttonGive.TabIndex = 2;
+            this.buttonGive.Text = "מתן תרופה";
+            this.buttonGive.Click += new System.EventHandler(this.buttonGive_Click);
             // 
             // UC_MedicinesToGive
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.dataGridViewMedicinesToGive);
+            this.Controls.Add(this.buttonGive);
             this.Controls.Add(this.labelTitle);
             this.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.Name = "UC_MedicinesToGive";
@@ -67,5 +79,6 @@ namespace Rentavel
 
         private System.Windows.Forms.Label labelTitle;
         private System.Windows.Forms.DataGridView dataGridViewMedicinesToGive;
+        private System.Windows.Forms.Button buttonGive;
     }
 }
