@@ -68,7 +68,7 @@ namespace Rentavel
                 labelAction.Text = "הוספה";
                 // The department the caller passed in is the preselected value. The user can still
                 // change it, and the combo's value is what gets saved.
-                comboBox_SOG_DEPARTMENT.SelectedValue = Dep_Treat;
+                comboBox_SOG_DEPARTMENT.SelectedValue = (int)Dep_Treat;
                 GetSubMeasurementsFromCodeMesure(CodeMeasure);
                 labe_CreateStage.Text = CreateStage.ToString();
             }
