@@ -1,6 +1,7 @@
 // Stand-in for SAP Crystal Reports (CrystalDecisions.CrystalReports.Engine): only the members Rentavel calls, written from its callers.
 // A report holds no .rpt design: its sections, report objects, tables and subreports are made on demand by name
-// (Logo* is a BlobFieldObject, any other object a TextObject). The viewer and PrintToPrinter show the report as plain text.
+// (Logo* is a BlobFieldObject, any other object a TextObject). The viewer and PrintToPrinter show the report as plain text;
+// what a section holds is known only for the designs listed in SectionContents, and a suppressed section hides it.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -15,6 +16,16 @@ namespace CrystalDecisions.CrystalReports.Engine
     public class ReportDocument : Component
     {
         internal string Name = "";
+
+        /// <summary>
+        /// What the absent .rpt designs hold in their sections, by resource name and section index:
+        /// the names of the text objects, tables and subreports there.
+        /// </summary>
+        private static readonly Dictionary<string, Dictionary<int, string[]>> SectionContents = new Dictionary<string, Dictionary<int, string[]>>
+        {
+            { "CrystalReportReleaseDoc.rpt", new Dictionary<int, string[]> { { 4, new[] { "View_DocReport" } }, { 5, new[] { "Sikom" } } } },
+        };
+
         private ReportDefinition reportDefinition = new ReportDefinition();
         private Database database = new Database();
         private Subreports subreports = new Subreports();
@@ -118,23 +129,41 @@ namespace CrystalDecisions.CrystalReports.Engine
         }
 
         /// <summary>
+        /// The names of what the suppressed sections hold.
+        /// </summary>
+        private HashSet<string> Suppressed()
+        {
+            HashSet<string> names = new HashSet<string>();
+            ReportClass rc = this as ReportClass;
+            Dictionary<int, string[]> design;
+            if (rc == null || rc.ResourceName == null || !SectionContents.TryGetValue(rc.ResourceName, out design)) return names;
+            foreach (KeyValuePair<int, string[]> section in design)
+            {
+                if (reportDefinition.Sections.IsSuppressed(section.Key)) names.UnionWith(section.Value);
+            }
+            return names;
+        }
+
+        /// <summary>
         /// The report as plain text: its title, each text object's name and text, each table's
-        /// columns and rows, then each subreport the same way.
+        /// columns and rows, then each subreport the same way; what a suppressed section holds is
+        /// left out.
         /// </summary>
         internal List<string> GetLines()
         {
             List<string> lines = new List<string>();
+            HashSet<string> suppressed = Suppressed();
             string title = GetTitle();
             lines.Add(title);
             lines.Add(new string('=', Math.Max(title.Length, 10)));
             foreach (ReportObject ro in reportDefinition.ReportObjects.Items)
             {
                 TextObject to = ro as TextObject;
-                if (to != null && to.Text != null) lines.Add(to.Name + ": " + to.Text);
+                if (to != null && to.Text != null && !suppressed.Contains(to.Name)) lines.Add(to.Name + ": " + to.Text);
             }
             foreach (Table t in database.Tables.Items)
             {
-                if (t.Data == null) continue;
+                if (t.Data == null || suppressed.Contains(t.Name)) continue;
                 lines.Add("");
                 lines.Add(t.Name);
                 List<string> cells = new List<string>();
@@ -153,6 +182,7 @@ namespace CrystalDecisions.CrystalReports.Engine
             }
             foreach (ReportDocument sub in subreports.Items)
             {
+                if (suppressed.Contains(sub.Name)) continue;
                 lines.Add("");
                 lines.AddRange(sub.GetLines());
             }
@@ -203,6 +233,12 @@ namespace CrystalDecisions.CrystalReports.Engine
                 }
                 return s;
             }
+        }
+
+        internal bool IsSuppressed(int index)
+        {
+            Section s;
+            return items.TryGetValue(index, out s) && s.SectionFormat.EnableSuppress;
         }
     }
 
