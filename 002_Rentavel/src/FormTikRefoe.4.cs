@@ -374,6 +374,7 @@ namespace Rentavel
                 LoadAllTabs();
                 LoadGeneral();
                 TikLocked = false; // אם קרה משהו בלוד הכרטיסיות, שיהיה מסונכרן
+                LoadTikSurgery(); // LoadGeneral's LoadSeodi locked the file again before it loaded the surgery tab
                 LockTik();
                 // Called with null arguments to rerun the current tab's load logic after the
                 // reload.

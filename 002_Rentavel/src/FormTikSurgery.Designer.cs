@@ -92,11 +92,17 @@ namespace Rentavel
             this.label30 = new System.Windows.Forms.Label();
             this.label31 = new System.Windows.Forms.Label();
             this.buttonTikRefoe = new System.Windows.Forms.Button();
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.toolStrip2 = new System.Windows.Forms.ToolStrip();
+            this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
             this.tabControl1.SuspendLayout();
             this.tabPagePersonalDetails.SuspendLayout();
             this.tabPageSurgery.SuspendLayout();
             this.panelAnaesthesy.SuspendLayout();
             this.tabPageSurgeryDismiss.SuspendLayout();
+            this.toolStrip1.SuspendLayout();
+            this.toolStrip2.SuspendLayout();
             this.SuspendLayout();
             // 
             // tabControl1
@@ -435,6 +441,7 @@ namespace Rentavel
             this.tabPageSurgery.Controls.Add(this.dateTimePickerSurgeryDate);
             this.tabPageSurgery.Controls.Add(this.comboBoxSogOperation);
             this.tabPageSurgery.Controls.Add(this.textBoxDiagnosis);
+            this.tabPageSurgery.Controls.Add(this.toolStrip1);
             this.tabPageSurgery.Controls.Add(this.textBox4);
             this.tabPageSurgery.Controls.Add(this.buttonMakeSurgeryReport);
             this.tabPageSurgery.Controls.Add(this.labelSugeryTikNum);
@@ -618,6 +625,27 @@ namespace Rentavel
             this.textBoxDiagnosis.Size = new System.Drawing.Size(655, 69);
             this.textBoxDiagnosis.TabIndex = 45;
             this.textBoxDiagnosis.Tag = "";
+            // 
+            // toolStrip1
+            // 
+            this.toolStrip1.Dock = System.Windows.Forms.DockStyle.None;
+            this.toolStrip1.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripButton1});
+            this.toolStrip1.Location = new System.Drawing.Point(684, 180);
+            this.toolStrip1.Name = "toolStrip1";
+            this.toolStrip1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.toolStrip1.Size = new System.Drawing.Size(90, 25);
+            this.toolStrip1.TabIndex = 63;
+            // 
+            // toolStripButton1
+            // 
+            this.toolStripButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStripButton1.Name = "toolStripButton1";
+            this.toolStripButton1.Size = new System.Drawing.Size(85, 22);
+            this.toolStripButton1.Text = "עריכת אבחנות";
+            this.toolStripButton1.ToolTipText = "עריכת אבחנות";
+            this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click);
             // 
             // textBox4
             // 
@@ -827,6 +855,7 @@ namespace Rentavel
             this.tabPageSurgeryDismiss.Controls.Add(this.textBox7);
             this.tabPageSurgeryDismiss.Controls.Add(this.label32);
             this.tabPageSurgeryDismiss.Controls.Add(this.textBoxDiagDismiss);
+            this.tabPageSurgeryDismiss.Controls.Add(this.toolStrip2);
             this.tabPageSurgeryDismiss.Controls.Add(this.textBoxRem);
             this.tabPageSurgeryDismiss.Controls.Add(this.buttonMakeSurgeryDismiss);
             this.tabPageSurgeryDismiss.Controls.Add(this.buttonSaveSurgDismiss);
@@ -983,6 +1012,27 @@ namespace Rentavel
             this.textBoxDiagDismiss.TabIndex = 58;
             this.textBoxDiagDismiss.Tag = "";
             // 
+            // toolStrip2
+            // 
+            this.toolStrip2.Dock = System.Windows.Forms.DockStyle.None;
+            this.toolStrip2.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.toolStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripButton2});
+            this.toolStrip2.Location = new System.Drawing.Point(690, 110);
+            this.toolStrip2.Name = "toolStrip2";
+            this.toolStrip2.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.toolStrip2.Size = new System.Drawing.Size(90, 25);
+            this.toolStrip2.TabIndex = 75;
+            // 
+            // toolStripButton2
+            // 
+            this.toolStripButton2.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.toolStripButton2.Name = "toolStripButton2";
+            this.toolStripButton2.Size = new System.Drawing.Size(85, 22);
+            this.toolStripButton2.Text = "עריכת אבחנות";
+            this.toolStripButton2.ToolTipText = "עריכת אבחנות שחרור";
+            this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click);
+            // 
             // textBoxRem
             // 
             this.textBoxRem.Location = new System.Drawing.Point(53, 382);
@@ -1079,6 +1129,10 @@ namespace Rentavel
             this.panelAnaesthesy.PerformLayout();
             this.tabPageSurgeryDismiss.ResumeLayout(false);
             this.tabPageSurgeryDismiss.PerformLayout();
+            this.toolStrip1.ResumeLayout(false);
+            this.toolStrip1.PerformLayout();
+            this.toolStrip2.ResumeLayout(false);
+            this.toolStrip2.PerformLayout();
             this.ResumeLayout(false);
 
         }
@@ -1159,5 +1213,9 @@ namespace Rentavel
         private System.Windows.Forms.TextBox textBox5;
         private System.Windows.Forms.Label label34;
         private System.Windows.Forms.Button buttonChooseRem;
+        private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripButton toolStripButton1;
+        private System.Windows.Forms.ToolStrip toolStrip2;
+        private System.Windows.Forms.ToolStripButton toolStripButton2;
     }
 }

@@ -29,6 +29,18 @@ namespace Rentavel
 
         bool TikSurgeryExists = false;
         bool TikSurgeryDismissExists = false;
+        bool SurgeryChanged = false;
+        bool SurgeryDismissChanged = false;
+
+        #region MustSaveChanges - start
+        /// <summary>
+        /// True while the surgery report or the discharge has changes that were not saved.
+        /// </summary>
+        public bool MustSaveChanges
+        {
+            get { return SurgeryChanged || SurgeryDismissChanged; }
+        }
+        #endregion MustSaveChanges - end
 
         public FormTikSurgery(string MyId, string MyTik, string PName)
         {
@@ -87,7 +99,6 @@ namespace Rentavel
                 // tik Surgery exists
                 CDB.GetDbValuesToContainerControls(tabPageSurgery, ClassPubVars.ConnStr, "SURGERY", "where ID ='" + SqlLiteral(IdNum) + "' AND ADM_NU ='" + SqlLiteral(TikRefoeNum) + "'");
                 CDB.GetDbValuesToContainerControls(this.panelAnaesthesy, ClassPubVars.ConnStr, "SURGERY", "where ID ='" + SqlLiteral(IdNum) + "' AND ADM_NU ='" + SqlLiteral(TikRefoeNum) + "'");
-                CDB.GetDbValuesToContainerControls(this.tabPageSurgeryDismiss, ClassPubVars.ConnStr, "SURGERY_DISMISS", "where ID ='" + SqlLiteral(IdNum) + "' AND ADM_NU ='" + SqlLiteral(TikRefoeNum) + "'");
 
 
             }
@@ -106,6 +117,11 @@ namespace Rentavel
 
 
             TikSurgeryDismissExists = CDB.CheckIfTableHasRowsByCondition(CN, "SURGERY_DISMISS", "ID ='" + SqlLiteral(IdNum) + "' AND ADM_NU ='" + SqlLiteral(TikRefoeNum) + "'");
+            if (this.TikSurgeryDismissExists)
+            {
+                // tik Surgery dismiss exists, with or without a surgery report
+                CDB.GetDbValuesToContainerControls(this.tabPageSurgeryDismiss, ClassPubVars.ConnStr, "SURGERY_DISMISS", "where ID ='" + SqlLiteral(IdNum) + "' AND ADM_NU ='" + SqlLiteral(TikRefoeNum) + "'");
+            }
 
 
 
@@ -196,13 +212,29 @@ namespace Rentavel
 
         private void SaveSurgeryEnable(object sender, EventArgs e)
         {
-            
+            // Only a field that the save writes (its Tag names a column) marks the report unsaved.
+            if (Convert.ToString(((Control)sender).Tag) != "")
+                SurgeryChanged = true;
         } // private 
 
         private void SaveSurgeryDismissEnable(object sender, EventArgs e)
         {
-
+            if (Convert.ToString(((Control)sender).Tag) != "")
+                SurgeryDismissChanged = true;
         } // private 
+
+        #region LockSurgery - start
+        /// <summary>
+        /// A locked file: the fields and the save buttons are locked; the reports can still be made.
+        /// </summary>
+        public void LockSurgery()
+        {
+            CDB.LockFieldsInContainer(this.tabPageSurgery, false);
+            CDB.LockFieldsInContainer(this.tabPageSurgeryDismiss, false);
+            buttonMakeSurgeryReport.Enabled = true;
+            buttonMakeSurgeryDismiss.Enabled = true;
+        }
+        #endregion LockSurgery - end
 
 
         /// <summary>
@@ -463,6 +495,7 @@ namespace Rentavel
                 // CreateFormEvents and the default and load calls also handle it separately, so
                 // the tab-page save is not relied on to include the radio buttons.
                 CDB.UpdateFieldsFromContainer(this.panelAnaesthesy, ClassPubVars.ConnStr, "SURGERY", true, "where REC_NUM =" + labelSurgeryRec_No.Text, "Update");
+                SurgeryChanged = false;
 
                 MessageBox.Show("השינויים נשמרו בהצלחה.", "שמירה", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
             }
@@ -513,6 +546,7 @@ namespace Rentavel
             {
                 CDB.UpdateFieldsFromContainer(this.tabPageSurgeryDismiss, ClassPubVars.ConnStr, "SURGERY_DISMISS", true, "where REC_NUM =" + labelSurgDissRecNo.Text, "Update");
             }
+            SurgeryDismissChanged = false;
             MessageBox.Show("השינויים נשמרו בהצלחה.", "שמירה", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
             
         }

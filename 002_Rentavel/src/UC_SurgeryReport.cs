@@ -13,32 +13,35 @@ namespace Rentavel
             InitializeComponent();
         }
 
+        FormTikSurgery TikSurgery = null;
+
         #region initControl - start
         /// <summary>
-        /// Shows the admission's surgery file: FormTikSurgery, hosted inside the control. Locking
-        /// it and tracking unsaved changes belong to a later issue.
+        /// Shows the admission's surgery file: FormTikSurgery, hosted inside the control, in place
+        /// of the one hosted before. A locked file shows it without saving.
         /// </summary>
         public void initControl(string _ID, string _ADM_NU, string _PatientName, bool _TikLocked)
         {
+            if (TikSurgery != null) TikSurgery.Dispose();
             Controls.Clear();
-            FormTikSurgery f = new FormTikSurgery(_ID, _ADM_NU, _PatientName);
-            f.TopLevel = false;
-            f.FormBorderStyle = FormBorderStyle.None;
-            f.Dock = DockStyle.Fill;
-            Controls.Add(f);
-            f.Show();
+            TikSurgery = new FormTikSurgery(_ID, _ADM_NU, _PatientName);
+            TikSurgery.TopLevel = false;
+            TikSurgery.FormBorderStyle = FormBorderStyle.None;
+            TikSurgery.Dock = DockStyle.Fill;
+            if (_TikLocked) TikSurgery.LockSurgery();
+            Controls.Add(TikSurgery);
+            TikSurgery.Show();
         }
         #endregion initControl - end
 
         #region MustSaveChanges - start
-        private bool mustSaveChanges = false;
-/// <summary>
-/// True while the surgery report has changes that were not saved. FormTikRefoe asks before
-/// closing when it is set.
-/// </summary>
-public bool MustSaveChanges
+        /// <summary>
+        /// True while the surgery report has changes that were not saved. FormTikRefoe asks before
+        /// closing when it is set.
+        /// </summary>
+        public bool MustSaveChanges
         {
-            get { return mustSaveChanges; }
+            get { return TikSurgery != null && TikSurgery.MustSaveChanges; }
         }
         #endregion MustSaveChanges - end
     }

@@ -82,6 +82,135 @@ namespace Rentavel.Tests
         }
         #endregion Helpers - end
 
+        // G4: a discharge saved before any surgery report is shown again when the file is opened
+        // again, and the next save updates its row instead of adding a second one.
+        [Fact]
+        public void Discharge_SavedBeforeAnyReport_IsReloaded_AndSavedInItsRow()
+        {
+            string id = NewFile();
+            using (new ModalCloser())
+            {
+                using (FormTikSurgery f = OpenSurgery(id))
+                {
+                    SelectPage(f, "tabPageSurgeryDismiss");
+                    f.Find<TextBox>("textBox7").Text = "טיפול ראשון";
+                    f.Find<Button>("buttonSaveSurgDismiss").PerformClick();
+                }
+                using (FormTikSurgery f = OpenSurgery(id))
+                {
+                    SelectPage(f, "tabPageSurgeryDismiss");
+                    Assert.Equal("טיפול ראשון", f.Find<TextBox>("textBox7").Text);
+                    f.Find<TextBox>("textBox7").Text = "טיפול שני";
+                    f.Find<Button>("buttonSaveSurgDismiss").PerformClick();
+                }
+            }
+            Assert.Equal(1, db.Count("SURGERY_DISMISS", "ID='" + id + "'"));
+            Assert.Equal("טיפול שני", db.Scalar("SELECT TREATMENT FROM SURGERY_DISMISS WHERE ID='" + id + "'"));
+        }
+
+        // T27: after a change in the surgery tab, closing the patient file asks (No keeps it
+        // open); after the save it closes without asking. The diagnosis shown on loading is no
+        // change.
+        [Fact]
+        public void FileClose_AfterASurgeryChange_Asks_AndAfterTheSaveDoesNot()
+        {
+            string id = NewFile();
+            db.Scalar("INSERT INTO DOC_REPORT (DOC_NUM, ADM_NU, ID, REPORT_TYPE, DOC_WORDS) VALUES (@n, @id, @id, 0, N'אבחנה')", new SqlParameter("@n", lastId), new SqlParameter("@id", id));
+            FormTikRefoe tik;
+            FormTikSurgery surgery = OpenSurgeryTab(id, out tik);
+            using (ModalCloser closer = new ModalCloser(f => f.DialogResult = DialogResult.No))
+            {
+                SelectPage(surgery, "tabPageSurgery");
+                surgery.Find<TextBox>("textBox4").Text = "מהלך הניתוח";
+                tik.Close();
+                Assert.Equal(new[] { "שינויים בתיק ניתוח " }, closer.Captions);
+                Assert.False(tik.IsDisposed);
+                surgery.Find<ComboBox>("comboBoxSurgeon").SelectedValue = 161;
+                surgery.Find<Button>("buttonSaveSurgery").PerformClick();
+                tik.Close();
+                Assert.True(tik.IsDisposed);
+                Assert.Equal(new[] { "שינויים בתיק ניתוח ", "שמירה" }, closer.Captions);
+            }
+            Assert.Equal(1, db.Count("SURGERY", "PROCESS=N'מהלך הניתוח'"));
+        }
+
+        // T27 with T12: a locked file shows its surgery file without saving; unlocked, the surgery
+        // tab hosts a new surgery file, which saves, and the one hosted before is disposed.
+        [Fact]
+        public void LockedFile_SurgeryDoesNotSave_UntilTheFileIsUnlocked()
+        {
+            string id = NewFile(true);
+            FormTikRefoe tik;
+            FormTikSurgery locked = OpenSurgeryTab(id, out tik);
+            using (tik)
+            using (new ModalCloser(f =>
+            {
+                if (f is FormAdminPassword)
+                {
+                    f.Find<TextBox>("textBoxPassword").Text = ClassPubVars.AdminPassword;
+                    f.Find<Button>("buttonOK").PerformClick();
+                }
+                else f.Close();
+            }))
+            {
+                SelectPage(locked, "tabPageSurgery");
+                locked.Find<ComboBox>("comboBoxSurgeon").SelectedValue = 161;
+                locked.Find<Button>("buttonSaveSurgery").PerformClick();
+                SelectPage(locked, "tabPageSurgeryDismiss");
+                locked.Find<Button>("buttonSaveSurgDismiss").PerformClick();
+                Assert.Equal(0, db.Count("SURGERY", "ID='" + id + "'") + db.Count("SURGERY_DISMISS", "ID='" + id + "'"));
+                Assert.True(locked.Find<Button>("buttonMakeSurgeryDismiss").Enabled);
+
+                tik.GetType().GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(tik, new object[] { new KeyEventArgs(Keys.Shift | Keys.F12) });
+                tik.Find<Button>("buttonUnlock").PerformClick();
+                FormTikSurgery unlocked = tik.Find<FormTikSurgery>("FormTikSurgery");
+                Assert.True(locked.IsDisposed);
+                SelectPage(unlocked, "tabPageSurgery");
+                unlocked.Find<ComboBox>("comboBoxSurgeon").SelectedValue = 161;
+                unlocked.Find<Button>("buttonSaveSurgery").PerformClick();
+            }
+            Assert.Equal(1, db.Count("SURGERY", "ID='" + id + "'"));
+        }
+
+        // G3 and G5: "עריכת אבחנות" beside each diagnosis box edits it through FormDocReportUp,
+        // and the edited text is printed in the surgery report and the discharge letter.
+        [Fact]
+        public void DiagnosisEdits_ReachTheSurgeryReportAndTheDischargeLetter()
+        {
+            string id = NewFile();
+            db.Scalar("INSERT INTO DOC_REPORT (DOC_NUM, ADM_NU, ID, REPORT_TYPE, DOC_WORDS) VALUES (@n, @id, @id, 0, N'אבחנה')", new SqlParameter("@n", lastId), new SqlParameter("@id", id));
+            using (FormTikSurgery f = OpenSurgery(id))
+            using (new ModalCloser(d =>
+            {
+                if (d is FormDocReportUp)
+                {
+                    d.Find<TextBox>("textBox1").Text = d.Text + " מתוקנת";
+                    d.Find<Button>("buttonOK").PerformClick();
+                }
+                else d.Close();
+            }))
+            {
+                TextBox diagnosis = f.Find<TextBox>("textBoxDiagnosis"), diagDismiss = f.Find<TextBox>("textBoxDiagDismiss");
+                ToolStripButton edit = f.Field<ToolStripButton>("toolStripButton1"), editDismiss = f.Field<ToolStripButton>("toolStripButton2");
+                Assert.Same(diagnosis.Parent, edit.Owner.Parent);
+                Assert.Same(diagDismiss.Parent, editDismiss.Owner.Parent);
+                Assert.Equal("אבחנה", diagnosis.Text);
+
+                SelectPage(f, "tabPageSurgery");
+                edit.PerformClick();
+                Assert.Equal("עריכת אבחנות מתוקנת", diagnosis.Text);
+                f.Find<Button>("buttonMakeSurgeryReport").PerformClick();
+                Assert.Contains("Text_TikDiagnosis: עריכת אבחנות מתוקנת", LastReport());
+
+                SelectPage(f, "tabPageSurgeryDismiss");
+                editDismiss.PerformClick();
+                Assert.Equal("עריכת אבחנות שחרור מתוקנת", diagDismiss.Text);
+                f.Find<Button>("buttonMakeSurgeryDismiss").PerformClick();
+                Assert.Contains("Text_TikDiagnosis: עריכת אבחנות שחרור מתוקנת", LastReport());
+            }
+        }
+
         // T8: the admission letter leaves out the summary (Sikom) that its code suppresses; the
         // release letter shows it. The summary type is removed afterwards: every file's release
         // tab adds a row of each type.
