@@ -1,14 +1,15 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace Rentavel
 {
     /// <summary>
-    /// The medicine-giving chart of one admission: the medicines being given by day and hour, each
-    /// dose given through FormMedicineGive (button or double-click, when nursing is allowed and the
-    /// file is not locked).
+    /// The medicine-giving chart of one admission for a chosen day: a line per medicine being given,
+    /// a column per hour. A double click on an hour opens FormMedicineGive for that day and hour
+    /// (when nursing is allowed and the file is not locked).
     /// </summary>
     public partial class UC_MedicinesToGive : UserControl
     {
@@ -16,15 +17,24 @@ namespace Rentavel
         string ADM_NU = "";
         string PatientName = "";
         bool AllowGive = false;
+        DataTable dtMedicines = new DataTable();
+        DataTable dtGiven = new DataTable();
 
         public UC_MedicinesToGive()
         {
             InitializeComponent();
+            // A column per hour of the day, named by its hour.
+            for (int Hour = 0; Hour < 24; Hour++)
+            {
+                int i = dataGridViewMedicinesToGive.Columns.Add(Hour.ToString("00"), Hour.ToString("00"));
+                dataGridViewMedicinesToGive.Columns[i].Width = 45;
+                dataGridViewMedicinesToGive.Columns[i].SortMode = DataGridViewColumnSortMode.NotSortable;
+            }
         }
 
         #region initControl - start
         /// <summary>
-        /// Shows the medicines of the admission that are being given.
+        /// Shows the chart of the admission for the server's current day.
         /// </summary>
         public void initControl(string _ID, string _ADM_NU, string _PatientName, string _TikLabel, bool _TikLocked, bool _EnableNursing)
         {
@@ -32,81 +42,139 @@ namespace Rentavel
             ADM_NU = _ADM_NU;
             PatientName = _PatientName;
             AllowGive = _EnableNursing && !_TikLocked;
-            buttonGive.Visible = AllowGive;
             labelTitle.Text = _TikLabel;
-            FillMedicinesLines(true);
+            DateTime Today = ClassPubVars.CDB.GetServerCurrentDatetime(ClassPubVars.ConnStr).Date;
+            // A new day reads the lines through dateTimePickerDay_ValueChanged.
+            if (dateTimePickerDay.Value.Date == Today)
+                FillMedicinesLines(true);
+            else
+                dateTimePickerDay.Value = Today;
         }
         #endregion initControl - end
 
         #region FillMedicinesLines - start
         /// <summary>
-        /// Reads the medicines in giving (Status 1, StepNum 2) of the admission again, with the
-        /// hours to give them. Before initControl there is no admission and nothing is shown.
+        /// Draws the chart: with _ReLoad the medicines being given (Status 1, StepNum 2) and the
+        /// doses of the chosen day (Medicines_Given) are read again, else the last read is drawn.
+        /// A cell shows a dose given or not given, or the hour when the medicine is due (its hours
+        /// and days of the week; hour 24 is drawn at 00).
         /// </summary>
         public void FillMedicinesLines(bool _ReLoad)
         {
             if (ID == "") return;
-            string sql = @"SELECT dbo.Medicines.NumInFile, dbo.SOG_Medicines.MedicineName, dbo.Medicines.Dosage, dbo.Medicines.Regularity,
-                           dbo.Medicines.HoursToGiveMedicine, dbo.Medicines.GivingStartDay, dbo.Medicines.GivingFinishDay,
-                           dbo.Medicines.DocHoraaKind, dbo.Medicines.MedicineKind, dbo.Medicines.GivingPeriod, dbo.Medicines.OneTimeGive
-                           FROM dbo.Medicines LEFT OUTER JOIN
-                           dbo.SOG_Medicines ON dbo.Medicines.MedicineKind = dbo.SOG_Medicines.MedicineNum
-                           WHERE (dbo.Medicines.ID = @ID) AND (dbo.Medicines.ADM_NU = @ADM_NU) AND (dbo.Medicines.Status = 1) AND (dbo.Medicines.StepNum = 2)";
-            SqlDataAdapter da = new SqlDataAdapter(sql, ClassPubVars.ConnStr);
-            da.SelectCommand.Parameters.AddWithValue("@ID", ID);
-            da.SelectCommand.Parameters.AddWithValue("@ADM_NU", ADM_NU);
-            DataTable dt = new DataTable();
-            da.Fill(dt);
-            ClassPubVars.CG.GridFillData(dt, dataGridViewMedicinesToGive, "NumInFile", false, new DataView(dt));
-            ClassPubVars.CG.UpColInGrid(dataGridViewMedicinesToGive, "NumInFile", "מספר", 50, "Arial", 9, "", true);
-            ClassPubVars.CG.UpColInGrid(dataGridViewMedicinesToGive, "MedicineName", "שם תרופה", 150, "Arial", 9, "", true);
-            ClassPubVars.CG.UpColInGrid(dataGridViewMedicinesToGive, "Dosage", "מינון", 50, "Arial", 9, "", true);
-            ClassPubVars.CG.UpColInGrid(dataGridViewMedicinesToGive, "Regularity", "תדירות ליום", 70, "Arial", 9, "", true);
-            ClassPubVars.CG.UpColInGrid(dataGridViewMedicinesToGive, "HoursToGiveMedicine", "שעות מתן", 100, "Arial", 9, "", true);
-            ClassPubVars.CG.UpColInGrid(dataGridViewMedicinesToGive, "GivingStartDay", "התחלת מתן ב", 80, "Arial", 9, "dd/MM/yyyy", true);
-            ClassPubVars.CG.UpColInGrid(dataGridViewMedicinesToGive, "GivingFinishDay", "הפסקת מתן ב", 80, "Arial", 9, "dd/MM/yyyy", true);
-            dataGridViewMedicinesToGive.Columns["DocHoraaKind"].Visible = false;
-            dataGridViewMedicinesToGive.Columns["MedicineKind"].Visible = false;
-            dataGridViewMedicinesToGive.Columns["GivingPeriod"].Visible = false;
-            dataGridViewMedicinesToGive.Columns["OneTimeGive"].Visible = false;
+            DateTime Day = dateTimePickerDay.Value.Date;
+            if (_ReLoad)
+            {
+                try
+                {
+                    string sql = @"SELECT dbo.Medicines.NumInFile, dbo.SOG_Medicines.MedicineName, dbo.SOG_DocHoraot.Name AS HoraaName, dbo.Medicines.Dosage,
+                                   dbo.Medicines.Regularity, dbo.Medicines.HoursToGiveMedicine, dbo.Medicines.GivenDaysInWeek, dbo.Medicines.GivingFinishDay,
+                                   dbo.Medicines.DocHoraaKind, dbo.Medicines.MedicineKind, dbo.Medicines.GivingPeriod, dbo.Medicines.OneTimeGive
+                                   FROM dbo.Medicines LEFT OUTER JOIN
+                                   dbo.SOG_Medicines ON dbo.Medicines.MedicineKind = dbo.SOG_Medicines.MedicineNum LEFT OUTER JOIN
+                                   dbo.SOG_DocHoraot ON dbo.Medicines.HoraaKind = dbo.SOG_DocHoraot.Code
+                                   WHERE (dbo.Medicines.ID = @ID) AND (dbo.Medicines.ADM_NU = @ADM_NU) AND (dbo.Medicines.Status = 1) AND (dbo.Medicines.StepNum = 2)
+                                   ORDER BY dbo.Medicines.NumInFile";
+                    SqlDataAdapter da = new SqlDataAdapter(sql, ClassPubVars.ConnStr);
+                    da.SelectCommand.Parameters.AddWithValue("@ID", ID);
+                    da.SelectCommand.Parameters.AddWithValue("@ADM_NU", ADM_NU);
+                    dtMedicines = new DataTable();
+                    da.Fill(dtMedicines);
+                    da = new SqlDataAdapter(@"SELECT NumInFile, HourGiven, WasGiven FROM dbo.Medicines_Given
+                                              WHERE (ID = @ID) AND (ADM_NU = @ADM_NU) AND (DateGiven = @DateGiven)", ClassPubVars.ConnStr);
+                    da.SelectCommand.Parameters.AddWithValue("@ID", ID);
+                    da.SelectCommand.Parameters.AddWithValue("@ADM_NU", ADM_NU);
+                    da.SelectCommand.Parameters.AddWithValue("@DateGiven", Day);
+                    dtGiven = new DataTable();
+                    da.Fill(dtGiven);
+                }
+                catch (Exception Ex)
+                {
+                    MessageBox.Show(Ex.Message, "FillMedicinesLines()", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+            }
+
+            dataGridViewMedicinesToGive.Rows.Clear();
+            string DayInWeek = "," + ((int)Day.DayOfWeek + 1) + ",";
+            foreach (DataRow dr in dtMedicines.Rows)
+            {
+                DataGridViewRow row = dataGridViewMedicinesToGive.Rows[dataGridViewMedicinesToGive.Rows.Add()];
+                row.Tag = dr;
+                row.Cells["NumInFile"].Value = dr["NumInFile"];
+                row.Cells["MedicineName"].Value = dr["MedicineName"] != DBNull.Value ? dr["MedicineName"] : dr["HoraaName"];
+                row.Cells["Dosage"].Value = dr["Dosage"];
+                // Days of the week are 1 (Sunday) to 7; none chosen means every day.
+                string Days = dr["GivenDaysInWeek"].ToString().Replace(" ", "");
+                if (Days != "" && !("," + Days + ",").Contains(DayInWeek)) continue;
+                foreach (string HourText in dr["HoursToGiveMedicine"].ToString().Split(','))
+                {
+                    int Hour;
+                    if (int.TryParse(HourText.Trim(), out Hour) && Hour >= 0 && Hour <= 24)
+                        ShowCell(row.Cells[(Hour % 24).ToString("00")], "לתת", Color.LightYellow);
+                }
+            }
+            foreach (DataRow dg in dtGiven.Rows)
+            {
+                foreach (DataGridViewRow row in dataGridViewMedicinesToGive.Rows)
+                {
+                    if (row.Cells["NumInFile"].Value.ToString() != dg["NumInFile"].ToString() || dg["HourGiven"] == DBNull.Value) continue;
+                    DataGridViewCell cell = row.Cells[(Convert.ToInt32(dg["HourGiven"]) % 24).ToString("00")];
+                    if (dg["WasGiven"] != DBNull.Value && (bool)dg["WasGiven"])
+                        ShowCell(cell, "ניתנה", Color.LightGreen);
+                    else
+                        ShowCell(cell, "לא ניתנה", Color.LightSalmon);
+                }
+            }
+        }
+
+        void ShowCell(DataGridViewCell cell, string Text, Color BackColor)
+        {
+            cell.Value = Text;
+            cell.Style.BackColor = BackColor;
         }
         #endregion FillMedicinesLines - end
 
-        #region buttonGive_Click - start
-        /// <summary>
-        /// Records a dose of the chosen medicine for the current server day and hour, with the
-        /// doses already given that day, and reads the list again after OK.
-        /// </summary>
-        private void buttonGive_Click(object sender, EventArgs e)
+        #region dateTimePickerDay_ValueChanged - start
+        private void dateTimePickerDay_ValueChanged(object sender, EventArgs e)
         {
-            if (!AllowGive || dataGridViewMedicinesToGive.CurrentRow == null) return;
-            DataGridViewRow row = dataGridViewMedicinesToGive.CurrentRow;
-            DateTime Now = ClassPubVars.CDB.GetServerCurrentDatetime(ClassPubVars.ConnStr);
-            int NumInFile = (int)row.Cells["NumInFile"].Value;
-            int SumDayGiving;
-            using (SqlConnection cn = new SqlConnection(ClassPubVars.ConnStr))
-            using (SqlCommand cmd = new SqlCommand(@"SELECT COUNT(*) FROM dbo.Medicines_Given WHERE (ID = @ID) AND (ADM_NU = @ADM_NU)
-                                                     AND (NumInFile = @NumInFile) AND (DateGiven = @DateGiven) AND (WasGiven = 1)", cn))
+            FillMedicinesLines(true);
+        }
+        #endregion dateTimePickerDay_ValueChanged - end
+
+        #region dataGridViewMedicinesToGive_CellDoubleClick - start
+        /// <summary>
+        /// Opens the dose of the line's medicine for the chosen day and the cell's hour: a new dose,
+        /// or the recorded one to update or cancel. The chart is read again after OK.
+        /// </summary>
+        private void dataGridViewMedicinesToGive_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            int Hour;
+            if (!AllowGive || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            if (!int.TryParse(dataGridViewMedicinesToGive.Columns[e.ColumnIndex].Name, out Hour)) return;
+            DataRow dr = (DataRow)dataGridViewMedicinesToGive.Rows[e.RowIndex].Tag;
+            DateTime Day = dateTimePickerDay.Value.Date;
+            int NumInFile = (int)dr["NumInFile"];
+            // The doses of the day given at the other hours.
+            int SumDayGiving = 0;
+            foreach (DataRow dg in dtGiven.Rows)
             {
-                cmd.Parameters.AddWithValue("@ID", ID);
-                cmd.Parameters.AddWithValue("@ADM_NU", ADM_NU);
-                cmd.Parameters.AddWithValue("@NumInFile", NumInFile);
-                cmd.Parameters.AddWithValue("@DateGiven", Now.Date);
-                cn.Open();
-                SumDayGiving = (int)cmd.ExecuteScalar();
+                if ((int)dg["NumInFile"] == NumInFile && dg["HourGiven"] != DBNull.Value && Convert.ToInt32(dg["HourGiven"]) != Hour
+                    && dg["WasGiven"] != DBNull.Value && (bool)dg["WasGiven"])
+                    SumDayGiving++;
             }
-            FormMedicineGive F = new FormMedicineGive(row.Cells["MedicineName"].Value.ToString(), ID, ADM_NU, PatientName, NumInFile,
-                Convert.ToByte(row.Cells["DocHoraaKind"].Value == DBNull.Value ? 0 : row.Cells["DocHoraaKind"].Value),
-                Convert.ToInt16(row.Cells["MedicineKind"].Value == DBNull.Value ? 0 : row.Cells["MedicineKind"].Value),
-                Convert.ToSByte(row.Cells["Regularity"].Value == DBNull.Value ? 0 : row.Cells["Regularity"].Value),
-                SumDayGiving, Now.Date, Now.Hour,
-                row.Cells["Dosage"].Value == DBNull.Value ? 0 : (double)row.Cells["Dosage"].Value,
-                Convert.ToSByte(row.Cells["GivingPeriod"].Value == DBNull.Value ? 0 : row.Cells["GivingPeriod"].Value),
-                row.Cells["GivingFinishDay"].Value == DBNull.Value ? Now.Date : (DateTime)row.Cells["GivingFinishDay"].Value,
-                row.Cells["OneTimeGive"].Value != DBNull.Value && (bool)row.Cells["OneTimeGive"].Value);
+            FormMedicineGive F = new FormMedicineGive(dataGridViewMedicinesToGive.Rows[e.RowIndex].Cells["MedicineName"].Value.ToString(), ID, ADM_NU, PatientName, NumInFile,
+                Convert.ToByte(dr["DocHoraaKind"] == DBNull.Value ? 0 : dr["DocHoraaKind"]),
+                Convert.ToInt16(dr["MedicineKind"] == DBNull.Value ? 0 : dr["MedicineKind"]),
+                Convert.ToSByte(dr["Regularity"] == DBNull.Value ? 0 : dr["Regularity"]),
+                SumDayGiving, Day, Hour,
+                dr["Dosage"] == DBNull.Value ? 0 : (double)dr["Dosage"],
+                Convert.ToSByte(dr["GivingPeriod"] == DBNull.Value ? 0 : dr["GivingPeriod"]),
+                dr["GivingFinishDay"] == DBNull.Value ? Day : (DateTime)dr["GivingFinishDay"],
+                dr["OneTimeGive"] != DBNull.Value && (bool)dr["OneTimeGive"]);
             F.ShowDialog();
             if (F.DialogResult == DialogResult.OK) FillMedicinesLines(true);
         }
-        #endregion buttonGive_Click - end
+        #endregion dataGridViewMedicinesToGive_CellDoubleClick - end
     }
 }

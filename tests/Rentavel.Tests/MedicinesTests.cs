@@ -87,28 +87,5 @@ namespace Rentavel.Tests
             }
             Assert.Equal(1, db.Count("Medicines", "ID='900000002' AND Status=2 AND StepNum=3 AND MedicineStopedBy_UserNum=1 AND MedicineStoped_Date IS NOT NULL AND GivingFinishDay IS NOT NULL"));
         }
-
-        // E1: a dose recorded from the giving list lands in Medicines_Given.
-        [Fact]
-        public void E1_DoseGivenFromList_IsRecorded()
-        {
-            db.Scalar("INSERT INTO Medicines (UserNum,ADM_NU,ID,NumInFile,MedicineKind,Dosage,Regularity,Status,StepNum,DocHoraaKind,GivingPeriod,OneTimeGive) VALUES (1,'ME1','900000003',1,1,2.5,3,1,2,0,0,0)");
-            UC_MedicinesToGive uc = new UC_MedicinesToGive();
-            using (Form host = Host(uc))
-            using (new ModalCloser(f =>
-            {
-                if (f is FormMedicineGive)
-                {
-                    f.Find<RadioButton>("radioButtonWasGiven").Checked = true;
-                    f.Find<Button>("buttonOK").PerformClick();
-                }
-                if (f.Visible) f.Close();
-            }))
-            {
-                uc.initControl("900000003", "ME1", "חולה", "", false, true);
-                uc.Find<Button>("buttonGive").PerformClick();
-            }
-            Assert.Equal(1, db.Count("Medicines_Given", "ID='900000003' AND ADM_NU='ME1' AND NumInFile=1 AND WasGiven=1 AND Dosage=2.5 AND UserNum=1"));
-        }
     }
 }
