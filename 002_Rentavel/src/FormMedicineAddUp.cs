@@ -494,7 +494,10 @@ namespace Rentavel
                     textBoxRemarks.Text = textBoxRemarks.Text + "\r\nתרופה חד פעמית";
                 }
                 // Insert reads every bound control under panelAllMedicineFields, so the giving
-                // hours and days go into the same new row.
+                // hours and days go into the same new row; the nurse's stop approval is left empty.
+                checkBox1.Tag = null;
+                label_UserNum_MedicineStopedAprove.Tag = null;
+                dateTimePickerMedicineStopedAprove.Tag = null;
                 CDB.UpdateFieldsFromContainerRecursion(panelAllMedicineFields, ConStr, panelMedicineFields.Tag.ToString(), true, false, "", "Insert");
             }
             else if (MyAction == "Up")
@@ -665,6 +668,15 @@ namespace Rentavel
                 CDB.LockFieldsInContainer(panelMedicineGive, true);
                 CDB.LockFieldsInContainer(groupBoxHoursToGive, true);
                 CDB.LockFieldsInContainer(groupBoxDaysInWeekToGive, true);
+                // The containers themselves, which the constructor may have disabled.
+                groupBoxMain.Enabled = true;
+                groupBoxDocHoraa.Enabled = true;
+                groupBoxRemarks.Enabled = true;
+                groupBoxMedicineStatus.Enabled = true;
+                groupBoxGivingPeriod.Enabled = true;
+                panelMedicineGive.Enabled = true;
+                groupBoxHoursToGive.Enabled = true;
+                groupBoxDaysInWeekToGive.Enabled = true;
             }
         }
 
@@ -2123,6 +2135,7 @@ namespace Rentavel
             this.Tag = "Medicines";
             this.Text = "הוספה / עדכון תרופה / הוראה ";
             this.Load += new EventHandler(this.FormMedicineAddUp_Load);
+            this.KeyPreview = true;
             this.KeyDown += new KeyEventHandler(this.FormMedicineAddUp_KeyDown);
             this.panelOk.ResumeLayout(false);
             this.panelPatientInfo.ResumeLayout(false);
