@@ -45,7 +45,8 @@ namespace Rentavel
             if (FormFilter.Visible || !Visible) return;
             // The medicines list has its own Status column, so the file status is qualified.
             FilterStr = FormFilter.DoFilter ? Regex.Replace(FormFilter.FilterStr, @"(?<![\w.])Status\b", "dbo.RECEPTIONS.Status") : "";
-            FormFilter.Show();
+            // Shown again once Hide has finished (a Show inside its VisibleChanged does not last).
+            BeginInvoke(new MethodInvoker(FormFilter.Show));
             Width += (Width % 2 == 0) ? 1 : -1;
         }
         #endregion initControl - end

@@ -46,13 +46,15 @@ namespace Rentavel
             string sql = @"SELECT dbo.Medicines.RecNum, dbo.Medicines.NumInFile, dbo.Users.UserFullName, dbo.SOG_MedicineStatus.Name AS StatusName,
                            dbo.Medicines.DateAdded, dbo.SOG_Medicines.MedicineName, dbo.Medicines.Dosage, dbo.Medicines.Regularity,
                            dbo.Medicines.GivingStartDay, dbo.Medicines.GivingFinishDay, dbo.SOG_MedicineStep.Name AS StepName, dbo.Medicines.Remarks,
-                           dbo.Medicines.Status, dbo.Medicines.StepNum, dbo.SOG_MedicineStep.Color AS StepColor, dbo.Medicines.ID, dbo.Medicines.ADM_NU
+                           dbo.Medicines.Status, dbo.Medicines.StepNum, dbo.SOG_MedicineStep.Color AS StepColor, dbo.Medicines.ID, dbo.Medicines.ADM_NU,
+                           dbo.PATIENTS.FIRST_NAME + ' ' + dbo.PATIENTS.THIRD_NAME AS PatientName
                            FROM dbo.Medicines LEFT OUTER JOIN
                            dbo.Users ON dbo.Medicines.UserNum = dbo.Users.UserNum LEFT OUTER JOIN
                            dbo.SOG_MedicineStatus ON dbo.Medicines.Status = dbo.SOG_MedicineStatus.Code LEFT OUTER JOIN
                            dbo.SOG_Medicines ON dbo.Medicines.MedicineKind = dbo.SOG_Medicines.MedicineNum LEFT OUTER JOIN
                            dbo.SOG_MedicineStep ON dbo.Medicines.StepNum = dbo.SOG_MedicineStep.Code LEFT OUTER JOIN
-                           dbo.RECEPTIONS ON dbo.Medicines.ID = dbo.RECEPTIONS.ID AND dbo.Medicines.ADM_NU = dbo.RECEPTIONS.ADM_NU
+                           dbo.RECEPTIONS ON dbo.Medicines.ID = dbo.RECEPTIONS.ID AND dbo.Medicines.ADM_NU = dbo.RECEPTIONS.ADM_NU LEFT OUTER JOIN
+                           dbo.PATIENTS ON dbo.Medicines.ID = dbo.PATIENTS.ID
                            WHERE (1=1)";
             SqlDataAdapter da = new SqlDataAdapter("", ClassPubVars.ConnStr);
             if (_ID != "")
@@ -80,6 +82,7 @@ namespace Rentavel
             dataGridViewMedicines.Columns["Status"].Visible = false;
             dataGridViewMedicines.Columns["StepNum"].Visible = false;
             dataGridViewMedicines.Columns["StepColor"].Visible = false;
+            dataGridViewMedicines.Columns["PatientName"].Visible = false;
             dataGridViewMedicines.Columns["ID"].HeaderText = "ת.ז.";
             dataGridViewMedicines.Columns["ADM_NU"].HeaderText = "מספר קבלה";
             dataGridViewMedicines.Columns["ID"].Visible = _ShowPatient;
@@ -126,12 +129,14 @@ namespace Rentavel
         }
 
         /// <summary>
-        /// After OK the list is read again and the parent is told by a change of size.
+        /// The list of every file (no ID) gives the chosen row's patient name. After OK the list is
+        /// read again and the parent is told by a change of size.
         /// </summary>
         private void OpenMedicineAddUp(string _FormTitle, string _MyAction, int _RecNum, string _ID, string _ADM_NU, byte _DocHoraaKind)
         {
             FormMedicineAddUp F = new FormMedicineAddUp(ClassPubVars.ConnStr, _FormTitle, _MyAction, _RecNum, _ID, _ADM_NU,
-                                                        _ID == ID ? PatientName : "", ShowTikButton, _DocHoraaKind);
+                                                        ID != "" ? PatientName : dataGridViewMedicines.CurrentRow.Cells["PatientName"].Value.ToString(),
+                                                        ShowTikButton, _DocHoraaKind);
             F.ShowDialog();
             if (F.DialogResult == DialogResult.OK)
             {
