@@ -143,6 +143,7 @@ namespace SqlServer
             }
             if (w.Is("SET")) { ExecSet(st); res.Add(new Result()); return; }
             if (w.Is("USE")) { Use(TableName(st, 1), res); return; }
+            if (w.Is("CREATE") && st.Count > 2 && st[1].Is("DATABASE")) { Server.OpenDatabase(TableName(st, 2), true); res.Add(new Result()); return; }
             if (w.Is("EXEC") || w.Is("EXECUTE")) { ExecProc(st); res.Add(new Result()); return; }
             if (w.Is("PRINT")) { res.Add(new Result()); return; }
             if (tran || w.Is("COMMIT") || w.Is("ROLLBACK") || w.Is("SAVE"))
@@ -249,7 +250,8 @@ namespace SqlServer
         void Use(string name, List<Result> res)
         {
             string old = Db.Name;
-            Db = Server.OpenDatabase(name);
+            try { Db = Server.OpenDatabase(name); }
+            catch (SqlError) { throw new SqlError(911, "Database '" + name + "' does not exist. Make sure that the name is entered correctly."); }
             res.Add(new Result { NewDatabase = Db.Name, OldDatabase = old });
         }
 

@@ -14,7 +14,7 @@ namespace SqlServer
 {
     #region TdsServer - start
     /// <summary>The server: TdsServer.Start(port, dataFolder) listens (port 0 picks a free one); Stop() ends it.
-    /// Each database is the SQLite file &lt;dataFolder&gt;/&lt;name&gt;.sqlite, made when first named.</summary>
+    /// Each database is the SQLite file &lt;dataFolder&gt;/&lt;name&gt;.sqlite, made by CREATE DATABASE (master when first named).</summary>
     public class TdsServer
     {
         public int Port { get; private set; }
@@ -65,18 +65,23 @@ namespace SqlServer
 
         internal void Forget(TdsConnection c) { lock (connections) connections.Remove(c); }
 
-        /// <summary>The database of that name; its file is found case-insensitively, or made.</summary>
-        internal SqlDatabase OpenDatabase(string name)
+        /// <summary>The database of that name (no name: master); its file is found case-insensitively. As on SQL Server,
+        /// master always exists and any other database only after CREATE DATABASE (create true), which makes its file.</summary>
+        internal SqlDatabase OpenDatabase(string name, bool create = false)
         {
             lock (Gate)
             {
-                if (string.IsNullOrEmpty(name)) name = "Rentavel";
+                if (string.IsNullOrEmpty(name)) name = "master";
                 SqlDatabase db;
-                if (databases.TryGetValue(name, out db)) return db;
+                bool master = name.Equals("master", StringComparison.OrdinalIgnoreCase);
+                if (databases.TryGetValue(name, out db) && !create) return db;
                 string safe = new string(name.Select(ch => Path.GetInvalidFileNameChars().Contains(ch) ? '_' : ch).ToArray());
-                string file = Directory.GetFiles(DataFolder, "*.sqlite").FirstOrDefault(f => Path.GetFileNameWithoutExtension(f).Equals(safe, StringComparison.OrdinalIgnoreCase))
-                              ?? Path.Combine(DataFolder, safe + ".sqlite");
-                db = new SqlDatabase(name, file);
+                string file = Directory.GetFiles(DataFolder, "*.sqlite").FirstOrDefault(f => Path.GetFileNameWithoutExtension(f).Equals(safe, StringComparison.OrdinalIgnoreCase));
+                if (create && (db != null || file != null || master))
+                    throw new SqlError(1801, "Database '" + name + "' already exists. Choose a different database name.");
+                if (!create && file == null && !master)
+                    throw new SqlError(4060, "Cannot open database \"" + name + "\" requested by the login. The login failed.");
+                db = new SqlDatabase(name, file ?? Path.Combine(DataFolder, safe + ".sqlite"));
                 databases[name] = db;
                 return db;
             }
@@ -215,7 +220,7 @@ namespace SqlServer
             Send(w);
         }
 
-        /// <summary>LOGIN7 with a SQL login: any user and password are accepted; the database named (or Rentavel) is opened.</summary>
+        /// <summary>LOGIN7 with a SQL login: any user and password are accepted; the database named (or master) is opened, a missing one refused with error 4060.</summary>
         void Login(byte[] d)
         {
             int requested = BitConverter.ToInt32(d, 8);
@@ -225,7 +230,7 @@ namespace SqlServer
             try { session = new SqlSession(server, db, Spid); }
             catch (Exception e)
             {
-                Error(w, 4060, "Cannot open database \"" + db + "\" requested by the login. " + e.Message);
+                Error(w, 4060, e is SqlError ? e.Message : "Cannot open database \"" + db + "\" requested by the login. " + e.Message);
                 w.Done(0xFD, 0x02, 0, 0);
                 Send(w);
                 return;

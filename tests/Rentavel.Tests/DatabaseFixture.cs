@@ -10,8 +10,9 @@ namespace Rentavel.Tests
 {
     /// <summary>
     /// Starts the SQL Server stand-in in the test process on a free loopback port with a temporary
-    /// data folder, and builds the database through the program's own ClassBuildTables, as the
-    /// start does on a new database. The boxes shown while building are kept in BuildCaptions.
+    /// data folder, creates the Rentavel database (CREATE DATABASE in master, as FormSplash does on
+    /// error 4060) and builds it through the program's own ClassBuildTables, as the start does on a
+    /// new database. The boxes shown while building are kept in BuildCaptions.
     /// </summary>
     public sealed class DatabaseFixture : IDisposable
     {
@@ -24,6 +25,12 @@ namespace Rentavel.Tests
             Server = TdsServer.Start(0, Path.Combine(Path.GetTempPath(), "rentavel-db-" + Guid.NewGuid().ToString("N")));
             ConnStr = "Data Source=127.0.0.1," + Server.Port + ";Initial Catalog=Rentavel;User ID=sa;Password=sa;";
             ClassPubVars.ConnStr = ConnStr;
+            using (SqlConnection cn = new SqlConnection(new SqlConnectionStringBuilder(ConnStr) { InitialCatalog = "master" }.ConnectionString))
+            using (SqlCommand cmd = new SqlCommand("CREATE DATABASE Rentavel", cn))
+            {
+                cn.Open();
+                cmd.ExecuteNonQuery();
+            }
             using (ModalCloser closer = new ModalCloser())
             {
                 BuildDatabase(new ProgressBar());
