@@ -96,7 +96,6 @@ namespace Rentavel
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "סיסמה";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormAdminPassword_FormClosed);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

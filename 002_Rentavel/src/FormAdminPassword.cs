@@ -36,19 +36,6 @@ namespace Rentavel
         }
         #endregion buttonOK_Click - end
 
-        #region FormAdminPassword_FormClosed - start
-        /// <summary>
-        /// Under Mono the message boxes this window showed stay owned by it; they are let go here,
-        /// as in FormSwithUser, so that the clean-up of the closed window does not lay them out
-        /// again on the garbage collector's thread.
-        /// </summary>
-        private void FormAdminPassword_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            foreach (Form frm in OwnedForms)
-                frm.Owner = null;
-        }
-        #endregion FormAdminPassword_FormClosed - end
-
         #region buttonCancel_Click - start
         private void buttonCancel_Click(object sender, EventArgs e)
         {

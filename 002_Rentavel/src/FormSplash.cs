@@ -27,8 +27,33 @@ namespace Rentavel
         {
             ClassPubVars.frmSplash = this;
             groupBoxLogin.Enabled = false;
+            Application.Idle -= Application_Idle;
+            Application.Idle += Application_Idle;
         }
         #endregion FormSplash_Load - end
+
+        #region Application_Idle - start
+        /// <summary>
+        /// Under Mono a closed window keeps the message boxes it showed as its owned forms, and the
+        /// garbage collector's clean-up of them lays the window out again on its own thread, over
+        /// fonts already freed, and the program stops. So every open window lets its owned forms
+        /// go when it closes.
+        /// </summary>
+        private static void Application_Idle(object sender, EventArgs e)
+        {
+            foreach (Form frm in Application.OpenForms)
+            {
+                frm.FormClosed -= OpenForm_FormClosed;
+                frm.FormClosed += OpenForm_FormClosed;
+            }
+        }
+
+        private static void OpenForm_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            foreach (Form frm in ((Form)sender).OwnedForms)
+                frm.Owner = null;
+        }
+        #endregion Application_Idle - end
 
         #region FormSplash_Shown - start
         /// <summary>

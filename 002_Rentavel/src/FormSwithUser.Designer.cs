@@ -106,7 +106,6 @@ namespace Rentavel
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "החלפת משתמש";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormSwithUser_FormClosed);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -35,19 +35,6 @@ namespace Rentavel
         }
         #endregion buttonOK_Click - end
 
-        #region FormSwithUser_FormClosed - start
-        /// <summary>
-        /// Under Mono the message boxes this window showed stay owned by it. They are let go here,
-        /// on the window's thread: otherwise the garbage collector's clean-up of the closed window
-        /// lays it out again on its own thread, over fonts already freed, and the program stops.
-        /// </summary>
-        private void FormSwithUser_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            foreach (Form frm in OwnedForms)
-                frm.Owner = null;
-        }
-        #endregion FormSwithUser_FormClosed - end
-
         #region buttonCancel_Click - start
         private void buttonCancel_Click(object sender, EventArgs e)
         {

@@ -142,7 +142,6 @@ namespace Rentavel
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "שינוי סיסמה";
             this.Load += new System.EventHandler(this.FormUserChangePassword_Load);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormUserChangePassword_FormClosed);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

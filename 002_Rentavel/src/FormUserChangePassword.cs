@@ -91,19 +91,6 @@ namespace Rentavel
         }
         #endregion SavePassword - end
 
-        #region FormUserChangePassword_FormClosed - start
-        /// <summary>
-        /// Under Mono the message boxes this window showed stay owned by it. They are let go here,
-        /// on the window's thread: otherwise the garbage collector's clean-up of the closed window
-        /// lays it out again on its own thread, over fonts already freed, and the program stops.
-        /// </summary>
-        private void FormUserChangePassword_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            foreach (Form frm in OwnedForms)
-                frm.Owner = null;
-        }
-        #endregion FormUserChangePassword_FormClosed - end
-
         #region buttonCancel_Click - start
         private void buttonCancel_Click(object sender, EventArgs e)
         {

@@ -60,6 +60,35 @@ namespace Rentavel.Tests
             return ini;
         }
 
+        // A dialog that showed a message box (the switch-user window refusing a wrong password)
+        // is closed and collected, again and again, and the program goes on. It runs in a program
+        // of its own: the test host lets an exception thrown by a finalizer pass, a program stops.
+        [Fact]
+        public void DialogsThatShowedAMessageBox_AreCollectedAndTheProgramGoesOn()
+        {
+            int user = (int)db.Scalar("SELECT ISNULL(MAX(UserNum),0)+1 FROM Users");
+            db.Scalar("INSERT INTO Users (UserNum, UserId, UserPass, UserType, UserFullName, UserStatus, DateLastChangeedPass) VALUES (@n, 'collect1', 'pw1', 0, 'collect1', 1, GETDATE()); INSERT INTO UsersPasswords (UserNum, Password) VALUES (@n, 'pw1')",
+                new SqlParameter("@n", user));
+            string ini = WriteIni("Rentavel");
+            string bin = AppDomain.CurrentDomain.BaseDirectory;
+            ProcessStartInfo psi = new ProcessStartInfo("csharp", "-r:" + Path.Combine(bin, "Rentavel.exe") + " -r:" + Path.Combine(bin, "Rentavel.Tests.dll") +
+                " -e 'Rentavel.Tests.CollectedDialogs.Run(\"" + ini + "\");'")
+            {
+                WorkingDirectory = bin,
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true,
+            };
+            psi.EnvironmentVariables["MONO_PATH"] = bin;
+            using (Process p = Process.Start(psi))
+            {
+                if (!p.WaitForExit(120000)) p.Kill();
+                string output = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
+                Assert.True(p.HasExited && p.ExitCode == 0 && output.Contains("10 dialogs collected"), output);
+            }
+            db.Scalar("UPDATE UsersLoged SET IsLoged=0 WHERE UserNum=" + user);
+        }
+
         // The first start on a server without the database creates it (error 4060, then CREATE
         // DATABASE in master), builds it and waits for the login.
         [Fact]
@@ -92,6 +121,48 @@ namespace Rentavel.Tests
                 ClassPubVars.ConnStr = db.ConnStr;
                 ClassPubVars.CDGS = new ClassDBGetSet(db.ConnStr);
                 ClassPubVars.CGFD = new ClassGetFromDb(db.ConnStr);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The program's part of DialogsThatShowedAMessageBox_AreCollectedAndTheProgramGoesOn, run in
+    /// its own process: the start, the login of collect1, ten times the switch-user window refusing
+    /// a wrong password and cancelled, then a forced collection (one such dialog stopped the
+    /// program only now and then, ten every time).
+    /// </summary>
+    public static class CollectedDialogs
+    {
+        public static void Run(string ini)
+        {
+            ClassPubVars.inifilename = ini;
+            using (new ModalCloser(f =>
+            {
+                TextBox pass = f.Controls.Find("textBoxUserPass", true).FirstOrDefault() as TextBox;
+                if (f is FormSwithUser && pass.Tag == null)
+                {
+                    pass.Tag = "tried";
+                    f.Find<TextBox>("textBoxUserId").Text = "collect1";
+                    pass.Text = "wrong";
+                    f.Find<Button>("buttonOK").PerformClick();
+                }
+                else if (f is FormSwithUser) f.Find<Button>("buttonCancel").PerformClick();
+                else f.Close();
+            }))
+            using (FormSplash splash = new FormSplash())
+            {
+                splash.Show();
+                while (!splash.Find<GroupBox>("groupBoxLogin").Enabled) Application.DoEvents();
+                splash.Find<TextBox>("textBoxUserId").Text = "collect1";
+                splash.Find<TextBox>("textBoxUserPass").Text = "pw1";
+                splash.Find<Button>("buttonLogin").PerformClick();
+                FormMainMDI main = Application.OpenForms.OfType<FormMainMDI>().Single();
+                for (int i = 0; i < 10; i++)
+                    main.Find<Button>("buttonSwitchUser").PerformClick();
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+                Application.DoEvents();
+                Console.WriteLine("10 dialogs collected");
             }
         }
     }
