@@ -123,6 +123,48 @@ namespace Rentavel.Tests
                 ClassPubVars.CGFD = new ClassGetFromDb(db.ConnStr);
             }
         }
+
+        // O5: a template with a merge field merged with the records the .odc file's connection
+        // and the query give: one copy per record, in a new document saved as asked.
+        [Fact]
+        public void MailMergeWordFile_MergesOneCopyPerRecordOfTheOdcsDataSource()
+        {
+            string dir = NewFolder();
+            string[] names = { "אבי כהן", "בני לוי" };
+            for (int i = 0; i < names.Length; i++)
+            {
+                db.Scalar("INSERT INTO Users (UserNum, UserId, UserPass, UserType, UserFullName, UserStatus) SELECT ISNULL(MAX(UserNum),0)+1, @id, 'x', 1, @name, 1 FROM Users",
+                    new SqlParameter("@id", "merge" + i), new SqlParameter("@name", names[i]));
+            }
+            string odc = Path.Combine(dir, "Users.odc");
+            File.WriteAllText(odc, "<html xmlns:o=\"urn:schemas-microsoft-com:office:office\" xmlns=\"http://www.w3.org/TR/REC-html40\"><head>" +
+                "<meta http-equiv=Content-Type content=\"text/x-ms-odc; charset=utf-8\"><meta name=ProgId content=ODC.Table>" +
+                "<xml id=msodc><odc:OfficeDataConnection xmlns:odc=\"urn:schemas-microsoft-com:office:odc\" xmlns=\"http://www.w3.org/TR/REC-html40\">" +
+                "<odc:Connection odc:Type=\"OLEDB\"><odc:ConnectionString>Provider=SQLOLEDB.1;Persist Security Info=True;User ID=sa;Password=sa;" +
+                "Initial Catalog=Rentavel;Data Source=127.0.0.1," + db.Server.Port + ";Use Procedure for Prepare=1;Auto Translate=True</odc:ConnectionString>" +
+                "<odc:CommandType>Table</odc:CommandType><odc:CommandText>&quot;Rentavel&quot;.&quot;dbo&quot;.&quot;Users&quot;</odc:CommandText>" +
+                "</odc:Connection></odc:OfficeDataConnection></xml></head></html>");
+            string template = Path.Combine(dir, "letter.docx");
+            using (ZipArchive zip = new ZipArchive(File.Create(template), ZipArchiveMode.Create))
+            {
+                using (StreamWriter s = new StreamWriter(zip.CreateEntry("word/document.xml").Open(), new UTF8Encoding(false)))
+                    s.Write("<w:document xmlns:w=\"" + W + "\"><w:body><w:p><w:r><w:t xml:space=\"preserve\">לכבוד </w:t></w:r>" +
+                        "<w:fldSimple w:instr=\" MERGEFIELD UserFullName \"><w:r><w:t>«UserFullName»</w:t></w:r></w:fldSimple></w:p><w:sectPr/></w:body></w:document>");
+            }
+            string merged = Path.Combine(dir, "merged.docx");
+
+            new ClassWord().MailMergeWordFile(dir, odc, template, "", "Users", "*", "WHERE UserId LIKE 'merge%'", "", "UserNum", merged);
+
+            XmlDocument x = new XmlDocument();
+            using (ZipArchive zip = new ZipArchive(File.OpenRead(merged), ZipArchiveMode.Read))
+            using (Stream s = zip.GetEntry("word/document.xml").Open()) x.Load(s);
+            XmlNamespaceManager ns = new XmlNamespaceManager(x.NameTable);
+            ns.AddNamespace("w", W);
+            Assert.Equal(new[] { "לכבוד אבי כהן", "", "לכבוד בני לוי" }, x.SelectNodes("/w:document/w:body/w:p", ns).Cast<XmlNode>().Select(p => p.InnerText));
+            Assert.Single(x.SelectNodes("//w:br[@w:type='page']", ns).Cast<XmlNode>());
+            Assert.Null(x.SelectSingleNode("//w:fldSimple", ns));
+            Assert.NotNull(x.SelectSingleNode("/w:document/w:body/w:sectPr", ns));
+        }
     }
 
     /// <summary>

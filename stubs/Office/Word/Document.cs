@@ -4,6 +4,7 @@
 // Any other file is kept as opaque bytes with no text.
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.IO.Compression;
 using System.Text;
@@ -422,9 +423,11 @@ namespace Microsoft.Office.Interop.Word
         }
 
         /// <summary>
-        /// A new document of the same instance holding a copy of this one (the result of a merge).
+        /// A new document of the same instance, the result of a merge: the body of this one once
+        /// per record, a page break between two, each copy's merge fields replaced by the record's
+        /// values. A file that is no Word package is copied as it is.
         /// </summary>
-        internal Document CopyAsNew()
+        internal Document MergeAsNew(DataTable records)
         {
             Flush();
             Document d = new Document(app);
@@ -432,6 +435,30 @@ namespace Microsoft.Office.Interop.Word
             d.FullName = Path.Combine(Path.GetTempPath(), "Document_" + Guid.NewGuid().ToString("N") + Path.GetExtension(FullName));
             app.Documents.Items.Add(d);
             app.ActiveDocument = d;
+            if (d.xml == null) return d;
+            XmlNode body = d.xml.SelectSingleNode("/w:document/w:body", d.ns);
+            XmlNode sectPr = body.SelectSingleNode("w:sectPr", d.ns);
+            List<XmlNode> main = new List<XmlNode>();
+            foreach (XmlNode c in body.ChildNodes)
+            {
+                if (c != sectPr) main.Add(c);
+            }
+            foreach (XmlNode c in main) body.RemoveChild(c);
+            for (int i = 0; i < records.Rows.Count; i++)
+            {
+                if (i > 0)
+                {
+                    XmlElement br = d.xml.CreateElement("w", "br", W);
+                    br.SetAttribute("type", W, "page");
+                    XmlElement p = d.xml.CreateElement("w", "p", W);
+                    p.AppendChild(d.xml.CreateElement("w", "r", W)).AppendChild(br);
+                    body.InsertBefore(p, sectPr);
+                }
+                foreach (XmlNode c in main) body.InsertBefore(c.CloneNode(true), sectPr);
+                // The fields of the earlier records are text by now, but for those without a column.
+                foreach (MailMergeField f in d.GetMergeFields()) f.Merge(records.Rows[i]);
+            }
+            d.Saved = false;
             return d;
         }
         #endregion Text - end

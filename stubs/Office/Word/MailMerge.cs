@@ -1,7 +1,15 @@
 // Stand-in for Microsoft Office Word interop (Microsoft.Office.Interop.Word): only the members Rentavel calls, written from its callers.
-// A mail merge here records its data source and, when executed, makes the new document from the main document; no
-// data source is read, so the merge fields keep the text they show.
+// A mail merge here records its data source and, when executed, reads its records through SqlClient (the SQL
+// statement on the .odc file's connection string) and makes the new document: one copy of the main document per record,
+// each merge field replaced by its column's value.
 using System.Collections.Generic;
+using System.Data;
+using System.Data.Common;
+using System.Data.SqlClient;
+using System.IO;
+using System.Net;
+using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
 using System.Xml;
 
 namespace Microsoft.Office.Interop.Word
@@ -50,7 +58,42 @@ namespace Microsoft.Office.Interop.Word
         /// </summary>
         public void Execute(ref object Pause)
         {
-            doc.CopyAsNew();
+            doc.MergeAsNew(ReadRecords());
+        }
+
+        /// <summary>
+        /// The records of the data source: its SQL statement run through SqlClient on the .odc
+        /// file's connection string (or, when Name is no .odc file, on the Connection given),
+        /// whose OLE DB keywords that SqlClient does not know (Provider, ...) are left out; from
+        /// FirstRecord to LastRecord when they are set.
+        /// </summary>
+        private DataTable ReadRecords()
+        {
+            string connect = dataSource.ConnectString;
+            if (File.Exists(dataSource.Name))
+            {
+                Match m = Regex.Match(File.ReadAllText(dataSource.Name), "<odc:ConnectionString>(.*?)</odc:ConnectionString>", RegexOptions.Singleline);
+                if (m.Success) connect = WebUtility.HtmlDecode(m.Groups[1].Value);
+            }
+            if (string.IsNullOrEmpty(connect) || string.IsNullOrEmpty(dataSource.QueryString))
+                throw new COMException("Word could not open the data source.");
+            DbConnectionStringBuilder given = new DbConnectionStringBuilder();
+            given.ConnectionString = connect;
+            SqlConnectionStringBuilder csb = new SqlConnectionStringBuilder();
+            foreach (string key in given.Keys)
+            {
+                if (csb.ContainsKey(key)) csb[key] = given[key];
+            }
+            DataTable records = new DataTable();
+            using (SqlConnection cn = new SqlConnection(csb.ConnectionString))
+                new SqlDataAdapter(dataSource.QueryString, cn).Fill(records);
+            int first = dataSource.FirstRecord > 0 ? dataSource.FirstRecord : 1;
+            int last = dataSource.LastRecord > 0 ? dataSource.LastRecord : records.Rows.Count;
+            for (int i = records.Rows.Count - 1; i >= 0; i--)
+            {
+                if (i + 1 < first || i + 1 > last) records.Rows.RemoveAt(i);
+            }
+            return records;
         }
     }
 
@@ -96,6 +139,18 @@ namespace Microsoft.Office.Interop.Word
             doc.Application.ActiveDocument = doc;
             doc.Application.Selection.Document = null;
             doc.Application.Selection.Field = this;
+        }
+
+        /// <summary>
+        /// Replaces the field by its column's value in record; a field whose column the record
+        /// lacks stays. The field's name follows MERGEFIELD, in quotes when it has spaces.
+        /// </summary>
+        internal void Merge(DataRow record)
+        {
+            string instr = fieldElement.GetAttribute("instr", Document.W);
+            string rest = instr.Substring(instr.IndexOf("MERGEFIELD") + 10).Trim();
+            string name = rest.StartsWith("\"") ? rest.Substring(1).Split('"')[0] : rest.Split(' ')[0];
+            if (record.Table.Columns.Contains(name)) ReplaceWith(record[name].ToString());
         }
 
         /// <summary>
