@@ -71,7 +71,7 @@ namespace Bytescout.Scan
             {
                 page.SetResolution(100, 100);
                 using (Graphics g = Graphics.FromImage(page)) g.Clear(Color.White);
-                page.Save(path, formats[(int)OutputFormat]);
+                ScannerStandIns.PageFile.Save(page, path, formats[(int)OutputFormat]);
             }
             return path;
         }

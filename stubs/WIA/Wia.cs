@@ -42,12 +42,11 @@ namespace WIA
         }
 
         /// <summary>
-        /// Writes the page to the file in the acquired format.
+        /// Writes the page to the file in the acquired format, with its resolution.
         /// </summary>
         public void SaveFile(string Filename)
         {
-            using (FileStream fs = File.Create(Filename))
-                Page.Save(fs, new ImageFormat(new Guid(Format)));
+            ScannerStandIns.PageFile.Save(Page, Filename, new ImageFormat(new Guid(Format)));
         }
     }
     #endregion ImageFile - end

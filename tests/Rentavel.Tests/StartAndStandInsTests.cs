@@ -165,6 +165,46 @@ namespace Rentavel.Tests
             Assert.Null(x.SelectSingleNode("//w:fldSimple", ns));
             Assert.NotNull(x.SelectSingleNode("/w:document/w:body/w:sectPr", ns));
         }
+
+        /// <summary>The size, in points, at which the PDF's first page draws its image.</summary>
+        private static double[] DrawnImageSize(string pdf)
+        {
+            PdfDocument document = PdfReader.Open(pdf, PdfDocumentOpenMode.Import);
+            string content = Encoding.ASCII.GetString(document.Pages[0].Contents.Elements.GetDictionary(0).Stream.UnfilteredValue);
+            Match m = Regex.Match(content, @"q (\S+) 0 0 (\S+) \S+ \S+ cm /I0 Do Q");
+            Assert.True(m.Success, content);
+            return new[] { double.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture), double.Parse(m.Groups[2].Value, CultureInfo.InvariantCulture) };
+        }
+
+        // C1 + C3 and C2: a WIA page (tif, as the patient file scans) converted to PDF, and a TWAIN
+        // page (jpg) converted by the scan itself, are drawn at their size: A4 at 100 dpi.
+        [Fact]
+        public void ScannedPages_ConvertToPdfPagesShowingTheImageAtItsSize()
+        {
+            string dir = NewFolder();
+            using (new ModalCloser())
+            using (FormScanFile form = new FormScanFile(dir, "tif", ""))
+            {
+                form.Show();
+                form.Find<TextBox>("textBoxScannedFile").Text = "wia";
+                form.Find<Button>("button1").PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            new ClassImages().ConvertToPdf(Path.Combine(dir, "wia.tif"), Path.Combine(dir, "wia.pdf"));
+            using (new ModalCloser())
+            using (Form owner = new Form())
+            {
+                owner.Load += (s, e) => new BytescoutScan(dir, "twain", "jpg", owner, true).ScanToFilesAsync();
+                Application.Run(owner);
+            }
+
+            foreach (string pdf in new[] { "wia.pdf", "twain.pdf" })
+            {
+                double[] size = DrawnImageSize(Path.Combine(dir, pdf));
+                Assert.Equal(827 * 72 / 100.0, size[0], 2);
+                Assert.Equal(1169 * 72 / 100.0, size[1], 2);
+            }
+        }
     }
 
     /// <summary>
