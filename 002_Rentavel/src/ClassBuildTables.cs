@@ -219,7 +219,7 @@ namespace Rentavel
 
             //BDIKOT
             MyTable = "BDIKOT";
-            MyFields = "B_NUM int not null PRIMARY KEY,ADM_NU nvarchar(20),ID nvarchar(12), B_DATE_TIME date,USER_NUM int,SUG_BDIKA int, REM nvarchar(100),FILE_SCANED nvarchar(255)";
+            MyFields = "B_NUM int not null PRIMARY KEY,ADM_NU nvarchar(20),ID nvarchar(12), B_DATE_TIME datetime,USER_NUM int,SUG_BDIKA int, REM nvarchar(100),FILE_SCANED nvarchar(255)";
             CDB.CreateTable(ConnStr, MyTable, MyFields, "");
 
             //Marital Types

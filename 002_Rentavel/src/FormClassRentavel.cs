@@ -205,7 +205,7 @@ namespace Rentavel
             string safeId = EscapeSqlValue(id);
             string safeAdmNu = EscapeSqlValue(adm_nu);
             int bdikotTotalForFile = CDB.GetCountRecsByCondition(CN, "BDIKOT", "id='" + safeId + "' and ADM_NU='" + safeAdmNu + "'");
-            string strQuery = "SELECT        dbo.BDIKOT.B_NUM, dbo.BDIKOT.ADM_NU, dbo.BDIKOT.ID, dbo.BDIKOT.B_DATE, dbo.BDIKOT.USER_NUM, dbo.BDIKOT.SUG_BDIKA, dbo.BDIKOT.REM, dbo.BDIKOT.FILE_SCANED, dbo.BDIKOT.B_DATE_TIME\r\n" +
+            string strQuery = "SELECT        dbo.BDIKOT.B_NUM, dbo.BDIKOT.ADM_NU, dbo.BDIKOT.ID, dbo.BDIKOT.USER_NUM, dbo.BDIKOT.SUG_BDIKA, dbo.BDIKOT.REM, dbo.BDIKOT.FILE_SCANED, dbo.BDIKOT.B_DATE_TIME\r\n" +
                               "                              FROM            dbo.BDIKOT LEFT OUTER JOIN\r\n" +
                               "                              dbo.LogActions ON dbo.BDIKOT.ID = dbo.LogActions.ID AND dbo.BDIKOT.ADM_NU = dbo.LogActions.ADM_NU AND dbo.BDIKOT.B_NUM = dbo.LogActions.B_NUM\r\n" +
                               "                              WHERE        (dbo.BDIKOT.ID = '" + safeId + "') AND (dbo.BDIKOT.ADM_NU = '" + safeAdmNu + "') AND (dbo.LogActions.TABLE_NAME = 'BDIKOT') AND (dbo.LogActions.UserNum =" + userNum + ")";

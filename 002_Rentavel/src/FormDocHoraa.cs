@@ -30,7 +30,7 @@ namespace Rentavel
         /// <summary>
         /// Fills the instruction kinds, then either stamps a new instruction with the admission,
         /// the current user and the server time ("Add") or loads the row ("Up"). Nurses and the
-        /// manager see the approval box in "Up".
+        /// manager see the approval box in "Up"; for a nurse the order itself is locked.
         /// </summary>
         private void FormDocHoraa_Load(object sender, EventArgs e)
         {
@@ -54,13 +54,15 @@ namespace Rentavel
                 ClassPubVars.CDB.GetDbValuesToContainerControls(groupBoxApprove, ClassPubVars.ConnStr, "DOCTOR_INSTRUCIONS", "where REC_NO=" + RecNo);
             }
             groupBoxApprove.Visible = MyAction == "Up" && (ClassPubVars.UserType == 3 || ClassPubVars.UserType == 0);
+            // A nurse approves the order only; the doctor's order stays as he wrote it.
+            panelMain.Enabled = !(groupBoxApprove.Visible && ClassPubVars.UserType == 3);
         }
         #endregion FormDocHoraa_Load - end
 
         #region buttonOK_Click - start
         /// <summary>
-        /// Saves the instruction; an approval shown on the form is stamped with the user and the
-        /// server time.
+        /// Saves the instruction (unless it is locked for a nurse's approval); an approval shown on
+        /// the form is stamped with the user and the server time.
         /// </summary>
         private void buttonOK_Click(object sender, EventArgs e)
         {
@@ -68,7 +70,8 @@ namespace Rentavel
                 ClassPubVars.CDB.UpdateFieldsFromContainer(panelMain, ClassPubVars.ConnStr, "DOCTOR_INSTRUCIONS", true, "", "Insert");
             else
             {
-                ClassPubVars.CDB.UpdateFieldsFromContainer(panelMain, ClassPubVars.ConnStr, "DOCTOR_INSTRUCIONS", true, "where REC_NO=" + RecNo, "Update");
+                if (panelMain.Enabled)
+                    ClassPubVars.CDB.UpdateFieldsFromContainer(panelMain, ClassPubVars.ConnStr, "DOCTOR_INSTRUCIONS", true, "where REC_NO=" + RecNo, "Update");
                 if (groupBoxApprove.Visible)
                 {
                     labelUserNum_Approved.Text = ClassPubVars.UserNum.ToString();

@@ -4,10 +4,10 @@ using System.Windows.Forms;
 namespace Rentavel
 {
     /// <summary>
-    /// Shows the text of one report section. The caller reads back three direct children by name
-    /// after OK: textBox1 (the text), labelUserNum (the user who saved) and labelDocDateModify
-    /// (the server time of the save). With ReportWordsEditable false the text opens read-only, as
-    /// FormTikRefoe's caller describes it.
+    /// Shows the text of one report section for editing, whatever ReportWordsEditable says: the
+    /// callers read the edited text back either way. They read three direct children by name after
+    /// OK: textBox1 (the text), labelUserNum (the user who saved) and labelDocDateModify (the
+    /// server time of the save).
     /// </summary>
     public partial class FormDocReportUp : Form
     {
@@ -17,7 +17,6 @@ namespace Rentavel
         {
             InitializeComponent();
             textBox1.Text = _ReportWords;
-            textBox1.ReadOnly = !_ReportWordsEditable;
         }
 
         #region buttonOK_Click - start

@@ -304,10 +304,13 @@ namespace Rentavel
             bool rc = false;
 
             bool IsValPat = false;
-            bool IsValFile = false;
+            // Without the file page (its admission was deleted) the patient page alone is checked
+            // and saved.
+            bool IsValFile = !tabControl1.Contains(tabPagePatientFile);
             // Checks run in this order. The first failure shows a message, switches to the page
             // with the field, focuses it, and returns false without saving anything. The
-            // admission-number check sits here even though the field lives on the file page.
+            // admission-number check sits here, though the field lives on the file page, and runs
+            // only while that page is shown.
             if (tabControl1.Contains(tabPagePatient))
             {
                 if (textBoxTik.Text.Trim() == "")
@@ -350,7 +353,7 @@ namespace Rentavel
                     return false;
                 }
 
-                if (textBoxAdmNum.Text.Trim() == "")
+                if (tabControl1.Contains(tabPagePatientFile) && textBoxAdmNum.Text.Trim() == "")
                 {
                     // מס' Admition ריק
                     MessageBox.Show("מספר Admition ריק ! נסה שוב.", "קליטת תיק רפואי", MessageBoxButtons.OK, MessageBoxIcon.Hand,
@@ -448,8 +451,8 @@ namespace Rentavel
             }
 
 
-            // Both pages must be present and valid before anything is written. If either page was
-            // removed, nothing is saved and the method returns false.
+            // Both pages must be valid before anything is written. A removed file page is not
+            // saved.
             if (IsValPat && IsValFile)
             {
                 // 
@@ -499,7 +502,7 @@ namespace Rentavel
 
                     CDB.UpdateFieldsFromContainerRecursion(tabPagePatientFile, ClassPubVars.ConnStr, tabPagePatientFile.Tag.ToString(), true, false, "", "Insert");
                 }
-                else if (MyAction == "Up")
+                else if (MyAction == "Up" && tabControl1.Contains(tabPagePatientFile))
                 {
                     // עדכון רשומה קיימת
                     CDB.UpdateFieldsFromContainerRecursion(tabPagePatientFile, ClassPubVars.ConnStr, tabPagePatientFile.Tag.ToString(), true, false, "where I_NUM =" + I_NUM, "Update");
@@ -1280,6 +1283,7 @@ namespace Rentavel
             // 
             // comboBoxDepartment
             // 
+            this.comboBoxDepartment.AccessibleDescription = "00";
             this.comboBoxDepartment.FormattingEnabled = true;
             this.comboBoxDepartment.Location = new System.Drawing.Point(516, 151);
             this.comboBoxDepartment.Name = "comboBoxDepartment";

@@ -257,7 +257,7 @@ namespace Rentavel
                     // New DOC_NUM values continue from the current maximum and go up by one for
                     // each row added. For example, with a maximum of 41 and two missing types, the
                     // new rows get 42 and 43.
-                    int DocMax = CDB.GetMaxFieldNum(CN, "DOC_REPORT", "DOC_NUM");
+                    int DocMax = CDB.GetMaxFieldNum(CN, ReportTable, "DOC_NUM");
 
                     foreach (DataRow Row in DT_SOG.Rows)
                     {
@@ -353,6 +353,7 @@ namespace Rentavel
                       dbo.SOG_REPORT ON dbo.DOC_REPORT.REPORT_TYPE = dbo.SOG_REPORT.CODE WHERE ID = @ID" +
                       " AND ADM_NU = @ADM_NU ORDER BY DOC_REPORT.REPORT_TYPE";
 
+            if (DT_REPORT.Rows.Count > 0) DT_REPORT.Clear();
             DA_REPORT = new System.Data.SqlClient.SqlDataAdapter(sql, CN);
             DA_REPORT.SelectCommand.Parameters.AddWithValue("@ID", ID ?? "");
             DA_REPORT.SelectCommand.Parameters.AddWithValue("@ADM_NU", TIK ?? "");
@@ -444,8 +445,8 @@ namespace Rentavel
             Cursor.Current = Cursors.WaitCursor;
             bool ReportWordsEditable = false;
 
-            // Only the admission report with code 0 opens with its text editable. Every other
-            // section opens FormDocReportUp read-only.
+            // FormDocReportUp opens every section's text editable, whatever ReportWordsEditable
+            // says.
             if(TableReport == "DOC_REPORT" &&  ReportCode == "0") ReportWordsEditable = true;
 
             FormDocReportUp F = new FormDocReportUp(ReportWordsEditable, ReportWords);

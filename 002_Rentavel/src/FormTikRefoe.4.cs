@@ -772,7 +772,9 @@ namespace Rentavel
                 else
                 {
                     // The department label and bed number are passed so the template can show
-                    // where the patient is.
+                    // where the patient is. The admission tab's loader fills the label with the
+                    // department's name; until that tab is opened it holds its column name.
+                    if (labelTran_Dep.Text == "ADM_TRAN_DEP") LoadRECEPTIONS();
                     CO.FillSocialTemplate1(templatefile2Use, fullFile2, "", ID, ADM_NU, dateReciept,
                                                  System.IO.Path.GetFileNameWithoutExtension(templatefile2Use),
                                                  tewL, labelTran_Dep.Text, textBoxBed.Text);

@@ -464,8 +464,13 @@ namespace Rentavel
             f.ShowDialog();
             if (f.DialogResult == DialogResult.OK)
             {
-                FillGridWithQuery(SqlStrDocInstruct, "DOCTOR_INSTRUCIONS", dataGridViewDoc_Instruct, "REC_NO", false);
-                ReShapeGridDocInstruct(dataGridViewDoc_Instruct);
+                // The file's first order shows the orders panel, which LoadDocInstructs fills.
+                if (SqlStrDocInstruct == "") LoadDocInstructs();
+                else
+                {
+                    FillGridWithQuery(SqlStrDocInstruct, "DOCTOR_INSTRUCIONS", dataGridViewDoc_Instruct, "REC_NO", false);
+                    ReShapeGridDocInstruct(dataGridViewDoc_Instruct);
+                }
                 // The newly added instruction is assumed to come last in the query order.
                 dataGridViewDoc_Instruct.Rows[dataGridViewDoc_Instruct.Rows.Count - 1].Selected = true;
             }

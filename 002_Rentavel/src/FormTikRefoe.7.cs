@@ -5,11 +5,11 @@ namespace Rentavel
     public partial class FormTikRefoe : Form
     {
         // ── Public state ────────────────────────────────────────────────
-        public static string ID = "";
+        public string ID = "";
         /// <summary>
-        /// Static, so one value is shared across all instances and the whole process.
+        /// The admission this window works on.
         /// </summary>
-        public static string ADM_NU = "";
-        public static string PatientName = "";
+        public string ADM_NU = "";
+        public string PatientName = "";
     }
 }

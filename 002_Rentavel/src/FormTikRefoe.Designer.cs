@@ -1427,6 +1427,7 @@ namespace Rentavel
             // 
             this.tabPageDoctorInstruct.Controls.Add(this.panelMedicinesList);
             this.tabPageDoctorInstruct.Controls.Add(this.panelDocInstruct);
+            this.tabPageDoctorInstruct.Controls.Add(this.panel2);
             this.tabPageDoctorInstruct.Location = new System.Drawing.Point(4, 46);
             this.tabPageDoctorInstruct.Name = "tabPageDoctorInstruct";
             this.tabPageDoctorInstruct.Padding = new System.Windows.Forms.Padding(3);
@@ -1443,7 +1444,7 @@ namespace Rentavel
             this.panelMedicinesList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelMedicinesList.Location = new System.Drawing.Point(3, 3);
             this.panelMedicinesList.Name = "panelMedicinesList";
-            this.panelMedicinesList.Size = new System.Drawing.Size(1266, 436);
+            this.panelMedicinesList.Size = new System.Drawing.Size(1116, 436);
             this.panelMedicinesList.TabIndex = 0;
             // 
             // uC_TikMedicines1
@@ -1457,13 +1458,12 @@ namespace Rentavel
             // panelDocInstruct
             // 
             this.panelDocInstruct.Controls.Add(this.dataGridViewDoc_Instruct);
-            this.panelDocInstruct.Controls.Add(this.panel2);
             this.panelDocInstruct.Controls.Add(this.label30);
             this.panelDocInstruct.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panelDocInstruct.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panelDocInstruct.Location = new System.Drawing.Point(3, 439);
             this.panelDocInstruct.Name = "panelDocInstruct";
-            this.panelDocInstruct.Size = new System.Drawing.Size(1266, 240);
+            this.panelDocInstruct.Size = new System.Drawing.Size(1116, 240);
             this.panelDocInstruct.TabIndex = 1;
             // 
             // dataGridViewDoc_Instruct
@@ -1486,9 +1486,9 @@ namespace Rentavel
             this.panel2.Controls.Add(this.panelDocHoraot);
             this.panel2.Controls.Add(this.buttonDocHoraaApprove);
             this.panel2.Dock = System.Windows.Forms.DockStyle.Right;
-            this.panel2.Location = new System.Drawing.Point(1115, 23);
+            this.panel2.Location = new System.Drawing.Point(1119, 3);
             this.panel2.Name = "panel2";
-            this.panel2.Size = new System.Drawing.Size(150, 216);
+            this.panel2.Size = new System.Drawing.Size(150, 676);
             this.panel2.TabIndex = 1;
             // 
             // panelDocHoraot
@@ -1564,7 +1564,7 @@ namespace Rentavel
             this.label30.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.label30.Location = new System.Drawing.Point(1, 1);
             this.label30.Name = "label30";
-            this.label30.Size = new System.Drawing.Size(1264, 22);
+            this.label30.Size = new System.Drawing.Size(1114, 22);
             this.label30.TabIndex = 2;
             this.label30.Text = "הוראות רופא";
             this.label30.TextAlign = System.Drawing.ContentAlignment.MiddleRight;

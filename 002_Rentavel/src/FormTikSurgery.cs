@@ -18,14 +18,13 @@ namespace Rentavel
     public partial class FormTikSurgery : Form
     {
         /// <summary>
-        /// The static fields below are set by each new instance's constructor and read by the
-        /// report and dialog methods.
+        /// The fields below are set by the constructor and read by the report and dialog methods.
         /// </summary>
         ClassDB CDB = new ClassDB();
         System.Data.SqlClient.SqlConnection CN = new System.Data.SqlClient.SqlConnection();
-        public static string IdNum = "";
-        public static string TikRefoeNum = "";
-        public static string PatientName = "";
+        public string IdNum = "";
+        public string TikRefoeNum = "";
+        public string PatientName = "";
 
         bool TikSurgeryExists = false;
         bool TikSurgeryDismissExists = false;

@@ -452,7 +452,8 @@ namespace SlimDbFunc
         // null or empty Tag, or a Tag that is no column of the table, means not bound. Radio
         // buttons share their column: AccessibleDescription is the value stored when checked,
         // AccessibleName its type ("int", "boolean", "string"). Text boxes: AccessibleDescription
-        // is a numeric display format ("0.00"), AccessibleName the default value ("0").
+        // is a numeric display format ("0.00"), AccessibleName the default value ("0"). A combo
+        // bound to a text column saves its value in the format of its AccessibleDescription ("00").
 
         /// <summary>
         /// The one walker of the container methods: visits the child controls of container; with
@@ -546,8 +547,8 @@ namespace SlimDbFunc
         /// The value a bound control saves, typed from the control: a checked radio button its
         /// AccessibleDescription as AccessibleName says, a check box a bit, a picker its date (with
         /// the time when it shows one; NULL when its check box is off), a numeric box a decimal, a
-        /// bound combo its SelectedValue, any other control its text (NULL when empty and the
-        /// column is not a text column).
+        /// bound combo its SelectedValue (formatted for a text column), any other control its text
+        /// (NULL when empty and the column is not a text column).
         /// </summary>
         object ControlValue(Control c, DataColumn column)
         {
@@ -573,7 +574,12 @@ namespace SlimDbFunc
             if (c is NumericUpDown)
                 return ((NumericUpDown)c).Value;
             if (c is ComboBox && ((ComboBox)c).DataSource != null)
-                return ((ComboBox)c).SelectedValue ?? DBNull.Value;
+            {
+                object v = ((ComboBox)c).SelectedValue;
+                if (v != null && column.DataType == typeof(string) && !string.IsNullOrEmpty(c.AccessibleDescription))
+                    return string.Format("{0:" + c.AccessibleDescription + "}", v);
+                return v ?? DBNull.Value;
+            }
             if (c.Text == "" && column.DataType != typeof(string))
                 return DBNull.Value;
             return c.Text;
