@@ -41,6 +41,11 @@ namespace Rentavel
             this.textBoxMedicalAnamnesis = new System.Windows.Forms.TextBox();
             this.labelTreatmentProgramAndRecomendations = new System.Windows.Forms.Label();
             this.textBoxTreatmentProgramAndRecomendations = new System.Windows.Forms.TextBox();
+            this.labelID = new System.Windows.Forms.Label();
+            this.labelADM_NU = new System.Windows.Forms.Label();
+            this.labelUserNum = new System.Windows.Forms.Label();
+            this.dateTimePickerDate_Insert = new System.Windows.Forms.DateTimePicker();
+            this.buttonSave = new System.Windows.Forms.Button();
             this.panelNutrition.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -67,6 +72,10 @@ namespace Rentavel
             this.panelNutrition.Controls.Add(this.labelCurrentBW);
             this.panelNutrition.Controls.Add(this.textBoxCurrentBH);
             this.panelNutrition.Controls.Add(this.labelCurrentBH);
+            this.panelNutrition.Controls.Add(this.labelID);
+            this.panelNutrition.Controls.Add(this.labelADM_NU);
+            this.panelNutrition.Controls.Add(this.labelUserNum);
+            this.panelNutrition.Controls.Add(this.dateTimePickerDate_Insert);
             this.panelNutrition.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelNutrition.Location = new System.Drawing.Point(0, 0);
             this.panelNutrition.Name = "panelNutrition";
@@ -278,15 +287,53 @@ namespace Rentavel
             this.textBoxTreatmentProgramAndRecomendations.TabIndex = 19;
             this.textBoxTreatmentProgramAndRecomendations.Tag = "TreatmentProgramAndRecomendations";
             // 
+            // labelID
+            // 
+            this.labelID.Name = "labelID";
+            this.labelID.Tag = "ID";
+            this.labelID.Visible = false;
+            // 
+            // labelADM_NU
+            // 
+            this.labelADM_NU.Name = "labelADM_NU";
+            this.labelADM_NU.Tag = "ADM_NU";
+            this.labelADM_NU.Visible = false;
+            // 
+            // labelUserNum
+            // 
+            this.labelUserNum.Name = "labelUserNum";
+            this.labelUserNum.Tag = "UserNum";
+            this.labelUserNum.Visible = false;
+            // 
+            // dateTimePickerDate_Insert
+            // 
+            this.dateTimePickerDate_Insert.CustomFormat = "dd/MM/yyyy HH:mm";
+            this.dateTimePickerDate_Insert.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dateTimePickerDate_Insert.Name = "dateTimePickerDate_Insert";
+            this.dateTimePickerDate_Insert.Tag = "Date_Insert";
+            this.dateTimePickerDate_Insert.Visible = false;
+            // 
+            // buttonSave
+            // 
+            this.buttonSave.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.buttonSave.Location = new System.Drawing.Point(0, 560);
+            this.buttonSave.Name = "buttonSave";
+            this.buttonSave.Size = new System.Drawing.Size(760, 28);
+            this.buttonSave.TabIndex = 1;
+            this.buttonSave.Text = "שמירה";
+            this.buttonSave.Click += new System.EventHandler(this.buttonSave_Click);
+            // 
             // UC_Nutrition
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.panelNutrition);
+            this.Controls.Add(this.buttonSave);
+            this.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.Name = "UC_Nutrition";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.Size = new System.Drawing.Size(760, 560);
+            this.Size = new System.Drawing.Size(760, 588);
             this.panelNutrition.ResumeLayout(false);
             this.panelNutrition.PerformLayout();
             this.ResumeLayout(false);
@@ -315,5 +362,10 @@ namespace Rentavel
         private System.Windows.Forms.TextBox textBoxMedicalAnamnesis;
         private System.Windows.Forms.Label labelTreatmentProgramAndRecomendations;
         private System.Windows.Forms.TextBox textBoxTreatmentProgramAndRecomendations;
+        private System.Windows.Forms.Label labelID;
+        private System.Windows.Forms.Label labelADM_NU;
+        private System.Windows.Forms.Label labelUserNum;
+        private System.Windows.Forms.DateTimePicker dateTimePickerDate_Insert;
+        private System.Windows.Forms.Button buttonSave;
     }
 }

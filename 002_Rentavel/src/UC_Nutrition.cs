@@ -13,6 +13,8 @@ namespace Rentavel
         /// </summary>
         public bool SaveDone = false;
         SlimDbFunc.ClassDB CDB = new SlimDbFunc.ClassDB();
+        string MyAction = "";
+        int RecNum = -1;
 
         public UC_Nutrition()
         {
@@ -32,10 +34,12 @@ namespace Rentavel
         #region initControl - start
         /// <summary>
         /// "Add" shows empty fields with the latest height, weight and BMI; "View", "Up" and
-        /// "Duplicate" show the row RecNum, read-only for "View". Saving belongs to a later issue.
+        /// "Duplicate" show the row RecNum, read-only for "View".
         /// </summary>
         public void initControl(string _MyAction, string _ID, string _ADM_NU, int _RecNum, double _BH, double _BW, double _BMI)
         {
+            MyAction = _MyAction;
+            RecNum = _RecNum;
             ClearControl();
             if (_MyAction == "Add")
             {
@@ -47,8 +51,32 @@ namespace Rentavel
             {
                 CDB.GetDbValuesToContainerControls(panelNutrition, ClassPubVars.ConnStr, panelNutrition.Tag.ToString(), "where RecNum =" + _RecNum);
             }
+            labelID.Text = _ID;
+            labelADM_NU.Text = _ADM_NU;
             CDB.LockFieldsInContainer(panelNutrition, _MyAction != "View");
+            buttonSave.Enabled = _MyAction != "View";
         }
         #endregion initControl - end
+
+        #region buttonSave_Click - start
+        /// <summary>
+        /// "Up" updates the row RecNum; "Add" and "Duplicate" insert a new row by the user at the
+        /// server's time. Then SaveDone is set.
+        /// </summary>
+        private void buttonSave_Click(object sender, EventArgs e)
+        {
+            if (MyAction == "Up")
+            {
+                CDB.UpdateFieldsFromContainer(panelNutrition, ClassPubVars.ConnStr, panelNutrition.Tag.ToString(), true, "where RecNum =" + RecNum, "Update");
+            }
+            else if (MyAction != "View")
+            {
+                labelUserNum.Text = ClassPubVars.UserNum.ToString();
+                dateTimePickerDate_Insert.Value = CDB.GetServerCurrentDatetime(ClassPubVars.ConnStr);
+                CDB.UpdateFieldsFromContainer(panelNutrition, ClassPubVars.ConnStr, panelNutrition.Tag.ToString(), true, "", "Insert");
+            }
+            SaveDone = true;
+        }
+        #endregion buttonSave_Click - end
     }
 }
