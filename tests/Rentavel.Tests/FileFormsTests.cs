@@ -170,7 +170,6 @@ namespace Rentavel.Tests
             }
         }
 
-        // M13: the files filter (hosted as FormMedicinesStoped hosts it) builds its clause, stays shown
         // The stopped-medicines list (FormMainMDI's button_MedicinesStopedToApprove) narrowed by the
         // file filter to released admissions.
         [Fact]
