@@ -1089,6 +1089,7 @@ namespace Rentavel
 
             myCDB.AlterTableAddNewCol(this.CN, "TikEstimates_VAS", "Regularity", "float", "null");
             myCDB.AlterTableAddNewCol(this.CN, "TikEstimates_VAS", "Treatment", "[nvarchar](1000)", "null");
+            myCDB.AlterTableAddNewCol(this.CN, "TikEstimates_VAS", "Code_PainTreatment", "smallint", "null");
 
 
             myCDB.AlterTableAddNewCol(this.CN, "SOG_SubMeasurements", "SpecialProperty", "[nvarchar](10)", "null");

@@ -112,6 +112,8 @@ namespace Rentavel
             // a fresh strip and drops the old one.
             ToolStripMenuItem_FLACC.DropDown = ContextMenuStrip_FLACC;//fixing it to the menu item.
             ToolStripMenuItem_FLACC.ShowDropDown();
+            // Filled now: an empty strip never opens, so its Opening would not fill it.
+            EstimateFlaccContextMenu_Opening(ContextMenuStrip_FLACC, new System.ComponentModel.CancelEventArgs());
         }
         #endregion CreateContextMenu_Estimate_Flacc - end
 
@@ -165,6 +167,7 @@ namespace Rentavel
             ContextMenuStrip_SYSTEMIC.Opening += new System.ComponentModel.CancelEventHandler(EstimateContextMenu_SYSTEMIC_Opening);//Adding Opening Event
             ToolStripMenuItem_SYSTEMIC.DropDown = ContextMenuStrip_SYSTEMIC;//fixing it to the menu item.
             ToolStripMenuItem_SYSTEMIC.ShowDropDown();
+            EstimateContextMenu_SYSTEMIC_Opening(ContextMenuStrip_SYSTEMIC, new System.ComponentModel.CancelEventArgs());
         }
         #endregion CreateContextMenu_Estimate_SYSTEMIC - end
 
@@ -212,6 +215,7 @@ namespace Rentavel
             ContextMenuStrip_FUNCTIONING.Opening += new System.ComponentModel.CancelEventHandler(EstimateContextMenu_FUNCTIONING_Opening);//Adding Opening Event
             ToolStripMenuItem_FUNCTIONING.DropDown = ContextMenuStrip_FUNCTIONING;//fixing it to the menu item.
             ToolStripMenuItem_FUNCTIONING.ShowDropDown();
+            EstimateContextMenu_FUNCTIONING_Opening(ContextMenuStrip_FUNCTIONING, new System.ComponentModel.CancelEventArgs());
         }
         #endregion CreateContextMenu_Estimate_FUNCTIONING - end
 
@@ -259,6 +263,7 @@ namespace Rentavel
             ContextMenuStrip_WOUND.Opening += new System.ComponentModel.CancelEventHandler(EstimateContextMenu_WOUND_Opening);//Adding Opening Event
             ToolStripMenuItem_WOUND.DropDown = ContextMenuStrip_WOUND;//fixing it to the menu item.
             ToolStripMenuItem_WOUND.ShowDropDown();
+            EstimateContextMenu_WOUND_Opening(ContextMenuStrip_WOUND, new System.ComponentModel.CancelEventArgs());
         }
         #endregion CreateContextMenu_Estimate_WOUND - end
 
@@ -306,6 +311,7 @@ namespace Rentavel
             ContextMenuStrip_EXCRETIONS.Opening += new System.ComponentModel.CancelEventHandler(EstimateContextMenu_EXCRETIONS_Opening);//Adding Opening Event
             ToolStripMenuItem_EXCRETIONS.DropDown = ContextMenuStrip_EXCRETIONS;//fixing it to the menu item.
             ToolStripMenuItem_EXCRETIONS.ShowDropDown();
+            EstimateContextMenu_EXCRETIONS_Opening(ContextMenuStrip_EXCRETIONS, new System.ComponentModel.CancelEventArgs());
         }
         #endregion CreateContextMenu_Estimate_EXCRETIONS - end
 
@@ -352,6 +358,7 @@ namespace Rentavel
             ContextMenuStrip_MUST.Opening += new System.ComponentModel.CancelEventHandler(EstimateMUSTContextMenu_Opening);//Adding Opening Event
             ToolStripMenuItem_MUST.DropDown = ContextMenuStrip_MUST;//fixing it to the menu item.
             ToolStripMenuItem_MUST.ShowDropDown();
+            EstimateMUSTContextMenu_Opening(ContextMenuStrip_MUST, new System.ComponentModel.CancelEventArgs());
         }
         #endregion CreateContextMenu_Estimate_MUST - end
 
@@ -399,6 +406,7 @@ namespace Rentavel
             ContextMenuStrip_NORTON.Opening += new System.ComponentModel.CancelEventHandler(Estimate_NORTON_ContextMenu_Opening);//Adding Opening Event
             ToolStripMenuItem_NORTON.DropDown = ContextMenuStrip_NORTON;//fixing it to the menu item.
             ToolStripMenuItem_NORTON.ShowDropDown();
+            Estimate_NORTON_ContextMenu_Opening(ContextMenuStrip_NORTON, new System.ComponentModel.CancelEventArgs());
         }
         #endregion CreateContextMenu_Estimate_NORTON - end
 
@@ -447,6 +455,7 @@ namespace Rentavel
             ContextMenuStrip_BEDSORE_RISK.Opening += new System.ComponentModel.CancelEventHandler(Estimate_BEDSORE_RISK_ContextMenu_Opening);//Adding Opening Event
             ToolStripMenuItem_BEDSORE_RISK.DropDown = ContextMenuStrip_BEDSORE_RISK;//fixing it to the menu item.
             ToolStripMenuItem_BEDSORE_RISK.ShowDropDown();
+            Estimate_BEDSORE_RISK_ContextMenu_Opening(ContextMenuStrip_BEDSORE_RISK, new System.ComponentModel.CancelEventArgs());
         }
         #endregion CreateContextMenu_Estimate_BEDSORE_RISK - end
 
@@ -494,6 +503,7 @@ namespace Rentavel
             ContextMenuStrip_FALL_RISK.Opening += new System.ComponentModel.CancelEventHandler(Estimate_FALL_RISK_ContextMenu_Opening);//Adding Opening Event
             ToolStripMenuItem_FALL_RISK.DropDown = ContextMenuStrip_FALL_RISK;//fixing it to the menu item.
             ToolStripMenuItem_FALL_RISK.ShowDropDown();
+            Estimate_FALL_RISK_ContextMenu_Opening(ContextMenuStrip_FALL_RISK, new System.ComponentModel.CancelEventArgs());
         }
         #endregion CreateContextMenu_Estimate_FALL_RISK - end
 
@@ -540,6 +550,7 @@ namespace Rentavel
             ContextMenuStrip_DIABETICFOOT.Opening += new System.ComponentModel.CancelEventHandler(Estimate_DIABETICFOOT_ContextMenu_Opening);//Adding Opening Event
             ToolStripMenuItem_DIABETICFOOT.DropDown = ContextMenuStrip_DIABETICFOOT;//fixing it to the menu item.
             ToolStripMenuItem_DIABETICFOOT.ShowDropDown();
+            Estimate_DIABETICFOOT_ContextMenu_Opening(ContextMenuStrip_DIABETICFOOT, new System.ComponentModel.CancelEventArgs());
         }
         #endregion CreateContextMenu_Estimate_DIABETICFOOT - end
 
@@ -1535,7 +1546,7 @@ namespace Rentavel
                 string strSql = "select * from SOG_Estimates_DIABETICFOOT_Kinds";
                 FormTableIndex frmTableIndex =
                     new FormTableIndex(strSql, "SOG_Estimates_DIABETICFOOT_Kinds", "Code", "Name",
-                                       "טבלת סוגי אומדן כף רגל סוכרתית", "SOG_Estimates_DIABETICFOOT_Kinds", "MainCode", "טבלת סוגי אומדן כף רגל סוכרתית", "heb",
+                                       "טבלת סוגי אומדן כף רגל סוכרתית", "SOG_Estimates_DIABETICFOOT", "MainCode", "טבלת סוגי אומדן כף רגל סוכרתית", "heb",
                                        ClassPubVars.CompName, ClassPubVars.Logo_PicBytes, "Text",
                                        ClassPubVars.ConnStr, ClassPubVars.CompName, false,
                                        false, false, true);

@@ -27,6 +27,8 @@ namespace Rentavel
             this.panel2 = new System.Windows.Forms.Panel();
             this.buttonSave = new System.Windows.Forms.Button();
             this.buttonClose = new System.Windows.Forms.Button();
+            this.buttonAddMeasurement = new System.Windows.Forms.Button();
+            this.buttonAddSubMeasurement = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewMeasurements)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewSubMeasurements)).BeginInit();
             this.panel2.SuspendLayout();
@@ -42,6 +44,7 @@ namespace Rentavel
             // 
             // dataGridViewMeasurements
             // 
+            this.dataGridViewMeasurements.AllowUserToAddRows = false;
             this.dataGridViewMeasurements.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dataGridViewMeasurements.Dock = System.Windows.Forms.DockStyle.Top;
             this.dataGridViewMeasurements.Name = "dataGridViewMeasurements";
@@ -59,6 +62,7 @@ namespace Rentavel
             // 
             // dataGridViewSubMeasurements
             // 
+            this.dataGridViewSubMeasurements.AllowUserToAddRows = false;
             this.dataGridViewSubMeasurements.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dataGridViewSubMeasurements.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridViewSubMeasurements.Name = "dataGridViewSubMeasurements";
@@ -68,6 +72,8 @@ namespace Rentavel
             // 
             this.panel2.Controls.Add(this.buttonClose);
             this.panel2.Controls.Add(this.buttonSave);
+            this.panel2.Controls.Add(this.buttonAddSubMeasurement);
+            this.panel2.Controls.Add(this.buttonAddMeasurement);
             this.panel2.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel2.Name = "panel2";
             this.panel2.Size = new System.Drawing.Size(900, 55);
@@ -89,6 +95,24 @@ namespace Rentavel
             this.buttonClose.TabIndex = 4;
             this.buttonClose.Text = "סגירה";
             this.buttonClose.Click += new System.EventHandler(this.buttonClose_Click);
+            // 
+            // buttonAddMeasurement
+            // 
+            this.buttonAddMeasurement.Location = new System.Drawing.Point(705, 10);
+            this.buttonAddMeasurement.Name = "buttonAddMeasurement";
+            this.buttonAddMeasurement.Size = new System.Drawing.Size(130, 32);
+            this.buttonAddMeasurement.TabIndex = 5;
+            this.buttonAddMeasurement.Text = "הוספת מדידה";
+            this.buttonAddMeasurement.Click += new System.EventHandler(this.buttonAddMeasurement_Click);
+            // 
+            // buttonAddSubMeasurement
+            // 
+            this.buttonAddSubMeasurement.Location = new System.Drawing.Point(565, 10);
+            this.buttonAddSubMeasurement.Name = "buttonAddSubMeasurement";
+            this.buttonAddSubMeasurement.Size = new System.Drawing.Size(130, 32);
+            this.buttonAddSubMeasurement.TabIndex = 6;
+            this.buttonAddSubMeasurement.Text = "הוספת תת מדידה";
+            this.buttonAddSubMeasurement.Click += new System.EventHandler(this.buttonAddSubMeasurement_Click);
             // 
             // FormSogSubMeasurements
             // 
@@ -122,5 +146,7 @@ namespace Rentavel
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.Button buttonSave;
         private System.Windows.Forms.Button buttonClose;
+        private System.Windows.Forms.Button buttonAddMeasurement;
+        private System.Windows.Forms.Button buttonAddSubMeasurement;
     }
 }

@@ -75,6 +75,52 @@ namespace Rentavel
         }
         #endregion dataGridViewMeasurements_SelectionChanged - end
 
+        #region buttonAddMeasurement_Click - start
+        /// <summary>
+        /// Adds a measurement with the next code; its name is typed in the grid.
+        /// </summary>
+        private void buttonAddMeasurement_Click(object sender, EventArgs e)
+        {
+            DataRow dr = dtMeasurements.NewRow();
+            dr["Code"] = NextCode(dtMeasurements, "Code", "");
+            dtMeasurements.Rows.Add(dr);
+            GoToRow(dataGridViewMeasurements, dr, "Name");
+        }
+        #endregion buttonAddMeasurement_Click - end
+
+        #region buttonAddSubMeasurement_Click - start
+        /// <summary>
+        /// Adds a sub-measurement with the next code under the measurement chosen above.
+        /// </summary>
+        private void buttonAddSubMeasurement_Click(object sender, EventArgs e)
+        {
+            object code = CurrentCodeMeasure();
+            if (code == DBNull.Value) return;
+            DataRow dr = dtSubMeasurements.NewRow();
+            dr["CodeSubMeasure"] = NextCode(dtSubMeasurements, "CodeSubMeasure", "CodeMeasure = " + Convert.ToInt32(code));
+            dtSubMeasurements.Rows.Add(dr);
+            GoToRow(dataGridViewSubMeasurements, dr, "SubMeasureName");
+        }
+        #endregion buttonAddSubMeasurement_Click - end
+
+        /// <summary>The highest code of the rows of filter plus one (1 for none).</summary>
+        int NextCode(DataTable dt, string column, string filter)
+        {
+            object max = dt.Compute("MAX(" + column + ")", filter);
+            if (max == DBNull.Value) return 1;
+            return Convert.ToInt32(max) + 1;
+        }
+
+        void GoToRow(DataGridView grid, DataRow dr, string column)
+        {
+            foreach (DataGridViewRow r in grid.Rows)
+            {
+                DataRowView drv = r.DataBoundItem as DataRowView;
+                if (drv != null && drv.Row == dr)
+                    grid.CurrentCell = r.Cells[column];
+            }
+        }
+
         #region buttonSave_Click - start
         private void buttonSave_Click(object sender, EventArgs e)
         {
@@ -90,8 +136,8 @@ namespace Rentavel
                     dr.RejectChanges();
                 }
             }
-            SaveTable(dtMeasurements, "SOG_Measurements", new string[] { "Code", "Name" });
-            SaveTable(dtSubMeasurements, "SOG_SubMeasurements", new string[] { "CodeMeasure", "CodeSubMeasure", "SubMeasureName", "UpperValue", "LowerValue", "SpecialProperty" });
+            SaveTable(dtMeasurements, "SOG_Measurements", new string[] { "Code", "Name" }, 1);
+            SaveTable(dtSubMeasurements, "SOG_SubMeasurements", new string[] { "CodeMeasure", "CodeSubMeasure", "SubMeasureName", "UpperValue", "LowerValue", "SpecialProperty" }, 2);
             LoadTables();
         }
         #endregion buttonSave_Click - end
@@ -99,9 +145,9 @@ namespace Rentavel
         #region SaveTable - start
         /// <summary>
         /// Writes the added, changed and deleted rows of dt to table by RecNum; values go as
-        /// parameters.
+        /// parameters. A row whose first keyCount columns are not all filled is not saved.
         /// </summary>
-        void SaveTable(DataTable dt, string table, string[] cols)
+        void SaveTable(DataTable dt, string table, string[] cols, int keyCount)
         {
             using (SqlConnection CN = new SqlConnection(ClassPubVars.ConnStr))
             {
@@ -116,6 +162,7 @@ namespace Rentavel
                     }
                     else if (dr.RowState == DataRowState.Added || dr.RowState == DataRowState.Modified)
                     {
+                        if (!IsComplete(dr, cols, keyCount)) continue;
                         foreach (string c in cols)
                             cmd.Parameters.AddWithValue("@" + c, dr[c]);
                         if (dr.RowState == DataRowState.Added)
@@ -137,6 +184,15 @@ namespace Rentavel
                     }
                 }
             }
+        }
+
+        bool IsComplete(DataRow dr, string[] cols, int keyCount)
+        {
+            for (int i = 0; i < keyCount; i++)
+            {
+                if (dr[cols[i]] == DBNull.Value) return false;
+            }
+            return true;
         }
         #endregion SaveTable - end
 

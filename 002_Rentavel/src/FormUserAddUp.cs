@@ -88,12 +88,13 @@ namespace Rentavel
                 // the new user must set a password at the first login.
                 UserNum = CDB.GetLastValuePlusOne(ConnStr, TableName, "UserNum", "");
                 textBoxUserNum.Text = UserNum.ToString();
-                CDB.UpdateFieldsFromContainerRecursion(panelMain, ConnStr, TableName, true, false, "", "Insert");
+                // A failed save (e.g. a user id already taken) keeps the form open.
+                if (!CDB.UpdateFieldsFromContainerRecursion(panelMain, ConnStr, TableName, true, false, "", "Insert")) return;
                 this.Tag = UserNum;
             }
             else if (MyAction == "Update")
             {
-                CDB.UpdateFieldsFromContainerRecursion(panelMain, ConnStr, TableName, true, false, "where UserNum =" + UserNum, "Update");
+                if (!CDB.UpdateFieldsFromContainerRecursion(panelMain, ConnStr, TableName, true, false, "where UserNum =" + UserNum, "Update")) return;
             }
             DialogResult = DialogResult.OK;
         }

@@ -580,8 +580,8 @@ namespace SlimDbFunc
         }
 
         /// <summary>
-        /// Fills the bound direct children of container from the first row of
-        /// "SELECT * FROM table whereClause"; with no row the controls stay as they are.
+        /// Fills the bound controls of container and of its nested containers from the first row
+        /// of "SELECT * FROM table whereClause"; with no row the controls stay as they are.
         /// </summary>
         public void GetDbValuesToContainerControls(Control container, string connStr, string table, string whereClause)
         {
@@ -590,7 +590,7 @@ namespace SlimDbFunc
                 return;
             try
             {
-                WalkBoundControls(container, false, table, dt.Columns, (c, column) => SetControlValue(c, dt.Rows[0][column]));
+                WalkBoundControls(container, true, table, dt.Columns, (c, column) => SetControlValue(c, dt.Rows[0][column]));
             }
             catch (Exception Ex)
             {
@@ -599,17 +599,17 @@ namespace SlimDbFunc
         }
 
         /// <summary>
-        /// Resets the bound direct children of container before a row is loaded: text boxes and
-        /// labels of a numeric column get their AccessibleName when it is a number (else 0) in
-        /// their numeric format, those of other columns ""; check boxes are cleared. Radio
-        /// buttons, combos, pickers and numeric boxes keep what the form set.
+        /// Resets the bound controls of container and of its nested containers before a row is
+        /// loaded: text boxes and labels of a numeric column get their AccessibleName when it is a
+        /// number (else 0) in their numeric format, those of other columns ""; check boxes are
+        /// cleared. Radio buttons, combos, pickers and numeric boxes keep what the form set.
         /// </summary>
         public void SetDefaultValuesToControls(Control container, string connStr, string table)
         {
             DataTable dt = Schema(connStr, table, nameof(SetDefaultValuesToControls));
             if (dt == null)
                 return;
-            WalkBoundControls(container, false, table, dt.Columns, (c, column) =>
+            WalkBoundControls(container, true, table, dt.Columns, (c, column) =>
             {
                 if (c is CheckBox)
                     ((CheckBox)c).Checked = false;
@@ -633,19 +633,20 @@ namespace SlimDbFunc
         }
 
         /// <summary>
-        /// As UpdateFieldsFromContainer, with the controls of nested containers too. Flag is false
-        /// at every caller; its meaning is not known and it changes nothing.
+        /// As UpdateFieldsFromContainer, with the controls of nested containers too; true when
+        /// the row was written. Flag is false at every caller; its meaning is not known and it
+        /// changes nothing.
         /// </summary>
-        public void UpdateFieldsFromContainerRecursion(Control container, string connStr, string table, bool ShowErrMsg, bool Flag, string whereClause, string action)
+        public bool UpdateFieldsFromContainerRecursion(Control container, string connStr, string table, bool ShowErrMsg, bool Flag, string whereClause, string action)
         {
-            SaveContainer(container, connStr, table, true, ShowErrMsg, whereClause, action);
+            return SaveContainer(container, connStr, table, true, ShowErrMsg, whereClause, action);
         }
 
-        void SaveContainer(Control container, string connStr, string table, bool recursion, bool showErrMsg, string whereClause, string action)
+        bool SaveContainer(Control container, string connStr, string table, bool recursion, bool showErrMsg, string whereClause, string action)
         {
             DataTable dt = Schema(connStr, table, nameof(UpdateFieldsFromContainer));
             if (dt == null)
-                return;
+                return false;
             List<string> names = new List<string>();
             List<string> sets = new List<string>();
             List<SqlParameter> pars = new List<SqlParameter>();
@@ -666,17 +667,17 @@ namespace SlimDbFunc
             {
                 if (showErrMsg)
                     MessageBox.Show(Ex.Message, "UpdateFieldsFromContainer()", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
+                return false;
             }
             if (pars.Count == 0)
-                return;
+                return false;
             string sql;
             if (action == "Insert")
                 sql = "INSERT INTO " + table + " (" + string.Join(",", names) + ") VALUES (" + string.Join(",", pars.ConvertAll(p => p.ParameterName)) + ")";
             else
                 sql = "UPDATE " + table + " SET " + string.Join(",", sets) + " " + whereClause;
             using (SqlConnection cn = new SqlConnection(connStr))
-                Run(cn, sql, pars.ToArray(), cmd => cmd.ExecuteNonQuery(), nameof(UpdateFieldsFromContainer), showErrMsg);
+                return Run(cn, sql, pars.ToArray(), cmd => { cmd.ExecuteNonQuery(); return true; }, nameof(UpdateFieldsFromContainer), showErrMsg);
         }
 
         /// <summary>

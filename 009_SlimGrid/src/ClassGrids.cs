@@ -38,7 +38,7 @@ namespace SlimGrid
         /// <summary>
         /// Runs the query into a DataTable bound to the grid (columns named like the fields) and
         /// applies the fonts. addVCol adds a check-box column "V" in front; twoColors gives every
-        /// second row another colour.
+        /// second row another colour. The list is not edited in place, so it has no empty new row.
         /// </summary>
         private DataTable FillGrid(DataGridView grid, SqlConnection cn, string sql, bool addVCol, bool twoColors)
         {
@@ -46,6 +46,7 @@ namespace SlimGrid
             SqlDataAdapter da = new SqlDataAdapter(sql, cn);
             da.Fill(dt);
             CreateGridHandle(grid);
+            grid.AllowUserToAddRows = false;
             grid.DataSource = dt;
             if (addVCol && !grid.Columns.Contains("V"))
             {
@@ -109,14 +110,16 @@ namespace SlimGrid
 
         #region LoadGrid - start
         /// <summary>
-        /// Fills the grid of a table window from the query: read-only unless editMode, the
-        /// current cell on focusField of the first row. Returns the number of rows.
+        /// Fills the grid of a table window from the query: read-only and without a new row
+        /// unless editMode, the current cell on focusField of the first row. Returns the number
+        /// of rows.
         /// </summary>
         public int LoadGrid(Form owner, DataGridView grid, SqlConnection cn, string sql, string focusField, string keyField, bool addVCol, bool editMode, bool twoColors)
         {
             owner.Cursor = Cursors.WaitCursor;
             DataTable dt = FillGrid(grid, cn, sql, addVCol, twoColors);
             grid.ReadOnly = !editMode;
+            grid.AllowUserToAddRows = editMode;
             if (addVCol)
                 grid.Columns["V"].ReadOnly = false;
             if (grid.Rows.Count > 0 && grid.Columns.Contains(focusField) && grid.Columns[focusField].Visible)

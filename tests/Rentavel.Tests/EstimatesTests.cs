@@ -26,7 +26,7 @@ namespace Rentavel.Tests
         }
 
         // N1: the FLACC form grades its sum by the bands of the instructions and colours the grade.
-        // The sum is set as its option combos set it (under Mono the FLACC combos stay empty).
+        // The sum is set as its option combos set it.
         [Fact]
         public void Flacc_ShowsTheGradeOfItsScore()
         {

@@ -83,6 +83,10 @@ namespace Rentavel.Forms
             uC_PainTableInfo1.Name = "uC_PainTableInfo1";
             uC_PainTableInfo1.Dock = DockStyle.Fill;
             SetInfoPanel(SogEstimate);
+            // Defaults are applied before the Up branch, so an existing record's create date
+            // replaces the server time set above, and before the instruction texts, which they
+            // would empty.
+            ClassPubVars.CDB.SetDefaultValuesToControls(panelMain, ClassPubVars.ConnStr, panelMain.Tag.ToString());
             // Starts the instruction texts at grade 0, before any option is chosen.
             EstimateResultChanges(SogEstimate, 0);
             panelInfo.Controls.Add(uC_PainTableInfo1);
@@ -93,10 +97,6 @@ namespace Rentavel.Forms
             labelPainValue.Text = "0";
             labelPainValueName.Text = ClassPubVars.CDGS.GetPainValueBySogEstimate(SogEstimate, labelPainValue.Text,
                                                                    groupBoxOptions,OptionsCount);
-
-            // Defaults are applied before the Up branch, so an existing record's create date
-            // replaces the server time set above.
-            ClassPubVars.CDB.SetDefaultValuesToControls(panelMain, ClassPubVars.ConnStr, panelMain.Tag.ToString());
 
             if (MyAction == "Add")
             {
@@ -395,6 +395,8 @@ namespace Rentavel.Forms
         {
             cb = new ComboBox();
             cb.Name = "comboOptions_" + index;
+            // Added before it is filled: under Mono a combo bound with no parent may stay empty.
+            container.Controls.Add(cb);
 
             // The options for each combo are the rows of the scale table whose MainCode is this
             // category's code, ordered by CODE.
@@ -412,7 +414,6 @@ namespace Rentavel.Forms
             cb.AccessibleDescription = kind.ToString();
             cb.Font = new Font(container.Font, FontStyle.Regular);
             cb.Visible = true;
-            container.Controls.Add(cb);
             cb.SelectedValueChanged += comboBox_SOG_FLACC_SelectedValueChanged;
             
             return cb.Left;
@@ -667,7 +668,7 @@ namespace Rentavel.Forms
 
                                 if (MyMainCode == mainCode)
                                 {
-                                    comboBox.SelectedValue = MyOption;
+                                    comboBox.SelectedValue = (short)MyOption;
                                     break;
                                 }
                             }

@@ -81,7 +81,7 @@ namespace Rentavel.Forms
             ClassPubVars.CDB.ComboFillQuery(CN, "select * from SOG_PainNatures order by CODE asc", "NAME", "CODE", comboBox_SOG_PainNatures, 1);
             ClassPubVars.CDB.ComboFillQuery(CN, "select * from SOG_PainRegularities order by CODE asc", "NAME", "CODE", comboBox_SOG_PainRegularities, 1);
             //Choosing the "2" first, and then (after setting all the values) - it will be refreshed down below:
-            comboBox_SOG_PainRegularities.SelectedValue = "2";
+            comboBox_SOG_PainRegularities.SelectedValue = (short)2;
             ClassPubVars.CDB.ComboFillQuery(CN, "select * from SOG_PainEfects order by CODE asc", "NAME", "CODE", comboBox_SOG_PainEfects, 1);
 
             //Inits the default values of the controls:

@@ -411,10 +411,10 @@ namespace Rentavel.UserControls
             {
                 foreach (TreeNode item in tnParent.Nodes)
                 {
-                    // A null NodeFont marks a node that was never bolded or unbolded. In Show mode
-                    // only nodes that went through AfterCheck, or are ancestors of such a node,
-                    // have a font set, so every other node is dropped.
-                    if (item.NodeFont == null)
+                    // A node without a bold font was never marked. In Show mode only nodes that
+                    // went through AfterCheck, or are ancestors of such a node, are bolded, so
+                    // every other node is dropped (under Mono an unset NodeFont is the tree's).
+                    if (item.NodeFont == null || !item.NodeFont.Bold)
                     {
                         _foundNotEfectNode = true;
                         // Removing a node changes the collection being enumerated, so the scan
@@ -465,7 +465,7 @@ namespace Rentavel.UserControls
                         // The row is deleted from the database first, and the node is then removed
                         // from the view without a reload.
                         CDB.DeleteByCondition(CN, SogEstimatesTable, ("Code='" + NodeCode.Replace("'", "''") + "'"));
-                        treeView1.Nodes.Remove(tn);
+                        tn.Remove();
                     }
                 }
             }
