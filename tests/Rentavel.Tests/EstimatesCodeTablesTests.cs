@@ -7,6 +7,7 @@ using Rentavel.Forms;
 using Rentavel.UserControls;
 using SlimDbFunc;
 using Xunit;
+using static Rentavel.Tests.FormsTestHelper;
 
 namespace Rentavel.Tests
 {
@@ -39,15 +40,6 @@ namespace Rentavel.Tests
         private static ComboBox Option(Form form, int kind)
         {
             return form.Find<GroupBox>("groupBoxOptions").Controls.OfType<ComboBox>().First(c => c.AccessibleDescription == kind.ToString());
-        }
-
-        private static Form Host(Control uc)
-        {
-            Form host = new Form { Width = 1100, Height = 800 };
-            uc.Dock = DockStyle.Fill;
-            host.Controls.Add(uc);
-            host.Show();
-            return host;
         }
 
         private int NextEstimateNum()

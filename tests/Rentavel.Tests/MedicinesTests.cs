@@ -1,6 +1,7 @@
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static Rentavel.Tests.FormsTestHelper;
 
 namespace Rentavel.Tests
 {
@@ -23,15 +24,6 @@ namespace Rentavel.Tests
                 cb.SelectedIndex = i;
                 if (cb.SelectedValue.ToString() == value) return;
             }
-        }
-
-        private static Form Host(Control uc)
-        {
-            Form host = new Form();
-            uc.Dock = DockStyle.Fill;
-            host.Controls.Add(uc);
-            host.Show();
-            return host;
         }
 
         // D1: a medicine prescribed from the list lands in Medicines with the next NumInFile.

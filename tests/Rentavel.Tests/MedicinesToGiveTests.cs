@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static Rentavel.Tests.FormsTestHelper;
 
 namespace Rentavel.Tests
 {
@@ -24,20 +25,6 @@ namespace Rentavel.Tests
             ClassPubVars.UserNum = 1;
         }
 
-        private static Form Host(Control uc)
-        {
-            Form host = new Form { Size = new System.Drawing.Size(1300, 500) };
-            uc.Dock = DockStyle.Fill;
-            host.Controls.Add(uc);
-            host.Show();
-            return host;
-        }
-
-        private static void Invoke(Control c, string method, EventArgs e)
-        {
-            c.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
-        }
-
         /// <summary>The medicine being given (StepNum 2), due at hours.</summary>
         private void MedicineToGive(string id, string adm, string hours)
         {
@@ -48,7 +35,7 @@ namespace Rentavel.Tests
         /// <summary>Double-clicks the chart's cell of the first line at hour.</summary>
         private static void DoubleClickHour(DataGridView grid, int hour)
         {
-            Invoke(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(grid.Columns[hour.ToString("00")].Index, 0));
+            Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(grid.Columns[hour.ToString("00")].Index, 0));
         }
 
         // T23/E1: a dose recorded for an earlier hour of the day lands on that hour and shows there.
@@ -203,7 +190,7 @@ namespace Rentavel.Tests
                 frm.Show();
                 DataGridView grid = frm.Find<DataGridView>("dataGridViewMedicines");
                 grid.CurrentCell = grid.Rows[0].Cells["NumInFile"];
-                Invoke(grid, "OnDoubleClick", EventArgs.Empty);
+                Raise(grid, "OnDoubleClick", EventArgs.Empty);
                 Assert.Contains(closer.Captions, c => c.EndsWith("שם מטופל : רות לוי"));
             }
         }

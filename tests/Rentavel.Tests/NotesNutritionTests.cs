@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Rentavel.UserControls;
 using SlimDbFunc;
 using Xunit;
+using static Rentavel.Tests.FormsTestHelper;
 
 namespace Rentavel.Tests
 {
@@ -78,18 +79,6 @@ namespace Rentavel.Tests
         private static void Select(DataGridView grid, string column, object value)
         {
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => value.Equals(r.Cells[column].Value)).Cells[column];
-        }
-
-        /// <summary>Runs the message loop until done, at most 10 s (the nutrition list reloads on a 2 s timer).</summary>
-        private static void WaitFor(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(10);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(50);
-            }
-            Assert.True(done());
         }
         #endregion Helpers - end
 
@@ -195,7 +184,7 @@ namespace Rentavel.Tests
                 uc.Find<TextBox>("textBoxCurrentBW").Text = "58";
                 uc.Find<TextBox>("textBoxDiagnosis").Text = "תת תזונה";
                 uc.Find<Button>("buttonSave").PerformClick();
-                WaitFor(() => tik.Find<DataGridView>("dataGridViewNutriotions").Rows.Count == 1);
+                Until(() => tik.Find<DataGridView>("dataGridViewNutriotions").Rows.Count == 1);
                 Assert.False(uc.SaveDone);
             }
             Assert.Equal(1, db.Count("NUTRITION", "ID='" + id + "' AND ADM_NU='N" + id + "' AND UserNum=151 AND Diagnosis=N'תת תזונה' AND CurrentBW=58 AND Date_Insert IS NOT NULL"));
@@ -217,12 +206,12 @@ namespace Rentavel.Tests
                 tik.Field<ToolStripButton>("toolStripButtonNutritionUP").PerformClick();
                 uc.Find<TextBox>("textBoxDiagnosis").Text = "מעודכן";
                 uc.Find<Button>("buttonSave").PerformClick();
-                WaitFor(() => !uc.SaveDone);
+                Until(() => !uc.SaveDone);
                 tik.Field<ToolStripButton>("toolStripButtonDuplicate").PerformClick();
                 Assert.Equal("מעודכן", uc.Find<TextBox>("textBoxDiagnosis").Text);
                 uc.Find<TextBox>("textBoxDiagnosis").Text = "משוכפל";
                 uc.Find<Button>("buttonSave").PerformClick();
-                WaitFor(() => grid.Rows.Count == 2);
+                Until(() => grid.Rows.Count == 2);
             }
             Assert.Equal(1, db.Count("NUTRITION", "RecNum=" + recNum + " AND Diagnosis=N'מעודכן'"));
             Assert.Equal(1, db.Count("NUTRITION", "ID='" + id + "' AND ADM_NU='N" + id + "' AND RecNum<>" + recNum + " AND UserNum=151 AND Diagnosis=N'משוכפל' AND Date_Insert IS NOT NULL"));

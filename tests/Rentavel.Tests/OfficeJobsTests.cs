@@ -16,6 +16,7 @@ using Rentavel;
 using SlimDbFunc;
 using SlimOffice;
 using Xunit;
+using static Rentavel.Tests.FormsTestHelper;
 
 namespace Rentavel.Tests
 {
@@ -72,31 +73,6 @@ namespace Rentavel.Tests
         {
             return "<w:sdt><w:sdtPr><w:alias w:val=\"" + title + "\"/><w:showingPlcHdr/></w:sdtPr><w:sdtContent><w:p><w:r><w:t>" +
                 placeholder + "</w:t></w:r></w:p></w:sdtContent></w:sdt>";
-        }
-
-        /// <summary>
-        /// Writes a Word package whose body is the given WordprocessingML.
-        /// </summary>
-        private static string WriteWordFile(string path, string body)
-        {
-            using (ZipArchive zip = new ZipArchive(File.Create(path), ZipArchiveMode.Create))
-            {
-                foreach (var part in new[]
-                {
-                    Tuple.Create("[Content_Types].xml", "<Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\">" +
-                        "<Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/>" +
-                        "<Default Extension=\"xml\" ContentType=\"application/xml\"/><Override PartName=\"/word/document.xml\" " +
-                        "ContentType=\"application/vnd.openxmlformats-officedocument.wordprocessingml.template.main+xml\"/></Types>"),
-                    Tuple.Create("_rels/.rels", "<Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\">" +
-                        "<Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument\" " +
-                        "Target=\"word/document.xml\"/></Relationships>"),
-                    Tuple.Create("word/document.xml", "<w:document xmlns:w=\"" + W + "\"><w:body>" + body + "</w:body></w:document>"),
-                })
-                {
-                    using (StreamWriter s = new StreamWriter(zip.CreateEntry(part.Item1).Open(), new UTF8Encoding(false))) s.Write(part.Item2);
-                }
-            }
-            return path;
         }
 
         private static XmlDocument ReadDocumentXml(string path, out XmlNamespaceManager ns)

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
+using static Rentavel.Tests.FormsTestHelper;
 
 namespace Rentavel.Tests
 {
@@ -83,11 +84,6 @@ namespace Rentavel.Tests
                     catch (Exception e) { dialogError = dialogError ?? e; f.Close(); }
                 }));
             });
-        }
-
-        private static void Raise(Control c, string method, EventArgs e)
-        {
-            c.GetType().GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
         }
 
         /// <summary>A patient with one admission ("A"+id), admitted today to department 01.</summary>
@@ -352,21 +348,6 @@ namespace Rentavel.Tests
                 string xml = r.ReadToEnd();
                 Assert.Contains("ONCOLOGY", xml);
                 Assert.DoesNotContain("ADM_TRAN_DEP", xml);
-            }
-        }
-
-        private static void WriteWordFile(string path, string body)
-        {
-            using (ZipArchive zip = new ZipArchive(File.Create(path), ZipArchiveMode.Create))
-            {
-                string[][] parts =
-                {
-                    new[] { "[Content_Types].xml", "<Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/><Override PartName=\"/word/document.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.wordprocessingml.template.main+xml\"/></Types>" },
-                    new[] { "_rels/.rels", "<Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument\" Target=\"word/document.xml\"/></Relationships>" },
-                    new[] { "word/document.xml", "<w:document xmlns:w=\"http://schemas.openxmlformats.org/wordprocessingml/2006/main\"><w:body>" + body + "</w:body></w:document>" },
-                };
-                foreach (string[] part in parts)
-                    using (StreamWriter s = new StreamWriter(zip.CreateEntry(part[0]).Open(), new UTF8Encoding(false))) s.Write(part[1]);
             }
         }
 

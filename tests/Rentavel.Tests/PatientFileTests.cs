@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using SlimScanning;
 using Xunit;
+using static Rentavel.Tests.FormsTestHelper;
 
 namespace Rentavel.Tests
 {
@@ -83,12 +84,6 @@ namespace Rentavel.Tests
             f.Find<TextBox>("textBoxPassword").Text = ClassPubVars.AdminPassword;
             f.Find<Button>("buttonOK").PerformClick();
             return true;
-        }
-
-        /// <summary>Calls a protected On... method, as a key press or a click raises it.</summary>
-        private static void Raise(Control c, string method, EventArgs e)
-        {
-            c.GetType().GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
         }
 
         /// <summary>

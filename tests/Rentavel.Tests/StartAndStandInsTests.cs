@@ -16,6 +16,7 @@ using SlimGraphics;
 using SlimOffice;
 using SlimScanning;
 using Xunit;
+using static Rentavel.Tests.FormsTestHelper;
 
 namespace Rentavel.Tests
 {
@@ -42,14 +43,6 @@ namespace Rentavel.Tests
             string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(dir);
             return dir;
-        }
-
-        private static void Until(Func<bool> done)
-        {
-            Stopwatch sw = Stopwatch.StartNew();
-            while (!done() && sw.ElapsedMilliseconds < 20000)
-                Application.DoEvents();
-            Assert.True(done());
         }
 
         /// <summary>A Settings.ini for this database on the fixture's server.</summary>

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static Rentavel.Tests.FormsTestHelper;
 
 namespace Rentavel.Tests
 {
@@ -33,14 +34,6 @@ namespace Rentavel.Tests
         private bool LoggedIn(int userNum)
         {
             return db.Count("UsersLoged", "UserNum=" + userNum + " AND IsLoged='true'") > 0;
-        }
-
-        private static void Until(Func<bool> done)
-        {
-            Stopwatch sw = Stopwatch.StartNew();
-            while (!done() && sw.ElapsedMilliseconds < 20000)
-                Application.DoEvents();
-            Assert.True(done());
         }
 
         /// <summary>The start as Program.Main runs it, with a Settings.ini that points at the fixture's server.</summary>
