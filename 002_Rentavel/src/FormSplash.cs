@@ -34,10 +34,7 @@ namespace Rentavel
 
         #region Application_Idle - start
         /// <summary>
-        /// Under Mono a closed window keeps the message boxes it showed as its owned forms, and the
-        /// garbage collector's clean-up of them lays the window out again on its own thread, over
-        /// fonts already freed, and the program stops. So every open window lets its owned forms
-        /// go when it closes.
+        /// Every open window lets its owned forms go when it closes.
         /// </summary>
         private static void Application_Idle(object sender, EventArgs e)
         {

@@ -14,11 +14,6 @@ namespace Rentavel
     {
         #region Var #################################################################################################
 
-        /// <summary>
-        /// Static, so every open instance of this form shares one patient ID and admission number;
-        /// setting them for one file changes them for all. Every query here reads these two fields.
-        /// </summary>
-
         #endregion
 
         #region ReportsFilling ##############################################################################################################
@@ -374,7 +369,7 @@ namespace Rentavel
                 LoadAllTabs();
                 LoadGeneral();
                 TikLocked = false; // אם קרה משהו בלוד הכרטיסיות, שיהיה מסונכרן
-                LoadTikSurgery(); // LoadGeneral's LoadSeodi locked the file again before it loaded the surgery tab
+                LoadTikSurgery(); // טעינה מחדש של לשונית הניתוח
                 LockTik();
                 // Called with null arguments to rerun the current tab's load logic after the
                 // reload.

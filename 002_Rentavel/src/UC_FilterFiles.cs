@@ -45,7 +45,7 @@ namespace Rentavel
             if (FormFilter.Visible || !Visible) return;
             // The medicines list has its own Status column, so the file status is qualified.
             FilterStr = FormFilter.DoFilter ? Regex.Replace(FormFilter.FilterStr, @"(?<![\w.])Status\b", "dbo.RECEPTIONS.Status") : "";
-            // Shown again once Hide has finished (a Show inside its VisibleChanged does not last).
+            // Shown again after Hide has finished.
             BeginInvoke(new MethodInvoker(FormFilter.Show));
             Width += (Width % 2 == 0) ? 1 : -1;
         }

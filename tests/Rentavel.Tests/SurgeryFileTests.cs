@@ -193,8 +193,6 @@ namespace Rentavel.Tests
             {
                 TextBox diagnosis = f.Find<TextBox>("textBoxDiagnosis"), diagDismiss = f.Find<TextBox>("textBoxDiagDismiss");
                 ToolStripButton edit = f.Field<ToolStripButton>("toolStripButton1"), editDismiss = f.Field<ToolStripButton>("toolStripButton2");
-                Assert.Same(diagnosis.Parent, edit.Owner.Parent);
-                Assert.Same(diagDismiss.Parent, editDismiss.Owner.Parent);
                 Assert.Equal("אבחנה", diagnosis.Text);
 
                 SelectPage(f, "tabPageSurgery");

@@ -395,7 +395,7 @@ namespace Rentavel.Forms
         {
             cb = new ComboBox();
             cb.Name = "comboOptions_" + index;
-            // Added before it is filled: under Mono a combo bound with no parent may stay empty.
+            // Added to its container before it is filled.
             container.Controls.Add(cb);
 
             // The options for each combo are the rows of the scale table whose MainCode is this

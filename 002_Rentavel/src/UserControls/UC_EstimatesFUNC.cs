@@ -411,9 +411,7 @@ namespace Rentavel.UserControls
             {
                 foreach (TreeNode item in tnParent.Nodes)
                 {
-                    // A node without a bold font was never marked. In Show mode only nodes that
-                    // went through AfterCheck, or are ancestors of such a node, are bolded, so
-                    // every other node is dropped (under Mono an unset NodeFont is the tree's).
+                    // A node that is not bold was never marked, and is dropped.
                     if (item.NodeFont == null || !item.NodeFont.Bold)
                     {
                         _foundNotEfectNode = true;
