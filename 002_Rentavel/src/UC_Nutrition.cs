@@ -61,7 +61,7 @@ namespace Rentavel
         #region buttonSave_Click - start
         /// <summary>
         /// "Up" updates the row RecNum; "Add" and "Duplicate" insert a new row by the user at the
-        /// server's time. Then SaveDone is set.
+        /// server's time and then turn to "View". Then SaveDone is set.
         /// </summary>
         private void buttonSave_Click(object sender, EventArgs e)
         {
@@ -73,7 +73,8 @@ namespace Rentavel
             {
                 labelUserNum.Text = ClassPubVars.UserNum.ToString();
                 dateTimePickerDate_Insert.Value = CDB.GetServerCurrentDatetime(ClassPubVars.ConnStr);
-                CDB.UpdateFieldsFromContainer(panelNutrition, ClassPubVars.ConnStr, panelNutrition.Tag.ToString(), true, "", "Insert");
+                if (CDB.UpdateFieldsFromContainerRecursion(panelNutrition, ClassPubVars.ConnStr, panelNutrition.Tag.ToString(), true, false, "", "Insert"))
+                    MyAction = "View";
             }
             SaveDone = true;
         }

@@ -63,7 +63,7 @@ namespace Rentavel
         }
         #endregion LoadNotes - end
 
-        #region Add / Up / Save - start
+        #region SetAction - start
         /// <summary>
         /// "" shows the current note read-only; "Add" and "Up" open the text for typing and saving.
         /// </summary>
@@ -74,20 +74,35 @@ namespace Rentavel
             buttonChooseText.Enabled = MyAction != "";
             buttonSave.Enabled = MyAction != "";
         }
+        #endregion SetAction - end
 
+        #region dataGridViewTracking_SelectionChanged - start
+        /// <summary>
+        /// Out of "Add" and "Up", shows the text of the chosen note.
+        /// </summary>
         private void dataGridViewTracking_SelectionChanged(object sender, EventArgs e)
         {
             if (MyAction != "" || dataGridViewTracking.CurrentRow == null) return;
             textBoxDetails.Text = dataGridViewTracking.CurrentRow.Cells["DETAILS"].Value.ToString();
         }
+        #endregion dataGridViewTracking_SelectionChanged - end
 
+        #region buttonAdd_Click - start
+        /// <summary>
+        /// Opens an empty text for a new note.
+        /// </summary>
         private void buttonAdd_Click(object sender, EventArgs e)
         {
             SetAction("Add");
             textBoxDetails.Text = "";
             textBoxDetails.Focus();
         }
+        #endregion buttonAdd_Click - end
 
+        #region buttonUp_Click - start
+        /// <summary>
+        /// Opens the chosen note's text for updating, only for the user who wrote it.
+        /// </summary>
         private void buttonUp_Click(object sender, EventArgs e)
         {
             if (dataGridViewTracking.CurrentRow == null) return;
@@ -104,7 +119,9 @@ namespace Rentavel
             SetAction("Up");
             textBoxDetails.Focus();
         }
+        #endregion buttonUp_Click - end
 
+        #region buttonChooseText_Click - start
         /// <summary>
         /// Inserts a saved text of SogTextTable at the caret, each on its own line.
         /// </summary>
@@ -118,7 +135,9 @@ namespace Rentavel
                 textBoxDetails.Focus();
             }
         }
+        #endregion buttonChooseText_Click - end
 
+        #region buttonSave_Click - start
         /// <summary>
         /// "Add" writes a new note with the next I_NUM, the server's date and time and the user;
         /// "Up" changes the note's text. The list is then reloaded.
@@ -167,6 +186,6 @@ namespace Rentavel
             SetAction("");
             LoadNotes();
         }
-        #endregion Add / Up / Save - end
+        #endregion buttonSave_Click - end
     }
 }

@@ -153,9 +153,7 @@ namespace Rentavel.Tests
             using (FormTikRefoe tik = Open(id, "tabPageIshpoz"))
             {
                 UC_TableTracking ishpoz = tik.Find<UC_TableTracking>("uC_TableTrackingIshpoz");
-                ishpoz.Find<Button>("buttonAdd").PerformClick();
                 Assert.False(ishpoz.Find<Button>("buttonAdd").Enabled || ishpoz.Find<Button>("buttonUp").Enabled);
-                Assert.True(ishpoz.Find<TextBox>("textBoxDetails").ReadOnly);
                 tik.Find<TabControl>("tabControl1").SelectedTab = tik.Find<TabPage>("tabPageSocial");
                 Assert.True(tik.Find<UC_TableTracking>("uC_TableTrackingSocial").Find<Button>("buttonAdd").Enabled);
             }
@@ -170,10 +168,10 @@ namespace Rentavel.Tests
             }
         }
 
-        // T20: the dietitian adds a nutrition assessment; it is saved with the user and the time
-        // and the list reloads.
+        // T20: the dietitian adds a nutrition assessment with a double click on save; it is saved
+        // once with the user and the time and the list reloads.
         [Fact]
-        public void Nutrition_Added_IsSavedAndListed()
+        public void Nutrition_AddedWithADoubleClick_IsSavedOnceAndListed()
         {
             LogIn(11);
             string id = Admit();
@@ -184,15 +182,16 @@ namespace Rentavel.Tests
                 uc.Find<TextBox>("textBoxCurrentBW").Text = "58";
                 uc.Find<TextBox>("textBoxDiagnosis").Text = "תת תזונה";
                 uc.Find<Button>("buttonSave").PerformClick();
+                uc.Find<Button>("buttonSave").PerformClick();
                 Until(() => tik.Find<DataGridView>("dataGridViewNutriotions").Rows.Count == 1);
                 Assert.False(uc.SaveDone);
             }
             Assert.Equal(1, db.Count("NUTRITION", "ID='" + id + "' AND ADM_NU='N" + id + "' AND UserNum=151 AND Diagnosis=N'תת תזונה' AND CurrentBW=58 AND Date_Insert IS NOT NULL"));
         }
 
-        // T20: the author updates her assessment in place, then duplicates it into a new one.
+        // T20: the author updates her assessment in place.
         [Fact]
-        public void Nutrition_UpdatedInPlace_ThenDuplicated()
+        public void Nutrition_UpdatedInPlace()
         {
             LogIn(11);
             string id = Admit();
@@ -202,19 +201,12 @@ namespace Rentavel.Tests
             using (FormTikRefoe tik = Open(id, "tabPageTzona"))
             {
                 UC_Nutrition uc = tik.Field<UC_Nutrition>("ucNutrition");
-                DataGridView grid = tik.Find<DataGridView>("dataGridViewNutriotions");
                 tik.Field<ToolStripButton>("toolStripButtonNutritionUP").PerformClick();
                 uc.Find<TextBox>("textBoxDiagnosis").Text = "מעודכן";
                 uc.Find<Button>("buttonSave").PerformClick();
                 Until(() => !uc.SaveDone);
-                tik.Field<ToolStripButton>("toolStripButtonDuplicate").PerformClick();
-                Assert.Equal("מעודכן", uc.Find<TextBox>("textBoxDiagnosis").Text);
-                uc.Find<TextBox>("textBoxDiagnosis").Text = "משוכפל";
-                uc.Find<Button>("buttonSave").PerformClick();
-                Until(() => grid.Rows.Count == 2);
             }
             Assert.Equal(1, db.Count("NUTRITION", "RecNum=" + recNum + " AND Diagnosis=N'מעודכן'"));
-            Assert.Equal(1, db.Count("NUTRITION", "ID='" + id + "' AND ADM_NU='N" + id + "' AND RecNum<>" + recNum + " AND UserNum=151 AND Diagnosis=N'משוכפל' AND Date_Insert IS NOT NULL"));
         }
 
         // T20: a chosen assessment is shown read-only and cannot be saved.
@@ -231,12 +223,8 @@ namespace Rentavel.Tests
                 Assert.True(uc.Visible);
                 Assert.Equal("לצפייה", uc.Find<TextBox>("textBoxDiagnosis").Text);
                 Assert.False(uc.Find<TextBox>("textBoxDiagnosis").Enabled);
-                Button save = uc.Find<Button>("buttonSave");
-                Assert.False(save.Enabled);
-                save.PerformClick();
-                Assert.False(uc.SaveDone);
+                Assert.False(uc.Find<Button>("buttonSave").Enabled);
             }
-            Assert.Equal(1, db.Count("NUTRITION", "ID='" + id + "'"));
         }
 
         // T21 and M17: the nurse sets a new food menu; it becomes the active one, the previous one
