@@ -57,7 +57,7 @@ namespace Rentavel
         /// Draws the chart: with _ReLoad the medicines being given (Status 1, StepNum 2) and the
         /// doses of the chosen day (Medicines_Given) are read again, else the last read is drawn.
         /// A cell shows a dose given or not given, or the hour when the medicine is due (its hours
-        /// and days of the week; hour 24 is drawn at 00).
+        /// and days of the week within its giving period; hour 24 is drawn at 00).
         /// </summary>
         public void FillMedicinesLines(bool _ReLoad)
         {
@@ -68,7 +68,7 @@ namespace Rentavel
                 try
                 {
                     string sql = @"SELECT dbo.Medicines.NumInFile, dbo.SOG_Medicines.MedicineName, dbo.SOG_DocHoraot.Name AS HoraaName, dbo.Medicines.Dosage,
-                                   dbo.Medicines.Regularity, dbo.Medicines.HoursToGiveMedicine, dbo.Medicines.GivenDaysInWeek, dbo.Medicines.GivingFinishDay,
+                                   dbo.Medicines.Regularity, dbo.Medicines.HoursToGiveMedicine, dbo.Medicines.GivenDaysInWeek, dbo.Medicines.GivingStartDay, dbo.Medicines.GivingFinishDay,
                                    dbo.Medicines.DocHoraaKind, dbo.Medicines.MedicineKind, dbo.Medicines.GivingPeriod, dbo.Medicines.OneTimeGive
                                    FROM dbo.Medicines LEFT OUTER JOIN
                                    dbo.SOG_Medicines ON dbo.Medicines.MedicineKind = dbo.SOG_Medicines.MedicineNum LEFT OUTER JOIN
@@ -107,6 +107,7 @@ namespace Rentavel
                 // Days of the week are 1 (Sunday) to 7; none chosen means every day.
                 string Days = dr["GivenDaysInWeek"].ToString().Replace(" ", "");
                 if (Days != "" && !("," + Days + ",").Contains(DayInWeek)) continue;
+                if (!InGivingPeriod(dr, Day)) continue;
                 foreach (string HourText in dr["HoursToGiveMedicine"].ToString().Split(','))
                 {
                     int Hour;
@@ -135,6 +136,20 @@ namespace Rentavel
         }
         #endregion FillMedicinesLines - end
 
+        #region InGivingPeriod - start
+        /// <summary>
+        /// Whether the day is within the medicine's giving period: not before its start day and,
+        /// when it is given for a period (GivingPeriod 1), not after its finish day.
+        /// </summary>
+        bool InGivingPeriod(DataRow dr, DateTime Day)
+        {
+            if (dr["GivingStartDay"] != DBNull.Value && Day < ((DateTime)dr["GivingStartDay"]).Date) return false;
+            if (dr["GivingPeriod"] != DBNull.Value && Convert.ToInt32(dr["GivingPeriod"]) == 1
+                && dr["GivingFinishDay"] != DBNull.Value && Day > ((DateTime)dr["GivingFinishDay"]).Date) return false;
+            return true;
+        }
+        #endregion InGivingPeriod - end
+
         #region dateTimePickerDay_ValueChanged - start
         private void dateTimePickerDay_ValueChanged(object sender, EventArgs e)
         {
@@ -144,8 +159,8 @@ namespace Rentavel
 
         #region dataGridViewMedicinesToGive_CellDoubleClick - start
         /// <summary>
-        /// Opens the dose of the line's medicine for the chosen day and the cell's hour: a new dose,
-        /// or the recorded one to update or cancel. The chart is read again after OK.
+        /// Opens the dose of the line's medicine for the chosen day (within its giving period) and the
+        /// cell's hour: a new dose, or the recorded one to update or cancel. The chart is read again after OK.
         /// </summary>
         private void dataGridViewMedicinesToGive_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -154,6 +169,7 @@ namespace Rentavel
             if (!int.TryParse(dataGridViewMedicinesToGive.Columns[e.ColumnIndex].Name, out Hour)) return;
             DataRow dr = (DataRow)dataGridViewMedicinesToGive.Rows[e.RowIndex].Tag;
             DateTime Day = dateTimePickerDay.Value.Date;
+            if (!InGivingPeriod(dr, Day)) return;
             int NumInFile = (int)dr["NumInFile"];
             // The doses of the day given at the other hours.
             int SumDayGiving = 0;

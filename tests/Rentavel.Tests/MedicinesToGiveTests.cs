@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -9,13 +10,14 @@ using static Rentavel.Tests.FormsTestHelper;
 namespace Rentavel.Tests
 {
     /// <summary>
-    /// The medicine-giving chart (T23 with E1/E2), FormMedicineAddUp's unlock (D9) and new
-    /// prescriptions (M14), the patient name from the stopped-medicines list (D8) and its file
-    /// filter (W2).
+    /// The medicine-giving chart of the patient file (T23 with E1/E2), FormMedicineAddUp's unlock
+    /// (D9) and new prescriptions (M14), the patient name from the stopped-medicines list (D8) and
+    /// its file filter (W2).
     /// </summary>
     [Collection("WinForms")]
     public class MedicinesToGiveTests
     {
+        private static readonly string Root = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         private readonly DatabaseFixture db;
 
         public MedicinesToGiveTests(DatabaseFixture db)
@@ -23,13 +25,33 @@ namespace Rentavel.Tests
             this.db = db;
             ClassPubVars.UserType = 0;
             ClassPubVars.UserNum = 1;
+            ClassPubVars.Working_Departments = "";
+            ClassPubVars.CDGS = new ClassDBGetSet(db.ConnStr);
+            ClassPubVars.CGFD = new ClassGetFromDb(db.ConnStr);
+            ClassPubVars.MainFolder = Root;
+            ClassPubVars.FilesFolder = Path.Combine(Root, "Tiks");
         }
 
-        /// <summary>The medicine being given (StepNum 2), due at hours.</summary>
-        private void MedicineToGive(string id, string adm, string hours)
+        /// <summary>A patient with one open admission and its medicine being given (StepNum 2), due at hours.</summary>
+        private void Admit(string id, string adm, string hours)
         {
+            db.Scalar("INSERT INTO PATIENTS (P_NUM, ID, FIRST_NAME, THIRD_NAME) VALUES ((SELECT ISNULL(MAX(P_NUM),0)+1 FROM PATIENTS), @i, N'רות', N'שמש')", new SqlParameter("@i", id));
+            db.Scalar("INSERT INTO RECEPTIONS (I_NUM, ID, ADDT, ADM_NU, ADM_TRAN_DEP, DEP_TREATING, Status) VALUES ((SELECT ISNULL(MAX(I_NUM),0)+1 FROM RECEPTIONS), @i, GETDATE(), @a, '01', 1, '0')",
+                new SqlParameter("@i", id), new SqlParameter("@a", adm));
             db.Scalar("INSERT INTO Medicines (UserNum,ADM_NU,ID,NumInFile,MedicineKind,Dosage,Regularity,Status,StepNum,DocHoraaKind,GivingPeriod,OneTimeGive,HoursToGiveMedicine) VALUES (1,@a,@i,1,1,2.5,3,1,2,0,0,0,@h)",
                 new SqlParameter("@a", adm), new SqlParameter("@i", id), new SqlParameter("@h", hours));
+        }
+
+        /// <summary>The file shown on its medicines-to-give tab; a box that the loading shows is closed.</summary>
+        private static FormTikRefoe Open(string id, string adm)
+        {
+            FormTikRefoe tik = new FormTikRefoe(id, adm, "רות שמש", "");
+            using (new ModalCloser())
+            {
+                tik.Show();
+                tik.Find<TabControl>("tabControl1").SelectedTab = tik.Find<TabPage>("tabPageMedicines");
+            }
+            return tik;
         }
 
         /// <summary>Double-clicks the chart's cell of the first line at hour.</summary>
@@ -43,9 +65,8 @@ namespace Rentavel.Tests
         public void T23_DoseForEarlierHour_LandsOnThatHourAndShowsInItsCell()
         {
             DateTime earlier = ClassPubVars.CDB.GetServerCurrentDatetime(ClassPubVars.ConnStr).AddHours(-1);
-            MedicineToGive("900000151", "MG1", earlier.Hour.ToString());
-            UC_MedicinesToGive uc = new UC_MedicinesToGive();
-            using (Form host = Host(uc))
+            Admit("900000151", "MG1", earlier.Hour.ToString());
+            using (FormTikRefoe tik = Open("900000151", "MG1"))
             using (new ModalCloser(f =>
             {
                 if (f is FormMedicineGive)
@@ -56,7 +77,7 @@ namespace Rentavel.Tests
                 if (f.Visible) f.Close();
             }))
             {
-                uc.initControl("900000151", "MG1", "חולה", "", false, true);
+                UC_MedicinesToGive uc = tik.Find<UC_MedicinesToGive>("uC_MedicinesToGive1");
                 uc.Find<DateTimePicker>("dateTimePickerDay").Value = earlier.Date;
                 DataGridView grid = uc.Find<DataGridView>("dataGridViewMedicinesToGive");
                 Assert.Equal("לתת", grid.Rows[0].Cells[earlier.Hour.ToString("00")].Value);
@@ -73,19 +94,17 @@ namespace Rentavel.Tests
         public void E2_RecordedDose_IsCancelledFromItsCell()
         {
             DateTime today = ClassPubVars.CDB.GetServerCurrentDatetime(ClassPubVars.ConnStr).Date;
-            MedicineToGive("900000152", "MG2", "10,22");
+            Admit("900000152", "MG2", "10,22");
             db.Scalar("INSERT INTO Medicines_Given (UserNum,ADM_NU,ID,NumInFile,DateGiven,HourGiven,FullTimeGiven,WasGiven,Dosage) VALUES (1,'MG2','900000152',1,@d,10,@t,1,2.5)",
                 new SqlParameter("@d", today), new SqlParameter("@t", today.AddHours(10)));
-            UC_MedicinesToGive uc = new UC_MedicinesToGive();
-            using (Form host = Host(uc))
+            using (FormTikRefoe tik = Open("900000152", "MG2"))
             using (new ModalCloser(f =>
             {
                 if (f is FormMedicineGive) f.Find<Button>("buttonCancelGive").PerformClick();
                 else f.DialogResult = DialogResult.Yes;
             }))
             {
-                uc.initControl("900000152", "MG2", "חולה", "", false, true);
-                DataGridView grid = uc.Find<DataGridView>("dataGridViewMedicinesToGive");
+                DataGridView grid = tik.Find<UC_MedicinesToGive>("uC_MedicinesToGive1").Find<DataGridView>("dataGridViewMedicinesToGive");
                 Assert.Equal("ניתנה", grid.Rows[0].Cells["10"].Value);
                 DoubleClickHour(grid, 10);
                 Assert.Equal("לתת", grid.Rows[0].Cells["10"].Value);
@@ -98,12 +117,11 @@ namespace Rentavel.Tests
         public void T23_HourIsDueOnlyOnTheMedicinesDaysOfWeek()
         {
             DateTime today = ClassPubVars.CDB.GetServerCurrentDatetime(ClassPubVars.ConnStr).Date;
-            MedicineToGive("900000157", "MG7", "8");
+            Admit("900000157", "MG7", "8");
             db.Scalar("UPDATE Medicines SET GivenDaysInWeek=@w WHERE ID='900000157'", new SqlParameter("@w", ((int)today.DayOfWeek + 1).ToString()));
-            UC_MedicinesToGive uc = new UC_MedicinesToGive();
-            using (Form host = Host(uc))
+            using (FormTikRefoe tik = Open("900000157", "MG7"))
             {
-                uc.initControl("900000157", "MG7", "חולה", "", false, true);
+                UC_MedicinesToGive uc = tik.Find<UC_MedicinesToGive>("uC_MedicinesToGive1");
                 DataGridView grid = uc.Find<DataGridView>("dataGridViewMedicinesToGive");
                 Assert.Equal("לתת", grid.Rows[0].Cells["08"].Value);
                 uc.Find<DateTimePicker>("dateTimePickerDay").Value = today.AddDays(1);
@@ -111,17 +129,45 @@ namespace Rentavel.Tests
             }
         }
 
-        // T23: a locked file only shows the chart; a double click opens no dose.
+        // T23: a day before the start day, or after the finish day of a medicine given for a period
+        // (GivingPeriod 1), has no due cells and opens no dose; the start and finish days are due.
+        [Fact]
+        public void T23_DaysOutsideTheGivingPeriod_HaveNoDueCellsAndOpenNoDose()
+        {
+            DateTime today = ClassPubVars.CDB.GetServerCurrentDatetime(ClassPubVars.ConnStr).Date;
+            Admit("900000159", "MG9", "8");
+            db.Scalar("UPDATE Medicines SET GivingPeriod=1, GivingStartDay=@s, GivingFinishDay=@f WHERE ID='900000159'",
+                new SqlParameter("@s", today.AddDays(-1).AddHours(10)), new SqlParameter("@f", today.AddDays(1).AddHours(10)));
+            using (FormTikRefoe tik = Open("900000159", "MG9"))
+            using (ModalCloser closer = new ModalCloser())
+            {
+                UC_MedicinesToGive uc = tik.Find<UC_MedicinesToGive>("uC_MedicinesToGive1");
+                DataGridView grid = uc.Find<DataGridView>("dataGridViewMedicinesToGive");
+                DateTimePicker day = uc.Find<DateTimePicker>("dateTimePickerDay");
+                day.Value = today.AddDays(-1);
+                Assert.Equal("לתת", grid.Rows[0].Cells["08"].Value);
+                day.Value = today.AddDays(1);
+                Assert.Equal("לתת", grid.Rows[0].Cells["08"].Value);
+                day.Value = today.AddDays(-2);
+                Assert.Null(grid.Rows[0].Cells["08"].Value);
+                DoubleClickHour(grid, 8);
+                day.Value = today.AddDays(2);
+                Assert.Null(grid.Rows[0].Cells["08"].Value);
+                DoubleClickHour(grid, 8);
+                Assert.Empty(closer.Captions);
+            }
+        }
+
+        // T23: a locked file (released by the nurses) only shows the chart; a double click opens no dose.
         [Fact]
         public void T23_LockedFile_OpensNoDose()
         {
-            MedicineToGive("900000158", "MG8", "8");
-            UC_MedicinesToGive uc = new UC_MedicinesToGive();
-            using (Form host = Host(uc))
+            Admit("900000158", "MG8", "8");
+            db.Scalar("INSERT INTO RELEASES (R_NUM, ID, AD_NU, DISDT, SeodiUserReleased, SeodiDateReleased) VALUES ((SELECT ISNULL(MAX(R_NUM),0)+1 FROM RELEASES), '900000158', 'MG8', GETDATE(), 1, GETDATE())");
+            using (FormTikRefoe tik = Open("900000158", "MG8"))
             using (ModalCloser closer = new ModalCloser())
             {
-                uc.initControl("900000158", "MG8", "חולה", "", true, true);
-                DoubleClickHour(uc.Find<DataGridView>("dataGridViewMedicinesToGive"), 8);
+                DoubleClickHour(tik.Find<UC_MedicinesToGive>("uC_MedicinesToGive1").Find<DataGridView>("dataGridViewMedicinesToGive"), 8);
                 Assert.Empty(closer.Captions);
             }
         }
