@@ -136,8 +136,8 @@ namespace Rentavel
                     dr.RejectChanges();
                 }
             }
-            SaveTable(dtMeasurements, "SOG_Measurements", new string[] { "Code", "Name" }, 1);
-            SaveTable(dtSubMeasurements, "SOG_SubMeasurements", new string[] { "CodeMeasure", "CodeSubMeasure", "SubMeasureName", "UpperValue", "LowerValue", "SpecialProperty" }, 2);
+            SaveTable(dtMeasurements, "SOG_Measurements", new string[] { "Code", "Name" }, 2);
+            SaveTable(dtSubMeasurements, "SOG_SubMeasurements", new string[] { "CodeMeasure", "CodeSubMeasure", "SubMeasureName", "UpperValue", "LowerValue", "SpecialProperty" }, 3);
             LoadTables();
         }
         #endregion buttonSave_Click - end
@@ -145,7 +145,8 @@ namespace Rentavel
         #region SaveTable - start
         /// <summary>
         /// Writes the added, changed and deleted rows of dt to table by RecNum; values go as
-        /// parameters. A row whose first keyCount columns are not all filled is not saved.
+        /// parameters. A row whose first keyCount columns (its codes and its name) are not all
+        /// filled, an empty string counting as not filled, is not saved.
         /// </summary>
         void SaveTable(DataTable dt, string table, string[] cols, int keyCount)
         {
@@ -190,7 +191,7 @@ namespace Rentavel
         {
             for (int i = 0; i < keyCount; i++)
             {
-                if (dr[cols[i]] == DBNull.Value) return false;
+                if (dr[cols[i]] == DBNull.Value || dr[cols[i]].ToString() == "") return false;
             }
             return true;
         }

@@ -299,6 +299,29 @@ namespace Rentavel.Tests
             Assert.Equal(0, db.Count("SOG_Measurements", "Code>" + code));
         }
 
+        // M23: a measurement and a sub-measurement whose names are left empty are not saved.
+        [Fact]
+        public void Measurements_WithAnEmptyNameAreNotSaved()
+        {
+            db.Scalar("IF NOT EXISTS (SELECT * FROM SOG_Measurements WHERE Code=78) INSERT INTO SOG_Measurements (Code,Name) VALUES (78,N'דופק')");
+            int code = Convert.ToInt32(db.Scalar("SELECT MAX(Code)+1 FROM SOG_Measurements"));
+            using (FormSogSubMeasurements f = new FormSogSubMeasurements())
+            using (ModalCloser closer = new ModalCloser())
+            {
+                f.Show();
+                DataGridView master = f.Find<DataGridView>("dataGridViewMeasurements");
+                SelectRowByKey(master, "Code", 78);
+                f.Find<Button>("buttonAddSubMeasurement").PerformClick();
+                f.Find<DataGridView>("dataGridViewSubMeasurements").CurrentRow.Cells["SubMeasureName"].Value = "";
+                f.Find<Button>("buttonAddMeasurement").PerformClick();
+                master.CurrentRow.Cells["Name"].Value = "";
+                f.Find<Button>("buttonSave").PerformClick();
+                Assert.Empty(closer.Captions);
+            }
+            Assert.Equal(0, db.Count("SOG_Measurements", "Code=" + code));
+            Assert.Equal(0, db.Count("SOG_SubMeasurements", "CodeMeasure=78"));
+        }
+
         // M28: each of the ten score-assessment items holds its kinds as soon as the main window
         // is made, so its drop-down can open.
         [Fact]
