@@ -14,12 +14,20 @@ namespace Rentavel
         DataTable dtMeasurements = new DataTable();
         DataTable dtSubMeasurements = new DataTable();
 
+        #region FormSogSubMeasurements constructor - start
+        /// <summary>
+        /// Makes the window; the grids are filled on Load.
+        /// </summary>
         public FormSogSubMeasurements()
         {
             InitializeComponent();
         }
+        #endregion FormSogSubMeasurements constructor - end
 
         #region FormSogSubMeasurements_Load - start
+        /// <summary>
+        /// Fills both grids.
+        /// </summary>
         private void FormSogSubMeasurements_Load(object sender, EventArgs e)
         {
             LoadTables();
@@ -40,8 +48,7 @@ namespace Rentavel
                 new SqlDataAdapter("select RecNum, Code, Name from SOG_Measurements order by Code", CN).Fill(dtMeasurements);
                 new SqlDataAdapter("select RecNum, CodeMeasure, CodeSubMeasure, SubMeasureName, UpperValue, LowerValue, SpecialProperty from SOG_SubMeasurements order by CodeMeasure, CodeSubMeasure", CN).Fill(dtSubMeasurements);
             }
-            // A new sub-measurement belongs to the measurement chosen above.
-            dtSubMeasurements.TableNewRow += (s, ev) => ev.Row["CodeMeasure"] = CurrentCodeMeasure();
+            dtSubMeasurements.TableNewRow += new DataTableNewRowEventHandler(dtSubMeasurements_TableNewRow);
             dataGridViewMeasurements.DataSource = dtMeasurements;
             dataGridViewSubMeasurements.DataSource = new DataView(dtSubMeasurements);
             dataGridViewMeasurements.Columns["RecNum"].Visible = false;
@@ -58,14 +65,32 @@ namespace Rentavel
         }
         #endregion LoadTables - end
 
+        #region dtSubMeasurements_TableNewRow - start
+        /// <summary>
+        /// A new sub-measurement belongs to the measurement chosen above.
+        /// </summary>
+        private void dtSubMeasurements_TableNewRow(object sender, DataTableNewRowEventArgs e)
+        {
+            e.Row["CodeMeasure"] = CurrentCodeMeasure();
+        }
+        #endregion dtSubMeasurements_TableNewRow - end
+
+        #region CurrentCodeMeasure - start
+        /// <summary>
+        /// The code of the measurement chosen in the upper grid (DBNull for none).
+        /// </summary>
         object CurrentCodeMeasure()
         {
             DataGridViewRow r = dataGridViewMeasurements.CurrentRow;
             if (r == null || r.IsNewRow || r.Cells["Code"].Value == null) return DBNull.Value;
             return r.Cells["Code"].Value;
         }
+        #endregion CurrentCodeMeasure - end
 
         #region dataGridViewMeasurements_SelectionChanged - start
+        /// <summary>
+        /// The lower grid shows the sub-measurements of the measurement chosen above.
+        /// </summary>
         private void dataGridViewMeasurements_SelectionChanged(object sender, EventArgs e)
         {
             DataView dv = dataGridViewSubMeasurements.DataSource as DataView;
@@ -103,14 +128,22 @@ namespace Rentavel
         }
         #endregion buttonAddSubMeasurement_Click - end
 
-        /// <summary>The highest code of the rows of filter plus one (1 for none).</summary>
+        #region NextCode - start
+        /// <summary>
+        /// The highest code of the rows of filter plus one (1 for none).
+        /// </summary>
         int NextCode(DataTable dt, string column, string filter)
         {
             object max = dt.Compute("MAX(" + column + ")", filter);
             if (max == DBNull.Value) return 1;
             return Convert.ToInt32(max) + 1;
         }
+        #endregion NextCode - end
 
+        #region GoToRow - start
+        /// <summary>
+        /// Makes the cell of column in the row of dr the current cell of grid.
+        /// </summary>
         void GoToRow(DataGridView grid, DataRow dr, string column)
         {
             foreach (DataGridViewRow r in grid.Rows)
@@ -120,8 +153,12 @@ namespace Rentavel
                     grid.CurrentCell = r.Cells[column];
             }
         }
+        #endregion GoToRow - end
 
         #region buttonSave_Click - start
+        /// <summary>
+        /// Saves both tables and reads them again.
+        /// </summary>
         private void buttonSave_Click(object sender, EventArgs e)
         {
             this.Validate();
@@ -170,7 +207,10 @@ namespace Rentavel
                             cmd.CommandText = "insert into " + table + " (" + string.Join(",", cols) + ") values (@" + string.Join(",@", cols) + ")";
                         else
                         {
-                            cmd.CommandText = "update " + table + " set " + string.Join(",", Array.ConvertAll(cols, c => c + "=@" + c)) + " where RecNum = @RecNum";
+                            string[] sets = new string[cols.Length];
+                            for (int i = 0; i < cols.Length; i++)
+                                sets[i] = cols[i] + "=@" + cols[i];
+                            cmd.CommandText = "update " + table + " set " + string.Join(",", sets) + " where RecNum = @RecNum";
                             cmd.Parameters.AddWithValue("@RecNum", dr["RecNum"]);
                         }
                     }
@@ -186,7 +226,12 @@ namespace Rentavel
                 }
             }
         }
+        #endregion SaveTable - end
 
+        #region IsComplete - start
+        /// <summary>
+        /// True when the first keyCount columns of dr are filled (an empty string is not).
+        /// </summary>
         bool IsComplete(DataRow dr, string[] cols, int keyCount)
         {
             for (int i = 0; i < keyCount; i++)
@@ -195,11 +240,16 @@ namespace Rentavel
             }
             return true;
         }
-        #endregion SaveTable - end
+        #endregion IsComplete - end
 
+        #region buttonClose_Click - start
+        /// <summary>
+        /// Closes the window.
+        /// </summary>
         private void buttonClose_Click(object sender, EventArgs e)
         {
             this.Close();
         }
+        #endregion buttonClose_Click - end
     }
 }

@@ -129,7 +129,6 @@ namespace Rentavel.Tests
             {
                 uc.initControl("EC0000002", "בדיקה", "A1", "", false, true);
                 Assert.Empty(closer.Captions);
-                Assert.Empty(closer.Captions);
                 DataGridView grid = uc.Find<DataGridView>("dataGridViewTikEstimates");
                 Assert.Equal(3, grid.Rows.Count);
                 Assert.Equal(oldest, grid.Rows[2].Cells["EstimateNum"].Value);
@@ -253,23 +252,39 @@ namespace Rentavel.Tests
         [Fact]
         public void TableWindow_OfAnEmptyTableShowsNoRowThenTheAddedOne()
         {
-            FormTableIndex table = new FormTableIndex("select Code,Name from SOG_Estimates_NORTON where MainCode=9", "SOG_Estimates_NORTON", "Code", "Name", "אפשרויות", "", "", "אפשרויות", "heb", "", null, "Text", db.ConnStr, "", false, false, false, true);
-            table.MainCodeField = "MainCode";
-            table.MainCode = 9;
-            using (table)
+            db.Scalar("IF NOT EXISTS (SELECT * FROM SOG_Estimates_NORTON_Kinds WHERE Code=9) INSERT INTO SOG_Estimates_NORTON_Kinds (Code,Name) VALUES (9,N'ללא אפשרויות')");
+            int rowsFirst = -1;
+            string recsFirst = null;
+            object[] namesAfterAdd = null;
+            using (FormMainMDI main = MainWindow())
             using (new ModalCloser(f =>
             {
-                f.Controls.Find("panelFields", true)[0].Controls.OfType<TextBox>().First().Text = "חדש";
-                f.Find<Button>("buttonOK").PerformClick();
+                if (f is FormAdminPassword)
+                {
+                    f.Find<TextBox>("textBoxPassword").Text = "pro2";
+                    f.Find<Button>("buttonOK").PerformClick();
+                }
+                else if (f is FormTableIndex)
+                {
+                    DataGridView grid = f.Find<DataGridView>("dataGridView1");
+                    rowsFirst = grid.Rows.Count;
+                    recsFirst = f.Find<Label>("labelRecs").Text;
+                    Tool(f, "toolStripButton1").PerformClick();
+                    namesAfterAdd = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Name"].Value).ToArray();
+                    f.Close();
+                }
+                else
+                {
+                    f.Controls.Find("panelFields", true)[0].Controls.OfType<TextBox>().First().Text = "חדש";
+                    f.Find<Button>("buttonOK").PerformClick();
+                }
             }))
             {
-                table.Show();
-                DataGridView grid = table.Find<DataGridView>("dataGridView1");
-                Assert.Equal(0, grid.Rows.Count);
-                Assert.Equal("0", table.Find<Label>("labelRecs").Text);
-                Tool(table, "toolStripButton1").PerformClick();
-                Assert.Equal(new[] { "חדש" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Name"].Value));
+                main.Field<ToolStripMenuItem>("ToolStripMenuItem_NORTON").DropDownItems.Cast<ToolStripItem>().First(i => i.Tag.ToString() == "9").PerformClick();
             }
+            Assert.Equal(0, rowsFirst);
+            Assert.Equal("0", recsFirst);
+            Assert.Equal(new object[] { "חדש" }, namesAfterAdd);
             Assert.Equal(1, db.Count("SOG_Estimates_NORTON", "MainCode=9"));
         }
 
