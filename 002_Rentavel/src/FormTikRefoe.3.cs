@@ -382,6 +382,7 @@ namespace Rentavel
                         " ON DOC_REPORT_SIKOM.REPORT_TYPE = SOG_REPORT_SIKOM.CODE WHERE ID = @ID AND ADM_NU = @ADM_NU" +
                         " ORDER BY DOC_REPORT_SIKOM.REPORT_TYPE";
 
+            if (DT_REPORT_SIKOM.Rows.Count > 0) DT_REPORT_SIKOM.Clear();
             DA_REPORT_SIKOM = new System.Data.SqlClient.SqlDataAdapter(sql, CN);
             DA_REPORT_SIKOM.SelectCommand.Parameters.AddWithValue("@ID", ID ?? "");
             DA_REPORT_SIKOM.SelectCommand.Parameters.AddWithValue("@ADM_NU", TIK ?? "");

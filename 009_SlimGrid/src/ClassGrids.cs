@@ -203,7 +203,8 @@ namespace SlimGrid
         /// <summary>
         /// Looks in searchColumn, from row startRow on (-1 = from the top), for the first visible
         /// row whose value equals value, or else contains it (case ignored), makes that row's
-        /// focusColumn cell current and returns it. Returns null when no row matches.
+        /// focusColumn cell current (the row's first visible cell when focusColumn is hidden or not
+        /// in the grid) and returns it. Returns null when no row matches.
         /// </summary>
         public DataGridViewCell GotoGridCellByVal(DataGridView grid, string searchColumn, int startRow, string value, string focusColumn)
         {
@@ -223,7 +224,7 @@ namespace SlimGrid
                     if (found)
                     {
                         DataGridViewCell cell;
-                        if (grid.Columns[focusColumn].Visible)
+                        if (grid.Columns.Contains(focusColumn) && grid.Columns[focusColumn].Visible)
                             cell = row.Cells[focusColumn];
                         else
                             cell = row.Cells[FirstVisibleColumn(grid).Index];

@@ -286,5 +286,19 @@ namespace Rentavel.Tests
             Assert.Contains("Subject: =?utf-8?B?" + Convert.ToBase64String(Encoding.UTF8.GetBytes("סיכום אשפוז")) + "?=\r\n", mail);
             Assert.Contains("filename=\"summary.pdf\"", mail);
         }
+
+        // O7: an attachment that does not exist is refused; the job returns Outlook's message and
+        // shows no mail window.
+        [Fact]
+        public void SendEmailThroughOutlook_ReturnsTheMessageForAMissingAttachment()
+        {
+            string result;
+            using (ModalCloser closer = new ModalCloser())
+            {
+                result = new SlimOutlook().SendEmailThroughOutlook("doctor@example.org", "סיכום אשפוז", "מצורף", new[] { Path.Combine(NewFolder(), "missing.pdf") });
+                Assert.DoesNotContain("הודעה - סיכום אשפוז", closer.Captions);
+            }
+            Assert.Equal("Cannot find this file. Verify the path and file name are correct.", result);
+        }
     }
 }

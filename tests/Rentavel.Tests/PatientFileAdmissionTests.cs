@@ -198,6 +198,21 @@ namespace Rentavel.Tests
             }
         }
 
+        // T7: after the release tab, the summary sections are listed once each.
+        [Fact]
+        public void SummarySections_AreListedOnce_AfterTheReleaseTab()
+        {
+            string id = Patient();
+            int sections = db.Count("SOG_REPORT_SIKOM");
+            using (FormTikRefoe tik = Open(id, "A" + id))
+            {
+                Select(tik, "tabPageSikom");
+                Select(tik, "tabPageRelease");
+                Select(tik, "tabPageSikom");
+                Assert.Equal(sections, tik.Find<Microsoft.VisualBasic.PowerPacks.DataRepeater>("dataRepeater_Shihror").ItemCount);
+            }
+        }
+
         // T7: the second file's summary tab gets its own sections (numbered in DOC_REPORT_SIKOM).
         [Fact]
         public void SecondFile_GetsItsSummarySections()
@@ -321,6 +336,31 @@ namespace Rentavel.Tests
             }
             DateTime added = (DateTime)db.Scalar("SELECT B_DATE_TIME FROM BDIKOT WHERE ID=@ID", new SqlParameter("@ID", id));
             Assert.InRange(added, DateTime.Now.AddMinutes(-10), DateTime.Now.AddMinutes(1));
+        }
+
+        // T16: a lab test updated minutes after it was added is saved, and stays the current row.
+        [Fact]
+        public void LabTestUpdatedFromTheFile_IsSavedAndStaysCurrent()
+        {
+            string id = Patient();
+            int bNum = (int)db.Scalar("SELECT ISNULL(MAX(B_NUM),0)+1 FROM BDIKOT");
+            db.Scalar("INSERT INTO BDIKOT (B_NUM, ADM_NU, ID, B_DATE_TIME, USER_NUM, SUG_BDIKA, REM) VALUES (@B, @ADM, @ID, @T, 131, 7, N'')",
+                new SqlParameter("@B", bNum), new SqlParameter("@ADM", "A" + id), new SqlParameter("@ID", id), new SqlParameter("@T", DateTime.Now.AddMinutes(-5)));
+            User(131, 3);
+            using (Once(f =>
+            {
+                if (!(f is FormBdikaAddUp)) return false;
+                f.Find<TextBox>("textBoxREM").Text = "בדיקה חוזרת";
+                f.Find<Button>("buttonOK").PerformClick();
+                return true;
+            }))
+            using (FormTikRefoe tik = Open(id, "A" + id))
+            {
+                Select(tik, "tabPageBdikot");
+                tik.Find<Button>("buttonBdikaUp").PerformClick();
+                Assert.Equal(bNum.ToString(), tik.Find<DataGridView>("dataGridViewBdikot").CurrentRow.Cells["B_NUM"].Value.ToString());
+            }
+            Assert.Equal(1, db.Count("BDIKOT", "B_NUM=" + bNum + " AND REM=N'בדיקה חוזרת'"));
         }
 
         // T19: the social-work document gets the admission's department name, though the admission

@@ -145,6 +145,39 @@ namespace Rentavel.Tests
             Assert.Equal(1, db.Count("UsersPasswords", "UserNum=" + user + " AND Password='second'"));
         }
 
+        // M7: the status bar's web link, which has no scheme, is handed to the desktop's opener as
+        // an http link.
+        [Fact]
+        public void WebLink_IsOpenedAsAnHttpLink()
+        {
+            int user = AddUser("weblink", "pw1");
+            // The desktop's opener, first on PATH: xdg-open writes what it was asked to open.
+            string bin = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            string log = Path.Combine(bin, "opened.txt");
+            Directory.CreateDirectory(bin);
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> \"" + log + "\"\n");
+            Process.Start(new ProcessStartInfo("chmod", "+x xdg-open") { WorkingDirectory = bin, UseShellExecute = false }).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", bin + Path.PathSeparator + path);
+            try
+            {
+                using (new ModalCloser())
+                using (FormSplash splash = StartSplash())
+                {
+                    Login(splash, "weblink", "pw1");
+                    MainWindow().Field<ToolStripStatusLabel>("toolStripStatusLabel2").PerformClick();
+                    Until(() => File.Exists(log));
+                    db.Scalar("UPDATE UsersLoged SET IsLoged=0 WHERE UserNum=" + user);
+                    Until(() => MainWindow() == null);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+            Assert.Equal("http://www.sybebex.example\n", File.ReadAllText(log));
+        }
+
         // The admin password prompt refuses a wrong password and lets the right one through.
         [Fact]
         public void AdminPassword_RefusesAWrongPasswordAndAcceptsTheRightOne()

@@ -179,10 +179,13 @@ namespace Microsoft.Office.Interop.Outlook
         internal List<string> Files = new List<string>();
 
         /// <summary>
-        /// Attaches the file Source; the other arguments are not used.
+        /// Attaches the file Source; the other arguments are not used. A file that does not exist is
+        /// refused, as Outlook refuses it.
         /// </summary>
         public void Add(object Source, object Type, object Position, object DisplayName)
         {
+            if (!File.Exists(Source.ToString()))
+                throw new System.Runtime.InteropServices.COMException("Cannot find this file. Verify the path and file name are correct.");
             Files.Add(Source.ToString());
         }
     }
