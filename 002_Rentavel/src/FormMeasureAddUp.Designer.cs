@@ -66,7 +66,7 @@ namespace Rentavel
             this.labelMeasureName.Font = new System.Drawing.Font("Arial", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.labelMeasureName.Location = new System.Drawing.Point(526, 76);
             this.labelMeasureName.Name = "labelMeasureName";
-            this.labelMeasureName.Size = new System.Drawing.Size(189, 17);
+            this.labelMeasureName.Size = new System.Drawing.Size(189, 21);
             this.labelMeasureName.TabIndex = 35;
             // 
             // label1
@@ -214,7 +214,7 @@ namespace Rentavel
             this.labe_CreateStage_Name.Font = new System.Drawing.Font("Arial", 11F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.labe_CreateStage_Name.Location = new System.Drawing.Point(125, 76);
             this.labe_CreateStage_Name.Name = "labe_CreateStage_Name";
-            this.labe_CreateStage_Name.Size = new System.Drawing.Size(189, 17);
+            this.labe_CreateStage_Name.Size = new System.Drawing.Size(189, 21);
             this.labe_CreateStage_Name.TabIndex = 38;
             // 
             // FormMeasureAddUp

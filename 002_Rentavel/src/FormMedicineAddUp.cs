@@ -1348,7 +1348,7 @@ namespace Rentavel
             this.labelPatientName.Font = new Font("Arial", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
             this.labelPatientName.Location = new Point(975, 58);
             this.labelPatientName.Name = "labelPatientName";
-            this.labelPatientName.Size = new Size(167, 15);
+            this.labelPatientName.Size = new Size(167, 18);
             this.labelPatientName.TabIndex = 33;
             this.labelPatientName.Text = "label4";
             // 
@@ -1917,7 +1917,7 @@ namespace Rentavel
             this.label_MedicineGenericName.Font = new Font("Arial", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
             this.label_MedicineGenericName.Location = new Point(6, 30);
             this.label_MedicineGenericName.Name = "label_MedicineGenericName";
-            this.label_MedicineGenericName.Size = new Size(244, 15);
+            this.label_MedicineGenericName.Size = new Size(244, 18);
             this.label_MedicineGenericName.TabIndex = 46;
             // 
             // label26
@@ -1937,7 +1937,7 @@ namespace Rentavel
             this.label_MedicineName.Font = new Font("Arial", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
             this.label_MedicineName.Location = new Point(256, 30);
             this.label_MedicineName.Name = "label_MedicineName";
-            this.label_MedicineName.Size = new Size(238, 15);
+            this.label_MedicineName.Size = new Size(238, 18);
             this.label_MedicineName.TabIndex = 44;
             // 
             // label_MedicineKind

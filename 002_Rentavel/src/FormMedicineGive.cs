@@ -661,7 +661,7 @@ namespace Rentavel
             this.labelMedicineName.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.labelMedicineName.Location = new System.Drawing.Point(357, 12);
             this.labelMedicineName.Name = "labelMedicineName";
-            this.labelMedicineName.Size = new System.Drawing.Size(86, 15);
+            this.labelMedicineName.Size = new System.Drawing.Size(86, 18);
             this.labelMedicineName.TabIndex = 45;
             this.labelMedicineName.Tag = "";
             this.labelMedicineName.Text = "אקמול";
@@ -833,7 +833,7 @@ namespace Rentavel
             this.labelPatientName.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.labelPatientName.Location = new System.Drawing.Point(327, 58);
             this.labelPatientName.Name = "labelPatientName";
-            this.labelPatientName.Size = new System.Drawing.Size(167, 15);
+            this.labelPatientName.Size = new System.Drawing.Size(167, 18);
             this.labelPatientName.TabIndex = 33;
             this.labelPatientName.Text = "label4";
             // 

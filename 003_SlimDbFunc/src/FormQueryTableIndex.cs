@@ -668,7 +668,7 @@ namespace SlimDbFunc
             labelTableDisplayName.Font = new Font("Arial", 13F, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Point, ((byte)(177)));
             labelTableDisplayName.Location = new Point(112, 14);
             labelTableDisplayName.Name = "labelTableDisplayName";
-            labelTableDisplayName.Size = new Size(338, 22);
+            labelTableDisplayName.Size = new Size(338, 26);
             labelTableDisplayName.TabIndex = 67;
             labelTableDisplayName.Text = "שם טבלה";
             labelTableDisplayName.Click += new EventHandler(label1_Click);
@@ -908,7 +908,7 @@ namespace SlimDbFunc
             labelRecs.Font = new Font("Arial", 11F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
             labelRecs.Location = new Point(308, 12);
             labelRecs.Name = "labelRecs";
-            labelRecs.Size = new Size(42, 15);
+            labelRecs.Size = new Size(42, 18);
             labelRecs.TabIndex = 1;
             labelRecs.Text = "0";
             // 

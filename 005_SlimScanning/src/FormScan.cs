@@ -300,7 +300,7 @@ namespace SlimScanning
             this.labelDestFolder.Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 177);
             this.labelDestFolder.Location = new System.Drawing.Point(0xa9, 0x4f);
             this.labelDestFolder.Name = "labelDestFolder";
-            this.labelDestFolder.Size = new System.Drawing.Size(0x135, 13);
+            this.labelDestFolder.Size = new System.Drawing.Size(0x135, 18);
             this.labelDestFolder.TabIndex = 2;
             this.label3.AutoSize = true;
             this.label3.Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 177);

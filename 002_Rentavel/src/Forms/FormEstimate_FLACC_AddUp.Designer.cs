@@ -151,7 +151,7 @@ namespace Rentavel.Forms
             this.label_PatientName.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.label_PatientName.Location = new System.Drawing.Point(223, 27);
             this.label_PatientName.Name = "label_PatientName";
-            this.label_PatientName.Size = new System.Drawing.Size(221, 15);
+            this.label_PatientName.Size = new System.Drawing.Size(221, 20);
             this.label_PatientName.TabIndex = 32;
             this.label_PatientName.Text = "label1";
             // 
@@ -161,7 +161,7 @@ namespace Rentavel.Forms
             this.label_ADM_NU.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.label_ADM_NU.Location = new System.Drawing.Point(114, 27);
             this.label_ADM_NU.Name = "label_ADM_NU";
-            this.label_ADM_NU.Size = new System.Drawing.Size(59, 15);
+            this.label_ADM_NU.Size = new System.Drawing.Size(59, 20);
             this.label_ADM_NU.TabIndex = 30;
             this.label_ADM_NU.Tag = "ADM_NU";
             this.label_ADM_NU.Text = "000/0000";
@@ -172,7 +172,7 @@ namespace Rentavel.Forms
             this.label_ID.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.label_ID.Location = new System.Drawing.Point(492, 27);
             this.label_ID.Name = "label_ID";
-            this.label_ID.Size = new System.Drawing.Size(85, 15);
+            this.label_ID.Size = new System.Drawing.Size(85, 20);
             this.label_ID.TabIndex = 31;
             this.label_ID.Tag = "ID";
             this.label_ID.Text = "0000000000";

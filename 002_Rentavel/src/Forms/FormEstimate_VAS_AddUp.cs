@@ -300,7 +300,7 @@ namespace Rentavel.Forms
             this.label_PatientName.Font = new Font("Arial", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
             this.label_PatientName.Location = new Point(121, 29);
             this.label_PatientName.Name = "label_PatientName";
-            this.label_PatientName.Size = new Size(221, 15);
+            this.label_PatientName.Size = new Size(221, 20);
             this.label_PatientName.TabIndex = 32;
             this.label_PatientName.Text = "label1";
             // 
@@ -310,7 +310,7 @@ namespace Rentavel.Forms
             this.label_ADM_NU.Font = new Font("Arial", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
             this.label_ADM_NU.Location = new Point(12, 29);
             this.label_ADM_NU.Name = "label_ADM_NU";
-            this.label_ADM_NU.Size = new Size(59, 15);
+            this.label_ADM_NU.Size = new Size(59, 20);
             this.label_ADM_NU.TabIndex = 30;
             this.label_ADM_NU.Tag = "ADM_NU";
             this.label_ADM_NU.Text = "000/0000";
@@ -321,7 +321,7 @@ namespace Rentavel.Forms
             this.label_ID.Font = new Font("Arial", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(177)));
             this.label_ID.Location = new Point(390, 29);
             this.label_ID.Name = "label_ID";
-            this.label_ID.Size = new Size(85, 15);
+            this.label_ID.Size = new Size(85, 20);
             this.label_ID.TabIndex = 31;
             this.label_ID.Tag = "ID";
             this.label_ID.Text = "0000000000";

@@ -437,7 +437,7 @@ namespace Rentavel.UserControls
             this.label_Rem.Dock = System.Windows.Forms.DockStyle.Top;
             this.label_Rem.Location = new System.Drawing.Point(0, 168);
             this.label_Rem.Name = "label_Rem";
-            this.label_Rem.Size = new System.Drawing.Size(541, 15);
+            this.label_Rem.Size = new System.Drawing.Size(541, 17);
             this.label_Rem.TabIndex = 34;
             this.label_Rem.Text = "הערה כללית :";
             // 
@@ -502,7 +502,7 @@ namespace Rentavel.UserControls
             this.label_Code_PainEfect_Name.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.label_Code_PainEfect_Name.Location = new System.Drawing.Point(212, 3);
             this.label_Code_PainEfect_Name.Name = "label_Code_PainEfect_Name";
-            this.label_Code_PainEfect_Name.Size = new System.Drawing.Size(161, 15);
+            this.label_Code_PainEfect_Name.Size = new System.Drawing.Size(161, 18);
             this.label_Code_PainEfect_Name.TabIndex = 39;
             this.label_Code_PainEfect_Name.Text = "label9";
             // 
@@ -524,7 +524,7 @@ namespace Rentavel.UserControls
             this.label_Treatment.Dock = System.Windows.Forms.DockStyle.Top;
             this.label_Treatment.Location = new System.Drawing.Point(0, 0);
             this.label_Treatment.Name = "label_Treatment";
-            this.label_Treatment.Size = new System.Drawing.Size(541, 15);
+            this.label_Treatment.Size = new System.Drawing.Size(541, 17);
             this.label_Treatment.TabIndex = 37;
             this.label_Treatment.Text = "הטיפול :";
             // 
@@ -575,7 +575,7 @@ namespace Rentavel.UserControls
             this.labelVASPainValueName.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.labelVASPainValueName.Location = new System.Drawing.Point(151, 36);
             this.labelVASPainValueName.Name = "labelVASPainValueName";
-            this.labelVASPainValueName.Size = new System.Drawing.Size(137, 15);
+            this.labelVASPainValueName.Size = new System.Drawing.Size(137, 17);
             this.labelVASPainValueName.TabIndex = 14;
             this.labelVASPainValueName.Text = "תאור הכאב";
             // 
@@ -596,7 +596,7 @@ namespace Rentavel.UserControls
             this.labelVASPainValue.Location = new System.Drawing.Point(288, 35);
             this.labelVASPainValue.Name = "labelVASPainValue";
             this.labelVASPainValue.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.labelVASPainValue.Size = new System.Drawing.Size(28, 13);
+            this.labelVASPainValue.Size = new System.Drawing.Size(28, 18);
             this.labelVASPainValue.TabIndex = 12;
             this.labelVASPainValue.Tag = "PainValue";
             this.labelVASPainValue.Text = "-1";
@@ -609,7 +609,7 @@ namespace Rentavel.UserControls
             this.label_Code_PainNature_Name.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.label_Code_PainNature_Name.Location = new System.Drawing.Point(325, 12);
             this.label_Code_PainNature_Name.Name = "label_Code_PainNature_Name";
-            this.label_Code_PainNature_Name.Size = new System.Drawing.Size(138, 15);
+            this.label_Code_PainNature_Name.Size = new System.Drawing.Size(138, 18);
             this.label_Code_PainNature_Name.TabIndex = 11;
             this.label_Code_PainNature_Name.Text = "label9";
             // 
@@ -629,7 +629,7 @@ namespace Rentavel.UserControls
             this.label_Regularity.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.label_Regularity.Location = new System.Drawing.Point(583, 35);
             this.label_Regularity.Name = "label_Regularity";
-            this.label_Regularity.Size = new System.Drawing.Size(35, 13);
+            this.label_Regularity.Size = new System.Drawing.Size(35, 18);
             this.label_Regularity.TabIndex = 1;
             this.label_Regularity.Tag = "Regularity";
             this.label_Regularity.Text = "0";
@@ -674,7 +674,7 @@ namespace Rentavel.UserControls
             this.label_Code_PainLocation_Name.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.label_Code_PainLocation_Name.Location = new System.Drawing.Point(511, 14);
             this.label_Code_PainLocation_Name.Name = "label_Code_PainLocation_Name";
-            this.label_Code_PainLocation_Name.Size = new System.Drawing.Size(138, 15);
+            this.label_Code_PainLocation_Name.Size = new System.Drawing.Size(138, 18);
             this.label_Code_PainLocation_Name.TabIndex = 8;
             this.label_Code_PainLocation_Name.Text = "label9";
             // 
@@ -706,7 +706,7 @@ namespace Rentavel.UserControls
             this.label_PainRegularity_Name.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.label_PainRegularity_Name.Location = new System.Drawing.Point(503, 35);
             this.label_PainRegularity_Name.Name = "label_PainRegularity_Name";
-            this.label_PainRegularity_Name.Size = new System.Drawing.Size(79, 15);
+            this.label_PainRegularity_Name.Size = new System.Drawing.Size(79, 18);
             this.label_PainRegularity_Name.TabIndex = 5;
             this.label_PainRegularity_Name.Text = "label9";
             // 
@@ -778,7 +778,7 @@ namespace Rentavel.UserControls
             this.labelPainValue.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.labelPainValue.Location = new System.Drawing.Point(135, 5);
             this.labelPainValue.Name = "labelPainValue";
-            this.labelPainValue.Size = new System.Drawing.Size(32, 13);
+            this.labelPainValue.Size = new System.Drawing.Size(32, 19);
             this.labelPainValue.TabIndex = 6;
             this.labelPainValue.Tag = "PainValue";
             this.labelPainValue.Text = "0";
