@@ -164,6 +164,9 @@ namespace Rentavel
             this.Validate();
             dataGridViewMeasurements.EndEdit();
             dataGridViewSubMeasurements.EndEdit();
+            // The edit of the current row is ended, so its values are saved.
+            this.BindingContext[dataGridViewMeasurements.DataSource].EndCurrentEdit();
+            this.BindingContext[dataGridViewSubMeasurements.DataSource].EndCurrentEdit();
             // A measurement that still has sub-measurements is not deleted.
             foreach (DataRow dr in dtMeasurements.Select("", "", DataViewRowState.Deleted))
             {
@@ -172,6 +175,13 @@ namespace Rentavel
                     MessageBox.Show("לא ניתן למחוק סוג מדידה שיש לו תתי מדידות", "סוגי מדידות");
                     dr.RejectChanges();
                 }
+            }
+            // A sub-measurement whose measurement is not saved is not saved either.
+            foreach (DataRow dr in dtSubMeasurements.Select("", "", DataViewRowState.Added))
+            {
+                DataRow[] measurement = dtMeasurements.Select("Code = " + Convert.ToInt32(dr["CodeMeasure"]));
+                if (measurement.Length == 0 || !IsComplete(measurement[0], new string[] { "Code", "Name" }, 2))
+                    dr.RejectChanges();
             }
             SaveTable(dtMeasurements, "SOG_Measurements", new string[] { "Code", "Name" }, 2);
             SaveTable(dtSubMeasurements, "SOG_SubMeasurements", new string[] { "CodeMeasure", "CodeSubMeasure", "SubMeasureName", "UpperValue", "LowerValue", "SpecialProperty" }, 3);

@@ -33,7 +33,9 @@ namespace Rentavel
             FormFilter = new FormFilterFiles();
             FormFilter.TopLevel = false;
             FormFilter.FormBorderStyle = FormBorderStyle.None;
-            FormFilter.Dock = DockStyle.Fill;
+            // The filter keeps its designed size at the control's corner; the control scrolls to reach all of it.
+            FormFilter.StartPosition = FormStartPosition.Manual;
+            AutoScroll = true;
             FormFilter.VisibleChanged += new EventHandler(FormFilter_VisibleChanged);
             Controls.Add(FormFilter);
             FormFilter.Show();

@@ -314,7 +314,8 @@ namespace Rentavel.Tests
             Assert.Equal(0, db.Count("SOG_Measurements", "Code>" + code));
         }
 
-        // M23: a measurement and a sub-measurement whose names are left empty are not saved.
+        // M23: a measurement and a sub-measurement whose names are left empty are not saved, nor a
+        // sub-measurement named under the unsaved measurement.
         [Fact]
         public void Measurements_WithAnEmptyNameAreNotSaved()
         {
@@ -330,11 +331,36 @@ namespace Rentavel.Tests
                 f.Find<DataGridView>("dataGridViewSubMeasurements").CurrentRow.Cells["SubMeasureName"].Value = "";
                 f.Find<Button>("buttonAddMeasurement").PerformClick();
                 master.CurrentRow.Cells["Name"].Value = "";
+                f.Find<Button>("buttonAddSubMeasurement").PerformClick();
+                f.Find<DataGridView>("dataGridViewSubMeasurements").CurrentRow.Cells["SubMeasureName"].Value = "Orphan";
                 f.Find<Button>("buttonSave").PerformClick();
                 Assert.Empty(closer.Captions);
             }
             Assert.Equal(0, db.Count("SOG_Measurements", "Code=" + code));
             Assert.Equal(0, db.Count("SOG_SubMeasurements", "CodeMeasure=78"));
+            Assert.Equal(0, db.Count("SOG_SubMeasurements", "CodeMeasure=" + code));
+        }
+
+        // M23: a new name typed into the first measurement is saved while its cell is still being edited.
+        [Fact]
+        public void Measurements_RenameStillBeingEditedIsSaved()
+        {
+            db.Scalar("IF NOT EXISTS (SELECT * FROM SOG_Measurements WHERE Code=78) INSERT INTO SOG_Measurements (Code,Name) VALUES (78,N'דופק')");
+            object recNum;
+            string name;
+            using (FormSogSubMeasurements f = new FormSogSubMeasurements())
+            {
+                f.Show();
+                DataGridView master = f.Find<DataGridView>("dataGridViewMeasurements");
+                recNum = master.CurrentRow.Cells["RecNum"].Value;
+                name = master.CurrentRow.Cells["Name"].Value.ToString();
+                master.CurrentCell = master.CurrentRow.Cells["Name"];
+                master.BeginEdit(true);
+                master.EditingControl.Text = "שם חדש";
+                f.Find<Button>("buttonSave").PerformClick();
+            }
+            Assert.Equal("שם חדש", db.Scalar("SELECT Name FROM SOG_Measurements WHERE RecNum=" + recNum));
+            db.Scalar("UPDATE SOG_Measurements SET Name=@n WHERE RecNum=" + recNum, new SqlParameter("@n", name));
         }
 
         // M28: each of the ten score-assessment items holds its kinds as soon as the main window

@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -263,6 +264,25 @@ namespace Rentavel.Tests
                 filter.Find<Button>("button1").PerformClick();
                 Application.DoEvents();
                 Assert.Equal("MG6-OPEN", grid.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow).Cells["ADM_NU"].Value);
+            }
+        }
+
+        // W2: each box and list of the side filter can be scrolled into view in its place beside the list.
+        [Fact]
+        public void W2_EveryPartOfTheFilterCanBeReached()
+        {
+            using (FormMedicinesStoped frm = new FormMedicinesStoped("", "", false, "", " And (dbo.Medicines.ID = 'none') ", "", "מרשמי תרופות שהופסקו שיש לאשר "))
+            {
+                frm.Show();
+                UC_FilterFiles filter = frm.Find<UC_FilterFiles>("uC_FilterFiles1");
+                foreach (string name in new[] { "checkBoxDep", "checkBoxTikStatus", "checkBoxByRecieptDate", "checkBoxSocial", "comboBoxDepartmentReception", "dateTimePickerRecieptFrom" })
+                {
+                    Control c = filter.Find<Control>(name);
+                    Rectangle r = filter.RectangleToClient(c.RectangleToScreen(c.ClientRectangle));
+                    filter.AutoScrollPosition = new Point(r.X - filter.AutoScrollPosition.X, r.Y - filter.AutoScrollPosition.Y);
+                    r = filter.RectangleToClient(c.RectangleToScreen(c.ClientRectangle));
+                    Assert.True(filter.ClientRectangle.Contains(r), name);
+                }
             }
         }
     }
