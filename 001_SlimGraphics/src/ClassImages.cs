@@ -45,6 +45,8 @@ namespace SlimGraphics
 
             // StartConvert depends on these handlers, so ChangeFormBackgroundImage must have been
             // called on this instance before any background conversion.
+            bw.DoWork -= new DoWorkEventHandler(bw_DoWork);
+            bw.RunWorkerCompleted -= new RunWorkerCompletedEventHandler(bw_RunWorkerCompleted);
             bw.DoWork += new DoWorkEventHandler(bw_DoWork);
             bw.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bw_RunWorkerCompleted);
         }
@@ -164,7 +166,7 @@ namespace SlimGraphics
         public Icon GetIconFromWindows(string filePAth, IntPtr MyHandle)
         {
             ushort iconfile;
-            StringBuilder strbfile = new StringBuilder(filePAth);
+            StringBuilder strbfile = new StringBuilder(filePAth, 260);
             IntPtr phiconSmall = ExtractAssociatedIcon(MyHandle, strbfile, out iconfile);
             Icon ic = Icon.FromHandle(phiconSmall);
             return ic;
