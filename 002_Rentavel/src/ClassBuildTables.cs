@@ -1889,11 +1889,10 @@ namespace Rentavel
                         if (myGivenHour == 24)
                             myGivenHour = 0;
                         DateTime myFullDateTime;
-                        // Builds FullTimeGiven from the date part of DateGiven plus a whole hour,
-                        // with minutes and seconds always 0. Convert.ToInt32 rounds halves to the
-                        // even number, so HourGiven 8.5 gives 08:00 and 9.5 gives 10:00. Any hour
-                        // outside 0 to 23 at this point makes the DateTime constructor throw.
-                        myFullDateTime = new DateTime(myGivenDate.Year, myGivenDate.Month, myGivenDate.Day, Convert.ToInt32(myGivenHour), 0, 0);
+                        // Builds FullTimeGiven from the date part of DateGiven plus HourGiven, so a
+                        // fractional hour keeps its minutes. For example, HourGiven 8.5 gives 08:30
+                        // and 23.5 gives 23:30.
+                        myFullDateTime = myGivenDate.Date.AddHours(myGivenHour);
                         myRow["FullTimeGiven"] = myFullDateTime;
                     }
                     //Point of the Progress Bar 

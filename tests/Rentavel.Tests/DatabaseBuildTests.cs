@@ -55,6 +55,16 @@ namespace Rentavel.Tests
             Assert.Equal(before, counted.Select(t => db.Count(t)).ToArray());
         }
 
+        // B3: a given dose with no full time gets its date and hour, minutes included.
+        [Fact]
+        public void FillDefaultValues_FillsTheFullTimeOfAGivenDose()
+        {
+            db.Scalar("INSERT INTO Medicines_Given (UserNum,ADM_NU,ID,NumInFile,DateGiven,HourGiven,WasGiven,Dosage) VALUES (1,'FT1','900000191',1,'2026-03-02',8.5,1,1)");
+            using (new ModalCloser())
+                new ClassBuildTables(db.ConnStr, new ProgressBar()).FillDefaultValues();
+            Assert.Equal(new System.DateTime(2026, 3, 2, 8, 30, 0), db.Scalar("SELECT FullTimeGiven FROM Medicines_Given WHERE ADM_NU='FT1'"));
+        }
+
         // I1: an index is created once; asking again leaves it as it is.
         [Fact]
         public void CreateSQLTableIndex_CreatesAMissingIndexOnce()
