@@ -358,6 +358,7 @@ namespace Rentavel
                     MyDoc.ExportAsFixedFormat(MyPdfPath, Microsoft.Office.Interop.Word.WdExportFormat.wdExportFormatPDF, false, Microsoft.Office.Interop.Word.WdExportOptimizeFor.wdExportOptimizeForOnScreen, Microsoft.Office.Interop.Word.WdExportRange.wdExportAllDocument, 1, 1, Microsoft.Office.Interop.Word.WdExportItem.wdExportDocumentWithMarkup, true, true, Microsoft.Office.Interop.Word.WdExportCreateBookmarks.wdExportCreateWordBookmarks, false, 
                         true, false, ref object_missing);
                     MyDoc.Close(ref object_missing, ref object_missing, ref object_missing);
+                    MyWord.Quit(ref object_missing, ref object_missing, ref object_missing);
                     retVal = true;
                 }
             }
