@@ -288,8 +288,6 @@ namespace Rentavel
 
         private void button1_Click(object sender, EventArgs e)
         {
-            ChangesMade = false;
-
             DateTime dt_Now = ClassPubVars.CDB.GetServerCurrentDatetime(ClassPubVars.ConnStr);
             // The difference is server time minus the picked time, so a negative value means the
             // picked time is in the future. Using the server clock for both the default value and
@@ -332,6 +330,7 @@ namespace Rentavel
                 SaveSubMeasurements(MeasureNum);
             }
 
+            ChangesMade = false;
             DialogResult = DialogResult.OK;
 
         }
@@ -501,6 +500,7 @@ namespace Rentavel
                 if (dr == DialogResult.Yes)
                 {
                     button1_Click(null, null);
+                    if (ChangesMade) e.Cancel = true;
                 }
 
                 if (dr == DialogResult.No)

@@ -50,5 +50,35 @@ namespace Rentavel.Tests
             Assert.Equal(3, db.Count("SubMeasurements", "ID='MS1' AND CodeMeasure=91"));
             Assert.Equal(25.0, System.Math.Round(System.Convert.ToDouble(db.Scalar("SELECT MeasureValue FROM SubMeasurements WHERE ID='MS1' AND CodeSubMeasure=3")), 1));
         }
+
+        // A1: a set whose time is refused keeps its edits, so closing it asks whether to save.
+        [Fact]
+        public void MeasureSet_WithARefusedTime_AsksBeforeClosing()
+        {
+            db.Scalar("IF NOT EXISTS (SELECT * FROM SOG_Measurements WHERE Code=92) INSERT INTO SOG_Measurements (Code,Name) VALUES (92,N'דופק')");
+            db.Scalar("IF NOT EXISTS (SELECT * FROM SOG_SubMeasurements WHERE CodeMeasure=92) INSERT INTO SOG_SubMeasurements (CodeMeasure,CodeSubMeasure,SubMeasureName) VALUES (92,1,N'דופק')");
+            using (Form host = new Form())
+            using (ModalCloser closer = new ModalCloser(f =>
+            {
+                if (!(f is FormMeasureAddUp)) { f.DialogResult = DialogResult.No; return; }
+                DataGridView g = f.Find<DataGridView>("dataGridViewTikSubMeasurements");
+                g.CurrentCell = g.Rows[0].Cells["MeasureValue"];
+                g.BeginEdit(false);
+                g.EndEdit();
+                f.Find<DateTimePicker>("dateTimePickerMeasure").Value = System.DateTime.Now.AddHours(2);
+                f.Find<Button>("button1").PerformClick();
+                f.Close();
+            }))
+            {
+                UC_TikMesurements uc = new UC_TikMesurements();
+                host.Controls.Add(uc);
+                host.Show();
+                uc.initControl("MS2", "1", 1, false, true);
+                uc.Find<ComboBox>("comboBox_SOG_Measurements").SelectedValue = (short)92;
+                uc.Find<Button>("buttonAdd").PerformClick();
+                Assert.Contains("מחיקת קבצים", closer.Captions);
+            }
+            Assert.Equal(0, db.Count("Measurements", "ID='MS2'"));
+        }
     }
 }
