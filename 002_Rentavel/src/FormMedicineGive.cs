@@ -278,7 +278,7 @@ namespace Rentavel
                     int.TryParse(((ComboBox)comboBox_Users_SecondGive).SelectedValue.ToString(), out UserSecondGive);
                 }
                 // A missing selection and an unparsable value both read as 0 and are rejected.
-                if (UserSecondGive == 0)
+                if (UserSecondGive == 0 || UserSecondGive == ClassPubVars.UserNum)
                 {
                     MessageBox.Show("לא בחרת משתמש שני להחתמה על תרופה בת סיכון ! נסה/י שוב.", "החתמה שניה", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button2, MessageBoxOptions.RtlReading);
                     comboBox_Users_SecondGive.Focus();

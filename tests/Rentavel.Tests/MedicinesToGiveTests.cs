@@ -90,6 +90,35 @@ namespace Rentavel.Tests
                 new SqlParameter("@h", earlier.Hour), new SqlParameter("@d", earlier.Date)));
         }
 
+        // T23: a high-risk dose is refused when its second signer is the user who gives it.
+        [Fact]
+        public void T23_HighRiskDose_IsNotSignedTwiceByTheGiver()
+        {
+            DateTime earlier = ClassPubVars.CDB.GetServerCurrentDatetime(ClassPubVars.ConnStr).AddHours(-1);
+            Admit("900000160", "MG10", earlier.Hour.ToString());
+            db.Scalar("IF NOT EXISTS (SELECT * FROM Users WHERE UserNum=140) INSERT INTO Users (UserNum, UserId, UserPass, UserType, UserStatus, UserFullName) VALUES (140, 'nurse140', '1', 3, 1, N'אחות')");
+            db.Scalar("IF NOT EXISTS (SELECT * FROM SOG_Medicines WHERE MedicineNum=9001) INSERT INTO SOG_Medicines (MedicineNum, MedicineName, AtRisk) VALUES (9001, N'הפרין', 1)");
+            db.Scalar("UPDATE Medicines SET MedicineKind=9001 WHERE ID='900000160'");
+            ClassPubVars.UserNum = 140;
+            using (FormTikRefoe tik = Open("900000160", "MG10"))
+            using (new ModalCloser(f =>
+            {
+                if (f is FormMedicineGive)
+                {
+                    f.Find<RadioButton>("radioButtonWasGiven").Checked = true;
+                    f.Find<ComboBox>("comboBox_Users_SecondGive").SelectedValue = 140;
+                    f.Find<Button>("buttonOK").PerformClick();
+                }
+                if (f.Visible) f.Close();
+            }))
+            {
+                UC_MedicinesToGive uc = tik.Find<UC_MedicinesToGive>("uC_MedicinesToGive1");
+                uc.Find<DateTimePicker>("dateTimePickerDay").Value = earlier.Date;
+                DoubleClickHour(uc.Find<DataGridView>("dataGridViewMedicinesToGive"), earlier.Hour);
+            }
+            Assert.Equal(0, db.Count("Medicines_Given", "ID='900000160'"));
+        }
+
         // E2: a recorded dose is cancelled from its cell, which shows the hour as due again.
         [Fact]
         public void E2_RecordedDose_IsCancelledFromItsCell()
