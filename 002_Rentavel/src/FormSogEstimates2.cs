@@ -40,7 +40,14 @@ namespace Rentavel
             // The path is shown before loading, so it stays visible even if the load throws.
             this.labelXmlFile.Text = s_path;
 
-            this.LoadTreeViewFromXmlFile(s_path, this.treeViewSogEstimates2);
+            try
+            {
+                this.LoadTreeViewFromXmlFile(s_path, this.treeViewSogEstimates2);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void LoadTreeViewFromXmlFile(string filename, TreeView trv)
