@@ -506,6 +506,11 @@ namespace Rentavel.Forms
             // saves as 0.
             byte.TryParse(labelPainValue.Text, out PainValue);
 
+            if (SogEstimate == 7)
+            {
+                label_InterventionProgramList.Text = ClassPubVars.SlimCLB.GetCheckedItesFromCheckListBox(checkedListBox_InterventionProgram, "Value", "");
+            }
+
             // The header row is written first so its returned EstimateNum can key the per-category
             // lines. On Add, this replaces the incoming number.
             EstimateNum = ClassPubVars.CDGS.AddUpTikEstimateLine(ClassPubVars.ConnStr, MyAction, ID, ADM_NUM, 
