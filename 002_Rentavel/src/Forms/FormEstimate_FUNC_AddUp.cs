@@ -169,9 +169,9 @@ namespace Rentavel.Forms
 		
 		void SaveEstimateFUNC(int EstimateNum,int RecNum,bool UpLine)
 		{
-			// A combo with no selection leaves its Dest_ field holding whatever value it had
-			// before, since these public fields keep their values between saves. A value that does
+			// A combo with no selection stores 0 in its Dest_ field. A value that does
 			// not parse as a short is stored as 0.
+			Dest_CodeEstimate = Dest_CodeEstimate_A = Dest_CodeEstimate_B = Dest_CodeEstimate_C = 0;
 			if (comboBox_SOG_Estimates.SelectedValue != null)
 				short.TryParse(comboBox_SOG_Estimates.SelectedValue.ToString(),out Dest_CodeEstimate);
             if (comboBox_SOG_Estimates_A.SelectedValue != null)
@@ -212,6 +212,8 @@ namespace Rentavel.Forms
 			short numEstimate=0;
             short.TryParse(comboBox_SOG_Estimates.SelectedValue.ToString(), out numEstimate);
             string SQLString = LoadSogEstimates("SOG_Estimates_FUNC_A", "CodeEstimate_A", "EstimateName_A",numEstimate,0,0);
+            comboBox_SOG_Estimates_B.DataSource = null;
+            comboBox_SOG_Estimates_C.DataSource = null;
             ClassPubVars.CDB.ComboFillQuery(CN,SQLString,"EstimateName_A","CodeEstimate_A",comboBox_SOG_Estimates_A,1);
 		}
 		
@@ -304,7 +306,7 @@ namespace Rentavel.Forms
 		void toolStripButtonNew_Click(object sender, EventArgs e)
 		{
             // The type list is rebuilt on every New so it reflects the current table.
-            ClassPubVars.CDB.ComboFillQuery(CN, "select * from SOG_Estimates_FUNC order by Code", "Name", "Code", comboBox_SOG_Estimates, 1);
+            ClassPubVars.CDB.ComboFillQuery(CN, GetEstimates_FuncForEstimateNum(EstimateNum), "Name", "Code", comboBox_SOG_Estimates, 1);
 			comboBox_SOG_Estimates.SelectedValue="0";
 			comboBox_SOG_Estimates_A.DataSource = null;
 			comboBox_SOG_Estimates_B.DataSource = null;
