@@ -367,9 +367,10 @@ namespace Rentavel
 
         private void dataGridView1_DoubleClick(object sender, EventArgs e)
         {
-            // A double click works the same as the edit button, even when that button is hidden
+            // A double click works the same as the edit button, but only when that button is shown
             // for the current user.
-            toolStripButton_PrescriptionEdit_Click(null, null);
+            if (toolStripButton_PrescriptionEdit.Available)
+                toolStripButton_PrescriptionEdit_Click(null, null);
         }
 
         

@@ -57,6 +57,18 @@ namespace Rentavel.Tests
                 Assert.Equal(802, db.Scalar("SELECT ProtocolNum FROM PrescriptionsPreparations WHERE PrescriptionNum=2"));
                 Assert.Equal(1, db.Count("PrescriptionsMedicinesLines", "PrescriptionNum=2"));
             }
+
+            // A user whose role hides the edit button opens no request by a double click.
+            ClassPubVars.UserType = 2;
+            using (FormPrescriptionsPreparations form = new FormPrescriptionsPreparations())
+            using (ModalCloser closer = new ModalCloser())
+            {
+                form.Show();
+                UC_Prescriptions open = form.Find<UC_Prescriptions>("uC_Prescriptions0");
+                open.dataGridView1.CurrentCell = open.dataGridView1.Rows[1].Cells["PatientName"];
+                FormsTestHelper.Raise(open.dataGridView1, "OnDoubleClick", System.EventArgs.Empty);
+                Assert.Empty(closer.Captions);
+            }
         }
 
         // U12: a line without dosage stops the start; once its dosage is typed in, the lines become cycles and the request moves to status 1, and the other tabs blink.
