@@ -208,7 +208,7 @@ namespace Rentavel.UserControls
 
         /// <summary>
         /// InterventionProgramList holds a comma-separated list of codes, which is used as is
-        /// inside IN (...). An empty field leaves the list box untouched.
+        /// inside IN (...). An empty field leaves the list box empty.
         /// </summary>
         private void LoadInterventionProgram(int EstimateNum)
         {
@@ -218,6 +218,11 @@ namespace Rentavel.UserControls
                 s = "SELECT RecNum, Code, Name FROM dbo.SOG_InterventionProgram WHERE (Code IN ("+s+"))";
                 ClassPubVars.CDB.ListBoxFill(CN,  s, "Name","Code",  listBox_InterventionProgramList);
 
+            }
+            else
+            {
+                listBox_InterventionProgramList.DataSource = null;
+                listBox_InterventionProgramList.Items.Clear();
             }
 
             listBox_InterventionProgramList.Dock = DockStyle.Fill;
