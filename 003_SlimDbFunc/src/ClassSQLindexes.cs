@@ -82,7 +82,7 @@ namespace SlimDbFunc
                     String SqlCmnd = "";
                     SqlCmnd = "SELECT * FROM Information_Schema.tables T " +
                          " LEFT JOIN sys.dm_db_index_physical_stats(DB_ID(), NULL, NULL, NULL, NULL) I ON I.object_id = OBJECT_ID(T.TABLE_NAME)" +
-                         " LEFT JOIN sys.indexes D ON D.object_id = OBJECT_ID(T.TABLE_NAME)" +
+                         " LEFT JOIN sys.indexes D ON D.object_id = OBJECT_ID(T.TABLE_NAME) AND D.index_id = I.index_id" +
                          " WHERE T.TABLE_TYPE = 'BASE TABLE' ";
                     if (avg_frag_percent > 0)
                         SqlCmnd += " AND I.avg_fragmentation_in_percent > @avg_frag_percent";
@@ -112,7 +112,7 @@ namespace SlimDbFunc
                         if (dr["TABLE_NAME"] != DBNull.Value)
                             SqlTableName = dr["TABLE_NAME"].ToString();
 
-                        if (AlterIndex(SqlTableName, AlterCommand))
+                        if (AlterIndex("[" + SqlTableName.Replace("]", "]]") + "]", AlterCommand))
                         {
                             count++;
                         }
