@@ -181,6 +181,7 @@ namespace SlimDbFunc
             InitializeComponent();
             ConStr = constr;
             SqlQuery = _SqlQuery;
+            SqlQueryInit = SqlQuery;
             SqlSelectFileds = _SqlSelectFileds;
             SqlCondition = _SqlCondition;
             SqlOrderFileds = _SqlOrderFileds;
@@ -253,9 +254,8 @@ namespace SlimDbFunc
             }
             else
             {
-                // With no filter, SqlQueryInit is restored. The second constructor sets it only
-                // when the three parts built the query, so after a passed-in query it keeps its
-                // empty default.
+                // With no filter, SqlQueryInit is restored. The second constructor sets it to the
+                // passed-in query, or to the query built from the three parts.
                 SqlQuery = SqlQueryInit;
             }
             labelRecs.Text = CG.LoadGrid(this, dataGridView1, CN, SqlQuery, FocusField, KeyField, AddVCol, EditMode, ShowTowColors).ToString();
