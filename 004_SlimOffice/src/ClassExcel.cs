@@ -94,10 +94,10 @@ namespace SlimOffice
             for (int i = 0; i < dGV.RowCount; i++)
             {
                 // Only checked rows are exported when printMarked is true and a "V" column exists.
-                // Without the "V" column every row is exported. A null "V" value throws here.
+                // Without the "V" column every row is exported. A null "V" value counts as unchecked.
                 if(printMarked)
                    if (dGV.Columns.Contains("V"))
-                      if (dGV.Rows[i].Cells["V"].Value.ToString()!="True")
+                      if (Convert.ToString(dGV.Rows[i].Cells["V"].Value)!="True")
                           continue;
 
                     // Restarts the sheet column for each exported row. rCnt advances only for rows
@@ -262,10 +262,9 @@ namespace SlimOffice
 
             // Get the used worksheets using the associated range
             oRng = oSheet.UsedRange;
-            // UsedRange can start below row 1 or right of column A. Rows.Count is its height, but
-            // the data loop indexes oRng by absolute row numbers, so the two agree only when the
-            // used range starts at A1.
-            int intRowMax = oRng.Rows.Count;
+            // UsedRange can start below row 1 or right of column A, so the last used row is its
+            // first row plus its height, and cells are read from the sheet by absolute position.
+            int intRowMax = oRng.Row + oRng.Rows.Count - 1;
 
 
             string str = "";
@@ -273,7 +272,7 @@ namespace SlimOffice
             string sColHeader = "";
             bool LastColToReadFound = false;
 
-            for (int intCol = 1; intCol <= oRng.Columns.Count; intCol++)
+            for (int intCol = 1; intCol <= oRng.Column + oRng.Columns.Count - 1; intCol++)
             {
                 if (LastColToReadFound == true) break;
 
@@ -329,9 +328,9 @@ namespace SlimOffice
                 for (int intCol = 1; intCol <= AllExcelData.Columns.Count; intCol++)
                 {
                     str = "";
-                    if (oRng.Cells[i, intCol].Value2 != null)
+                    if (oSheet.Cells[i, intCol].Value2 != null)
                     {
-                        str = oRng.Cells[i, intCol].Value2.ToString();                                 
+                        str = oSheet.Cells[i, intCol].Value2.ToString();
                     }
                     // All values are stored as strings, and null cells become "".
                     MyNewRow[intCol - 1 ] = str;
@@ -360,10 +359,14 @@ namespace SlimOffice
             Excel.Application excel = new Excel.Application();
             Excel.Workbook workbook = excel.Workbooks.Add(misValue);
             Excel._Worksheet worksheet = (Excel.Worksheet)workbook.Worksheets[1];
-            // The workbook and application are never closed or released. Setting the locals to
-            // null only drops the references, and Excel keeps running.
+            // The workbook is closed and Excel quits after saving, and the COM objects are released.
             workbook.SaveAs(FileToSave, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Excel.XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
             excel.WindowState = Excel.XlWindowState.xlMaximized;
+            workbook.Close(false, misValue, misValue);
+            excel.Quit();
+            releaseObject(worksheet);
+            releaseObject(workbook);
+            releaseObject(excel);
             workbook = null;
             excel = null;
 
@@ -439,11 +442,11 @@ namespace SlimOffice
             // Get the used worksheets using the associated range
             oRng = oSheet.UsedRange;
 
-            // ColToRead is a column letter such as "B". RowToRead is relative to UsedRange, not to
-            // the sheet.
-            if (oRng.Cells[RowToRead, ColToRead].Value2!=null)
+            // ColToRead is a column letter such as "B". The cell is read from the sheet by its
+            // absolute position, wherever UsedRange starts.
+            if (oSheet.Cells[RowToRead, ColToRead].Value2!=null)
             {
-                Res=oRng.Cells[RowToRead, ColToRead].Value2.ToString();
+                Res=oSheet.Cells[RowToRead, ColToRead].Value2.ToString();
 
             }
             oWB.Close(null, null, null); //not save
@@ -575,7 +578,7 @@ namespace SlimOffice
                 case 2002:
                 case 2003:
                     
-                    connection["Provider"] = "Microsoft.Jet.OLEDB.12.0";
+                    connection["Provider"] = "Microsoft.ACE.OLEDB.12.0";
                     connection["Extended Properties"] = "Excel 8.0";
                     connection["Data Source"] = MyExcelFile;
                     break;
@@ -586,7 +589,7 @@ namespace SlimOffice
                     // The trailing ";" in the value, combined with the ";" appended later,
                     // produces an empty ";;" segment.
                     connection["Provider"] = "Microsoft.ACE.OLEDB.12.0;";
-                    connection["Extended Properties"] = "Excel 12.0 XML;HDR=YES;IMEX=1";
+                    connection["Extended Properties"] = "\"Excel 12.0 XML;HDR=YES;IMEX=1\"";
                     connection["Data Source"] = MyExcelFile;
                     break;
             }

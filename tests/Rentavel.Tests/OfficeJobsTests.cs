@@ -161,6 +161,11 @@ namespace Rentavel.Tests
 
             Assert.Equal(new[] { "[ A ] קוד", "[ B ] תיאור" }, table.Columns.Cast<DataColumn>().Select(c => c.Caption));
             Assert.Equal(new[] { "101|שבר", "|כוויה" }, table.Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]));
+
+            // A sheet whose first column is empty keeps its columns in their places.
+            File.WriteAllText(file, "\tקוד\tתיאור\r\n\t101\tשבר\r\n");
+            table = new ClassExcel().ImportExcelLines(file, 1, 1, 2, "C");
+            Assert.Equal(new[] { "|101|שבר" }, table.Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1] + "|" + r[2]));
         }
 
         // O3: an empty workbook file.

@@ -331,6 +331,13 @@ namespace Microsoft.Office.Interop.Excel
 
         public Range Cells { get { return new Range(sheet, r1, c1, r2, c2, Kind.Cells); } }
 
+        /// <summary>
+        /// The number of the range's first row; Column, of its first column.
+        /// </summary>
+        public int Row { get { return r1; } }
+
+        public int Column { get { return c1; } }
+
         public Range Columns { get { return new Range(sheet, r1, c1, r2, c2, Kind.Columns); } }
 
         public Range Rows { get { return new Range(sheet, r1, c1, r2, c2, Kind.Rows); } }
