@@ -48,13 +48,12 @@ namespace SlimOffice
             object connectString = SqlConnection;
             object source = SqlQuery;
             object linkToSource = Microsoft.Office.Interop.Word.WdMailMergeDataSource.wdMergeInfoFromMSQueryDDE;
-            // The connection text is passed as the data source name. SqlQuery only gets as far as
-            // the unused local "source".
-            doc.MailMerge.OpenDataSource(SqlConnection, ref dataSource,
+            // The connection text and SqlQuery go in the Connection and SQLStatement slots.
+            doc.MailMerge.OpenDataSource("", ref dataSource,
                                 ref oFalse, ref oFalse, ref oTrue,
                                 ref oFalse, ref oMissing, ref oMissing,
                                 ref oFalse, ref oMissing, ref oMissing,
-                                ref oMissing, ref oMissing, ref oMissing,
+                                ref connectString, ref source, ref oMissing,
                                 ref oMissing, ref oMissing);
             doc.MailMerge.Destination = Microsoft.Office.Interop.Word.WdMailMergeDestination.wdSendToNewDocument;
             // Passing false for Pause lets the merge run through without stopping on errors.
@@ -320,7 +319,10 @@ namespace SlimOffice
                 {
                     // Enforcement uses lockPass, so the same password is needed to remove this
                     // protection later.
-                    doc.Protect(newProtection, ref noResetFormat, ref passObj,
+                    if (doc.ProtectionType != Microsoft.Office.Interop.Word.WdProtectionType.wdNoProtection)
+                        doc.Unprotect(ref passObj);
+                    if (newProtection != Microsoft.Office.Interop.Word.WdProtectionType.wdNoProtection)
+                        doc.Protect(newProtection, ref noResetFormat, ref passObj,
                                                         ref useIRM, ref enforce);
                 }
                 // The save always runs, even when no protection was applied.

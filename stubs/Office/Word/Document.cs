@@ -307,6 +307,15 @@ namespace Microsoft.Office.Interop.Word
             if (after != null) root.InsertBefore(p, after);
             else root.AppendChild(p);
         }
+
+        /// <summary>
+        /// Removes the protection of the document. The password is not checked.
+        /// </summary>
+        public void Unprotect(ref object Password)
+        {
+            object missing = null;
+            Protect(WdProtectionType.wdNoProtection, ref missing, ref Password, ref missing, ref missing);
+        }
         #endregion Protection - end
 
         #region Text - start
