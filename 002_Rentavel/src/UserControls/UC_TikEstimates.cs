@@ -1116,8 +1116,10 @@ namespace Rentavel.UserControls
 
         private void dataGridViewTikEstimates_DoubleClick(object sender, EventArgs e)
         {
-            // A double click on the list goes through the same gate as the update button.
-            toolStripButton_Add_Click(null, null); 
+            // A double click on the list goes through the same gate as the update button, and only
+            // for a user who may edit.
+            if (AllowEdit)
+                toolStripButton_Add_Click(null, null); 
         }
 
         private void toolStripButton1_Click(object sender, EventArgs e)
