@@ -21,7 +21,7 @@ using static Rentavel.Tests.FormsTestHelper;
 namespace Rentavel.Tests
 {
     /// <summary>
-    /// The Office jobs O1 to O7 of 004_SlimOffice and the Word documents of ClassOffice, run
+    /// The Office jobs O1 to O7 of SlimOffice and the Word documents of ClassOffice, run
     /// through the Office stand-ins; each test checks the files the job leaves.
     /// </summary>
     [Collection("WinForms")]
