@@ -179,7 +179,7 @@ namespace Rentavel
             // Offers only users with UserStatus 1 and UserType 3. A SelectedValue of -1 leaves
             // nothing chosen, so a second signer must be picked explicitly.
             CDB.ComboFillQuery(CN, "select * from Users Where UserStatus=1 And UserType=3 order by UserFullName asc", "UserFullName", "UserNum", comboBox_Users_SecondGive, 0);
-            ((ComboBox)comboBox_Users_SecondGive).SelectedValue = -1;
+            comboBox_Users_SecondGive.SelectedValue = -1;
 
             bool bAtRisk = false;
             System.Data.DataRow dr = CDB.GetOneDataRowByCondition(CN, "Medicines", "ADM_NU ='" + SqlText(TikRefoeNum) + "' And ID ='" + SqlText(IdNum) + "' And NumInFile=" + NumInFile, "");
@@ -273,9 +273,9 @@ namespace Rentavel
             if(comboBox_Users_SecondGive.Visible)
             {
                 int UserSecondGive = 0;
-                if (((ComboBox)comboBox_Users_SecondGive).SelectedValue != null)
+                if (comboBox_Users_SecondGive.SelectedValue != null)
                 {
-                    int.TryParse(((ComboBox)comboBox_Users_SecondGive).SelectedValue.ToString(), out UserSecondGive);
+                    int.TryParse(comboBox_Users_SecondGive.SelectedValue.ToString(), out UserSecondGive);
                 }
                 // A missing selection and an unparsable value both read as 0 and are rejected.
                 if (UserSecondGive == 0 || UserSecondGive == ClassPubVars.UserNum)

@@ -40,7 +40,7 @@ namespace SlimDbFunc
                     SqlCmnd += " CREATE " + IndexType + " Index " + IndexName + " On " + TableName + "";
                     SqlCmnd = SqlCmnd + " " + ColumnsList;
                     SCmd = new SqlCommand(SqlCmnd, Conn);
-                    SCmd.Parameters.AddWithValue("@IndexName", (object)IndexName ?? "");
+                    SCmd.Parameters.AddWithValue("@IndexName", IndexName ?? "");
                     SCmd.ExecuteNonQuery();
                 }
                 Result = 1;
@@ -93,7 +93,7 @@ namespace SlimDbFunc
                     if (avg_frag_percent > 0)
                         command.Parameters.AddWithValue("@avg_frag_percent", avg_frag_percent);
                     if (TableName != "")
-                        command.Parameters.AddWithValue("@TableName", (object)TableName ?? "");
+                        command.Parameters.AddWithValue("@TableName", TableName ?? "");
                 }
 
                 SqlDataReader dr = command.ExecuteReader();

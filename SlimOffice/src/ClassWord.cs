@@ -59,7 +59,7 @@ namespace SlimOffice
             // Passing false for Pause lets the merge run through without stopping on errors.
             doc.MailMerge.Execute(ref oFalse);
             Microsoft.Office.Interop.Word.Document mainDocument = doc;
-            o = (object)DocToSave;
+            o = DocToSave;
             // mainDocument refers to the opened template, so DocToSave receives the main document
             // and not the merged output.
             mainDocument.SaveAs(ref o, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing,
@@ -228,7 +228,7 @@ namespace SlimOffice
             // Fields are replaced before the save, so DocToSave receives plain text where the
             // fields used to be. The source file stays as it was unless both paths are the same.
             ReplaceMergeField(mailMergeWordApplication, mailMerge, mailMergeFieldName, mailMergeFieldDesiredValue);
-            object path = DocToSave as object;            
+            object path = DocToSave;            
             mailMergeWordDocument.SaveAs(ref path, ref oMissing, ref oMissing, ref oMissing,
                             ref oMissing, ref oMissing, ref oMissing, ref oMissing,
                             ref oMissing, ref oMissing, ref oMissing, ref oMissing,
