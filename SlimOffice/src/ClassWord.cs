@@ -47,7 +47,6 @@ namespace SlimOffice
             object dataSource = Microsoft.Office.Interop.Word.WdOpenFormat.wdOpenFormatAuto;
             object connectString = SqlConnection;
             object source = SqlQuery;
-            object linkToSource = Microsoft.Office.Interop.Word.WdMailMergeDataSource.wdMergeInfoFromMSQueryDDE;
             // The connection text and SqlQuery go in the Connection and SQLStatement slots.
             doc.MailMerge.OpenDataSource("", ref dataSource,
                                 ref oFalse, ref oFalse, ref oTrue,
@@ -58,17 +57,16 @@ namespace SlimOffice
             doc.MailMerge.Destination = Microsoft.Office.Interop.Word.WdMailMergeDestination.wdSendToNewDocument;
             // Passing false for Pause lets the merge run through without stopping on errors.
             doc.MailMerge.Execute(ref oFalse);
-            Microsoft.Office.Interop.Word.Document mainDocument = doc;
             o = DocToSave;
-            // mainDocument refers to the opened template, so DocToSave receives the main document
-            // and not the merged output.
-            mainDocument.SaveAs(ref o, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing,
+            // doc is the opened template, so DocToSave receives the main document and not the
+            // merged output.
+            doc.SaveAs(ref o, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing,
                     ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing,
                     ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing);
 
             doc.Close(ref oFalse, ref oMissing, ref oMissing);
             // Quitting without saving discards the merged new document that Execute created.
-            wordApplication.Application.Quit(ref oFalse, ref oMissing, ref oMissing);
+            wordApplication.Quit(ref oFalse, ref oMissing, ref oMissing);
 
         }
         public void MailMergeWordFile(String workingDir, String OdcFile, String WordTemplateFile, String SqlConn, String MyTable, String SelectFields,String WherStr, String OrderStr, String KeyField, String DocToSave)

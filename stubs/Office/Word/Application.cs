@@ -5,15 +5,7 @@ using System.Collections.Generic;
 namespace Microsoft.Office.Interop.Word
 {
     #region Application - start
-    /// <summary>
-    /// Gives Application its Application property (a member may not bear its own class's name).
-    /// </summary>
-    public class _Application
-    {
-        public Application Application { get { return (Application)this; } }
-    }
-
-    public class Application : _Application
+    public class Application
     {
         private Documents documents;
         private Selection selection;
