@@ -506,9 +506,9 @@ namespace Rentavel
             {
                 cn.Open();
                 PreperationNumber = Convert.ToInt32(new SqlCommand("SELECT ISNULL(MAX(Last_PreperationNumber),0)+1 FROM Settings", cn).ExecuteScalar());
-                SqlCommand num = new SqlCommand("UPDATE Settings SET Last_PreperationNumber=@Num", cn);
-                num.Parameters.AddWithValue("@Num", PreperationNumber);
-                num.ExecuteNonQuery();
+                SqlCommand updateLast = new SqlCommand("UPDATE Settings SET Last_PreperationNumber=@Num", cn);
+                updateLast.Parameters.AddWithValue("@Num", PreperationNumber);
+                updateLast.ExecuteNonQuery();
             }
             foreach (System.Data.DataRow r in dt.Rows)
             {

@@ -832,7 +832,7 @@ namespace Rentavel
             if (!CWF.CheckIfFormIsOpened(this, frmSearchFiles))
             {
                 frmSearchFiles = new FormSearchFiles("OpenTik", "Search");
-                CWF.FormStyle1(frmSearchFiles, this);
+                CWF.MakeMaximizedMdiChild(frmSearchFiles, this);
             }
             frmSearchFiles.Show();
             Cursor.Current = Cursors.Default;
@@ -845,7 +845,7 @@ namespace Rentavel
             Cursor.Current = Cursors.WaitCursor;
 
             FormBdikot frmBdiKot = new FormBdikot();
-            CWF.FormStyle1(frmBdiKot, this);
+            CWF.MakeMaximizedMdiChild(frmBdiKot, this);
             frmBdiKot.Show();
         }
         #endregion buttonLabTests_Click - end
@@ -1013,7 +1013,7 @@ namespace Rentavel
             if (!CWF.CheckIfFormIsOpened(this, frmMedicinesToApprove))
             {
                 frmMedicinesToApprove = new FormMedicinesStoped("", "", false,"", " And (dbo.Medicines.Status =1) AND (dbo.Medicines.StepNum =1)", "", "מרשמי תרופות שיש לאשר להם מתן");
-                CWF.FormStyle1(frmMedicinesToApprove, this);
+                CWF.MakeMaximizedMdiChild(frmMedicinesToApprove, this);
             }
             frmMedicinesToApprove.Show();
             // DoChecks runs right after the window opens, so the count on the button shows the
@@ -1060,7 +1060,7 @@ namespace Rentavel
             if (!CWF.CheckIfFormIsOpened(this, frmMedicineToGiveToAll))
             {
                 frmMedicineToGiveToAll = new FormMedicinesToGiveToAll();
-                CWF.FormStyle1(frmMedicineToGiveToAll, this);
+                CWF.MakeMaximizedMdiChild(frmMedicineToGiveToAll, this);
             }
             frmMedicineToGiveToAll.Show();
             Cursor.Current = Cursors.Default;
@@ -1074,7 +1074,7 @@ namespace Rentavel
             if (!CWF.CheckIfFormIsOpened(this, frmIndexFiles))
             {
                 frmIndexFiles = new FormSearchFiles("OpenTik", "Filter");
-                CWF.FormStyle1(frmIndexFiles, this);
+                CWF.MakeMaximizedMdiChild(frmIndexFiles, this);
             }
             frmIndexFiles.Show();
             Cursor.Current = Cursors.Default;
@@ -1167,7 +1167,7 @@ namespace Rentavel
             if (!CWF.CheckIfFormIsOpened(this, frmPrescriptionsPreparations))
             {
                 frmPrescriptionsPreparations = new FormPrescriptionsPreparations();
-                CWF.FormStyle1(frmPrescriptionsPreparations, this);
+                CWF.MakeMaximizedMdiChild(frmPrescriptionsPreparations, this);
             }
             frmPrescriptionsPreparations.Show();
             Cursor.Current = Cursors.Default;
@@ -1201,7 +1201,7 @@ namespace Rentavel
             if (!CWF.CheckIfFormIsOpened(this, frmReports))
             {
                 frmReports = new FormReports();
-                CWF.FormStyle1(frmReports, this);
+                CWF.MakeMaximizedMdiChild(frmReports, this);
             }
             frmReports.Show();
             Cursor.Current = Cursors.Default;
@@ -1270,7 +1270,7 @@ namespace Rentavel
             if (!CWF.CheckIfFormIsOpened(this, frmMedicinesStopedToApprove))
             {
                 frmMedicinesStopedToApprove = new FormMedicinesStoped("", "", false, "", " And (dbo.Medicines.Status = 2) AND (dbo.Medicines.StepNum = 3) And (dbo.Medicines.MedicineStoped_NurseApproved Is Null) ", "", "מרשמי תרופות שהופסקו שיש לאשר ");
-                CWF.FormStyle1(frmMedicinesStopedToApprove, this);
+                CWF.MakeMaximizedMdiChild(frmMedicinesStopedToApprove, this);
             }
             frmMedicinesStopedToApprove.Show();
             // DoChecks runs right away so the approval buttons reflect the current state without
@@ -1789,7 +1789,7 @@ namespace Rentavel
             if (!CWF.CheckIfFormIsOpened(this, formPatientsFoodMenus))
             {
                 formPatientsFoodMenus = new FormPatientsFoodMenus();
-                CWF.FormStyle1(formPatientsFoodMenus, this);
+                CWF.MakeMaximizedMdiChild(formPatientsFoodMenus, this);
             }
             formPatientsFoodMenus.Show();
             Cursor.Current = Cursors.Default;

@@ -252,10 +252,10 @@ namespace Rentavel
                             case 2:
                             //---Stopped
                             case 3:
-                                if(groupBoxMain.Visible) CDB.LockFieldsInContainer(groupBoxMain, false);
-                                CDB.LockFieldsInContainer(groupBoxRemarks, false);
-                                CDB.LockFieldsInContainer(groupBoxMedicineStatus, false);
-                                CDB.LockFieldsInContainer(groupBoxGivingPeriod, false);
+                                if(groupBoxMain.Visible) CDB.EnableFieldsInContainer(groupBoxMain, false);
+                                CDB.EnableFieldsInContainer(groupBoxRemarks, false);
+                                CDB.EnableFieldsInContainer(groupBoxMedicineStatus, false);
+                                CDB.EnableFieldsInContainer(groupBoxGivingPeriod, false);
                                 // During giving (step 2), the status label is painted red to show
                                 // that changing status is the one edit left.
                                 if(StepNum == 2)
@@ -661,13 +661,13 @@ namespace Rentavel
             // Shift+F11 reopens every locked container for editing.
             if (e.Shift && e.KeyCode == Keys.F11)
             {
-                if (groupBoxMain.Visible) CDB.LockFieldsInContainer(groupBoxMain, true);
-                CDB.LockFieldsInContainer(groupBoxRemarks, true);
-                CDB.LockFieldsInContainer(groupBoxMedicineStatus, true);
-                CDB.LockFieldsInContainer(groupBoxGivingPeriod, true);
-                CDB.LockFieldsInContainer(panelMedicineGive, true);
-                CDB.LockFieldsInContainer(groupBoxHoursToGive, true);
-                CDB.LockFieldsInContainer(groupBoxDaysInWeekToGive, true);
+                if (groupBoxMain.Visible) CDB.EnableFieldsInContainer(groupBoxMain, true);
+                CDB.EnableFieldsInContainer(groupBoxRemarks, true);
+                CDB.EnableFieldsInContainer(groupBoxMedicineStatus, true);
+                CDB.EnableFieldsInContainer(groupBoxGivingPeriod, true);
+                CDB.EnableFieldsInContainer(panelMedicineGive, true);
+                CDB.EnableFieldsInContainer(groupBoxHoursToGive, true);
+                CDB.EnableFieldsInContainer(groupBoxDaysInWeekToGive, true);
                 // The containers themselves, which the constructor may have disabled.
                 groupBoxMain.Enabled = true;
                 groupBoxDocHoraa.Enabled = true;

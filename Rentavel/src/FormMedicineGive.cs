@@ -304,11 +304,11 @@ namespace Rentavel
             FullTimeGiven = dateTimePicker_FullTimeGiven.Value;
 
             // The time is checked against the database server's clock, not the workstation's.
-            System.DateTime ServerAutmathetaTime = ClassPubVars.CDB.GetServerCurrentDatetime(ClassPubVars.ConnStr);
+            System.DateTime ServerCurrentTime = ClassPubVars.CDB.GetServerCurrentDatetime(ClassPubVars.ConnStr);
             // A dose cannot be recorded at a time later than the server's current time.
-            if (FullTimeGiven > ServerAutmathetaTime)
+            if (FullTimeGiven > ServerCurrentTime)
             {
-                MessageBox.Show("לא ניתן לתת תרופה זו מעבר ל :  " + ServerAutmathetaTime.ToString(), "אי מתן תרופה", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button2, MessageBoxOptions.RtlReading);
+                MessageBox.Show("לא ניתן לתת תרופה זו מעבר ל :  " + ServerCurrentTime.ToString(), "אי מתן תרופה", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button2, MessageBoxOptions.RtlReading);
                 return;
             }
             // Time limit for dosing - 12 hours

@@ -341,7 +341,7 @@ namespace Rentavel
             dataRepeater_Reciepient.Dock = DockStyle.Fill;
         }
 
-        void GetDocWords_Receptions2(string ID, string TIK)
+        void GetDocWords_ReceptionsOnReleaseTab(string ID, string TIK)
         {
             FillTikDocReports(ID, TIK, "SOG_REPORT", "DOC_REPORT");
 

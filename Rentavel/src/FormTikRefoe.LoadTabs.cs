@@ -67,7 +67,7 @@ namespace Rentavel
                EnableFieldsToEdit = false;
             }
 
-            CDB.LockFieldsInContainer(groupBoxPatientCurrentDetails, EnableFieldsToEdit);
+            CDB.EnableFieldsInContainer(groupBoxPatientCurrentDetails, EnableFieldsToEdit);
             button_Isulations.Enabled = EnableFieldsToEdit;
             button_Medicines_Sensitive.Enabled = EnableFieldsToEdit;
             toolStripButton3.Enabled = EnableFieldsToEdit;
@@ -98,7 +98,7 @@ namespace Rentavel
 
             if (ClassPubVars.UserType != 0 && ClassPubVars.UserType != 1 && ClassPubVars.UserType != 3)
             {
-                CDB.LockFieldsInContainer(groupBoxPatientCurrentDetails, false);
+                CDB.EnableFieldsInContainer(groupBoxPatientCurrentDetails, false);
             }
         }
 
@@ -208,7 +208,7 @@ namespace Rentavel
                 numericUpDown_Release.Visible = true;
             }
             ClassDbFields.ChangeControlsTitleInContainer(panelPatientRelease);
-            GetDocWords_Receptions2(ID, ADM_NU);
+            GetDocWords_ReceptionsOnReleaseTab(ID, ADM_NU);
             GetDocWords_Releases(ID, ADM_NU);
         }
 
@@ -502,13 +502,13 @@ namespace Rentavel
                 buttonBdikaAdd.Visible = true;
             }
 
-            CDB.LockFieldsInContainer(panelFisio, EnablePhisio);
-            CDB.LockFieldsInContainer(panelRepoi_Isok, EnableRepoi_Isok);
-            CDB.LockFieldsInContainer(panelSocial, EnableSocial);
-            CDB.LockFieldsInContainer(groupBoxSocialStatus, EnableSocial);
-            CDB.LockFieldsInContainer(tabPageTzona, EnableTzona);
-            CDB.LockFieldsInContainer(uC_TikMedicinesNutrition, EnableTzona);
-            CDB.LockFieldsInContainer(panelDocHoraot, EnableDocInstruct);
+            CDB.EnableFieldsInContainer(panelFisio, EnablePhisio);
+            CDB.EnableFieldsInContainer(panelRepoi_Isok, EnableRepoi_Isok);
+            CDB.EnableFieldsInContainer(panelSocial, EnableSocial);
+            CDB.EnableFieldsInContainer(groupBoxSocialStatus, EnableSocial);
+            CDB.EnableFieldsInContainer(tabPageTzona, EnableTzona);
+            CDB.EnableFieldsInContainer(uC_TikMedicinesNutrition, EnableTzona);
+            CDB.EnableFieldsInContainer(panelDocHoraot, EnableDocInstruct);
             buttonReleasePatient.Enabled = EnableDocInstruct;
             buttonPrintDocHoraot.Enabled = true;
             buttonFisioDocView.Enabled = true;

@@ -228,8 +228,8 @@ namespace Rentavel
         /// </summary>
         public void LockSurgery()
         {
-            CDB.LockFieldsInContainer(this.tabPageSurgery, false);
-            CDB.LockFieldsInContainer(this.tabPageSurgeryDismiss, false);
+            CDB.EnableFieldsInContainer(this.tabPageSurgery, false);
+            CDB.EnableFieldsInContainer(this.tabPageSurgeryDismiss, false);
             buttonMakeSurgeryReport.Enabled = true;
             buttonMakeSurgeryDismiss.Enabled = true;
         }
@@ -561,11 +561,11 @@ namespace Rentavel
             MyForm.ShowDialog();
             if (MyForm.DialogResult == DialogResult.OK)
             {
-                String Chanches = "";
+                String ChosenText = "";
                 // The chosen text replaces any selection at the caret and ends with a line break,
                 // so repeated picks go on separate lines.
-                Chanches = MyForm.DestNameVal + "\r\n";
-                this.textBoxRem.SelectedText = Chanches;
+                ChosenText = MyForm.DestNameVal + "\r\n";
+                this.textBoxRem.SelectedText = ChosenText;
                 this.textBoxRem.Focus();
             }
         }

@@ -53,7 +53,7 @@ namespace Rentavel
             }
             labelID.Text = _ID;
             labelADM_NU.Text = _ADM_NU;
-            CDB.LockFieldsInContainer(panelNutrition, _MyAction != "View");
+            CDB.EnableFieldsInContainer(panelNutrition, _MyAction != "View");
             buttonSave.Enabled = _MyAction != "View";
         }
         #endregion initControl - end

@@ -690,7 +690,7 @@ namespace SlimDbFunc
         /// Locks (editable = false) or frees the direct children of container through Enabled;
         /// labels stay as they are. A nested panel is switched as a whole.
         /// </summary>
-        public void LockFieldsInContainer(Control container, bool editable)
+        public void EnableFieldsInContainer(Control container, bool editable)
         {
             WalkControls(container, false, c =>
             {

@@ -27,8 +27,8 @@ namespace SlimGraphics
 
             if (File.Exists(path))
             {
-                FileStream MemoryS = File.OpenRead(path);
-                MemoryS.Position = 0;
+                FileStream ImageFileStream = File.OpenRead(path);
+                ImageFileStream.Position = 0;
 
                 //set the background image of the MDI client area
                 foreach(Control c in MyFrm.Controls)
@@ -36,8 +36,8 @@ namespace SlimGraphics
                     if (c is MdiClient)
                     {
                         // Image.FromStream needs its stream to stay open for as long as the image
-                        // is used, so MemoryS is left open here.
-                        c.BackgroundImage = Image.FromStream(MemoryS);
+                        // is used, so ImageFileStream is left open here.
+                        c.BackgroundImage = Image.FromStream(ImageFileStream);
                         break;
                     }
                 }

@@ -13,20 +13,20 @@ namespace SlimOffice
         /// </summary>
         public Microsoft.Office.Interop.Word.Document NewDocumentFromTemplate (string MyTemplate,string MyDocPath,string MyPassword)
         {
-            object Unknowable = System.Reflection.Missing.Value;
+            object oMissing = System.Reflection.Missing.Value;
             object True = true;
             object False = false;
             Microsoft.Office.Interop.Word.Application WordObject = new Microsoft.Office.Interop.Word.Application();
             Microsoft.Office.Interop.Word.Document NewDocument = new Microsoft.Office.Interop.Word.Document();
             WordObject.Visible = true;
             object INPUT_FILENAME = MyTemplate;
-            NewDocument = WordObject.Documents.Add(ref INPUT_FILENAME, ref Unknowable, ref Unknowable, ref Unknowable);
+            NewDocument = WordObject.Documents.Add(ref INPUT_FILENAME, ref oMissing, ref oMissing, ref oMissing);
             object FILE_NAME = MyDocPath;
             object PASSWORD_DOC = MyPassword;
             // The fourth SaveAs argument is the password needed to open the saved file.
-            NewDocument.SaveAs(ref FILE_NAME, ref Unknowable, ref Unknowable,
-            ref PASSWORD_DOC, ref Unknowable, ref Unknowable, ref Unknowable, ref Unknowable, ref Unknowable, ref Unknowable,
-            ref Unknowable, ref Unknowable, ref Unknowable, ref Unknowable, ref Unknowable, ref Unknowable);
+            NewDocument.SaveAs(ref FILE_NAME, ref oMissing, ref oMissing,
+            ref PASSWORD_DOC, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing,
+            ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing);
             // The returned document is still open in a visible Word instance, and the caller owns
             // closing it and quitting Word.
             return NewDocument;
@@ -101,13 +101,13 @@ namespace SlimOffice
             oDoc.Select();
             string oMailMergeSourcePath = OdcFile;
             object SqlConnString = SqlConn;
-            object SqlDataTable = str_query;
+            object SqlStatement = str_query;
             // Word opens the ODC file path itself. The connection string and query go in the
             // Connection and SQLStatement slots.
             oDoc.MailMerge.OpenDataSource(oMailMergeSourcePath, ref dataSource,
                                 ref oFalse, ref oMissing, ref oTrue, ref oFalse,
                                 ref oMissing, ref oMissing, ref oMissing, ref oMissing,
-                                ref oMissing, ref SqlConnString, ref SqlDataTable,
+                                ref oMissing, ref SqlConnString, ref SqlStatement,
                                 ref oMissing, ref oMissing, ref oMissing);
 
             oDoc.MailMerge.Destination = Microsoft.Office.Interop.Word.WdMailMergeDestination.wdSendToNewDocument;

@@ -218,7 +218,7 @@ namespace SlimScanning
                 if (radioButtonWIA.Checked)
                 {
                     Scanner wia = new Scanner(comboBoxType.Text);
-                    wia.Scan2(DestScannedFile);
+                    wia.ScanToFile(DestScannedFile);
                 }
                 // TWAIN starts out disabled, so this branch runs only if the radio button is
                 // enabled somewhere else.

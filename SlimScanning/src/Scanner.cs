@@ -15,18 +15,18 @@ namespace SlimScanning
             FileFormat = fileFormat;
         }
 
-        #region Scan2 - start
+        #region ScanToFile - start
         /// <summary>
         /// Acquires one page from the WIA scanner in the format (tif, jpg, bmp or png) and saves it
         /// to destFile, a full path with its extension.
         /// </summary>
-        public void Scan2(string destFile)
+        public void ScanToFile(string destFile)
         {
             CommonDialog dialog = new CommonDialog();
             ImageFile image = dialog.ShowAcquireImage(WiaDeviceType.ScannerDeviceType, FormatID: GetFormatID(FileFormat));
             image.SaveFile(destFile);
         }
-        #endregion Scan2 - end
+        #endregion ScanToFile - end
 
         #region GetFormatID - start
         /// <summary>

@@ -91,15 +91,15 @@ namespace SlimWinForms
         }
         #endregion CheckIfFormIsOpened - end
 
-        #region FormStyle1 - start
+        #region MakeMaximizedMdiChild - start
         /// <summary>
         /// Makes the form a maximized MDI child of the parent. The caller shows it.
         /// </summary>
-        public void FormStyle1(Form child, Form mdiParent)
+        public void MakeMaximizedMdiChild(Form child, Form mdiParent)
         {
             child.MdiParent = mdiParent;
             child.WindowState = FormWindowState.Maximized;
         }
-        #endregion FormStyle1 - end
+        #endregion MakeMaximizedMdiChild - end
     }
 }
