@@ -432,15 +432,11 @@ namespace SlimOffice
             Excel.Application oApp = new Excel.Application();
             Excel.Workbook oWB;
             Excel._Worksheet oSheet;
-            Excel.Range oRng;
 
             // Open the desired .xls file
             oWB = oApp.Workbooks.Open(ExcelFile, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
             oSheet = oWB.Sheets[SheetNum];
 
-
-            // Get the used worksheets using the associated range
-            oRng = oSheet.UsedRange;
 
             // ColToRead is a column letter such as "B". The cell is read from the sheet by its
             // absolute position, wherever UsedRange starts.
