@@ -135,19 +135,32 @@ namespace Rentavel.Tests
             }
         }
 
-        // U2: the details of a chosen estimate show its total score.
+        // U2: the details of a chosen estimate show its total score; printing all prints each
+        // estimate with its own lines and keeps the chosen one.
         [Fact]
         public void EstimateDetails_ShowTheTotalScore()
         {
-            AddEstimate("EC0000003", 5, 14, DateTime.Today.AddHours(1));
-            AddEstimate("EC0000003", 4, 2, DateTime.Today.AddHours(2));
+            int norton = AddEstimate("EC0000003", 5, 14, DateTime.Today.AddHours(1));
+            int must = AddEstimate("EC0000003", 4, 2, DateTime.Today.AddHours(2));
+            db.Scalar("INSERT INTO TikEstimates_NORTON (ID,ADM_NU,EstimateNum,LineNum,MainCode,CodeValue) VALUES ('EC0000003','A1'," + norton + ",1,1,4),('EC0000003','A1'," + norton + ",2,2,4)");
+            db.Scalar("INSERT INTO TikEstimates_MUST (ID,ADM_NU,EstimateNum,LineNum,MainCode,CodeValue) VALUES ('EC0000003','A1'," + must + ",1,1,2)");
             UC_TikEstimates uc = new UC_TikEstimates();
+            System.Collections.Generic.List<int> printedLines = new System.Collections.Generic.List<int>();
             using (Form host = Host(uc))
+            using (new ModalCloser(f =>
+            {
+                printedLines.Add(uc.Find<DataGridView>("dataGridView_TikEstimate").Rows.Count);
+                f.Close();
+            }))
             {
                 uc.initControl("EC0000003", "בדיקה", "A1", "", false, true);
                 DataGridView grid = uc.Find<DataGridView>("dataGridViewTikEstimates");
                 Assert.Equal("2", uc.Find<Label>("labelPainValue").Text);
                 grid.CurrentCell = grid.Rows[1].Cells["CreateDateTime"];
+                Assert.Equal("14", uc.Find<Label>("labelPainValue").Text);
+
+                uc.Field<ToolStripMenuItem>("אומדניםמפורטיםToolStripMenuItem").PerformClick();
+                Assert.Equal(new[] { 1, 2 }, printedLines.OrderBy(n => n));
                 Assert.Equal("14", uc.Find<Label>("labelPainValue").Text);
             }
         }

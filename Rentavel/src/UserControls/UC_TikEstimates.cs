@@ -778,16 +778,18 @@ namespace Rentavel.UserControls
             if (CurrentEstimateNum != 0) s += " And (TikEstimates.EstimateNum=" + CurrentEstimateNum + ")";
 
 
-            // CN carries the open reader for the whole loop. Lookups inside the loop use CN2 and
-            // CN3, because a SqlConnection without multiple active result sets allows only one
+            // CN3 carries the open reader for the whole loop. Lookups inside the loop use CN and
+            // CN2, because a SqlConnection without multiple active result sets allows only one
             // open reader at a time.
-            if (CN.State == ConnectionState.Closed) CN.Open();
-            SqlCommand cmd = new SqlCommand(s, CN);
+            if (CN3.State == ConnectionState.Closed) CN3.Open();
+            SqlCommand cmd = new SqlCommand(s, CN3);
             cmd.Parameters.AddWithValue("@ID", id ?? "");
             cmd.Parameters.AddWithValue("@ADM_NU", adm_num ?? "");
             SqlDataReader dr = cmd.ExecuteReader();
             string SelectedRowTitle = "";
             string ImportantInf = "";
+            int SelectedRowIndex = -1;
+            if (dataGridViewTikEstimates.CurrentRow != null) SelectedRowIndex = dataGridViewTikEstimates.CurrentRow.Index;
 
 
             if (dr.HasRows)
@@ -860,7 +862,7 @@ namespace Rentavel.UserControls
                     switch (SogEstimate)
                     {
                         case 2: // VAS
-                            VasDetails = GetVasDetails(CN3, EstimateNum, Code_PainLocation, Code_PainNature, Regularity, Code_PainRegularity);
+                            VasDetails = GetVasDetails(CN, EstimateNum, Code_PainLocation, Code_PainNature, Regularity, Code_PainRegularity);
                             break;
                         default:
                             break;
@@ -903,6 +905,17 @@ namespace Rentavel.UserControls
                     ImportantInf += RemTitle + " : " + Rem;
                    
 
+                    // When all are printed, the row is made current in the list, so the detail grid
+                    // holds this assessment's own lines.
+                    if (CurrentEstimateNum == 0)
+                    {
+                        foreach (DataGridViewRow row in dataGridViewTikEstimates.Rows)
+                        {
+                            if (row.Cells["EstimateNum"].Value.ToString() == EstimateNum.ToString())
+                                dataGridViewTikEstimates.CurrentCell = row.Cells["CreateDateTime"];
+                        }
+                    }
+
                     // Landscape is switched on only for this call and turned off again, so other
                     // prints that share CG keep portrait.
                     ClassPubVars.CG.PrintLandscape = true;
@@ -910,10 +923,11 @@ namespace Rentavel.UserControls
                     ClassPubVars.CG.PrintLandscape = false;
                 }
             }
-            // CN is closed after the loop, so each print call opens it again when it is found
-            // closed.
+            // CN3 is closed after the loop, so each print call opens it again when it is found
+            // closed. The row that was current before printing all is made current again.
             dr.Close();
-            CN.Close(); 
+            CN3.Close(); 
+            if (CurrentEstimateNum == 0 && SelectedRowIndex >= 0) dataGridViewTikEstimates.CurrentCell = dataGridViewTikEstimates.Rows[SelectedRowIndex].Cells["CreateDateTime"];
 
         }
 
