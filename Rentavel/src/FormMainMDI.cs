@@ -965,6 +965,7 @@ namespace Rentavel
             if (ClassPubVars.UserType == 0 || ClassPubVars.UserType == 3)
             {
                 buttonMedicinesToApprove.Visible = true;
+                button_MedicinesStopedToApprove.Visible = true;
                 int MedsCout = 0;
                 MedsCout = ClassPubVars.CDGS.GetMedicinesToApprove();
                 buttonMedicinesToApprove.Text = "מרשמים לאשר (" + MedsCout + ")";

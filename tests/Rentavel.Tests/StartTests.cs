@@ -60,8 +60,9 @@ namespace Rentavel.Tests
             return Application.OpenForms.OfType<FormMainMDI>().SingleOrDefault();
         }
 
-        // The login refuses a wrong password and opens the main window for the right one; a forced
-        // logout (the user no longer logged in on this computer) closes it and shows the login again.
+        // The login refuses a wrong password and opens the main window for the right one, where an
+        // administrator gets both approval buttons; a forced logout (the user no longer logged in
+        // on this computer) closes it and shows the login again.
         [Fact]
         public void Login_WrongThenRight_ThenForcedLogoutShowsTheLoginAgain()
         {
@@ -78,6 +79,9 @@ namespace Rentavel.Tests
                 Assert.False(splash.Visible);
                 Assert.Equal(user, ClassPubVars.UserNum);
                 Assert.True(LoggedIn(user));
+                MainWindow().GetType().GetMethod("DoChecks", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(MainWindow(), null);
+                Assert.True(MainWindow().Find<Button>("buttonMedicinesToApprove").Visible);
+                Assert.True(MainWindow().Find<Button>("button_MedicinesStopedToApprove").Visible);
 
                 db.Scalar("UPDATE UsersLoged SET IsLoged=0 WHERE UserNum=" + user);
                 Until(() => MainWindow() == null);
