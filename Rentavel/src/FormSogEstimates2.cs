@@ -72,9 +72,9 @@ namespace Rentavel
             TreeNode new_tree_node;
             foreach(XmlNode child_xml_node in xml_node.ChildNodes)
             {
-                // Value is null for element nodes, so only text, comment and similar nodes get a
-                // label; elements show as blank entries that hold their children.
-                new_tree_node = parent_nodes.Add(child_xml_node.Value);
+                // Value is null for element nodes, so an element is labelled with its name and
+                // text, comment and similar nodes with their value.
+                new_tree_node = parent_nodes.Add(child_xml_node.Value ?? child_xml_node.Name);
                 if(child_xml_node.HasChildNodes)
                 {
                     this.AddTreeViewChildNodes(new_tree_node.Nodes, child_xml_node);

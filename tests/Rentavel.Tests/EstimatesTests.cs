@@ -135,5 +135,20 @@ namespace Rentavel.Tests
             }
             return null;
         }
+
+        // The XML viewer names each element in the tree and shows its text under it.
+        [Fact]
+        public void XmlViewer_ShowsTheElementNamesAndTheirText()
+        {
+            string xml = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName() + ".xml");
+            System.IO.File.WriteAllText(xml, "<Estimates><Estimate>VAS</Estimate></Estimates>");
+            using (FormSogEstimates2 f = new FormSogEstimates2())
+            {
+                TreeView tree = f.Find<TreeView>("treeViewSogEstimates2");
+                f.GetType().GetMethod("LoadTreeViewFromXmlFile", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(f, new object[] { xml, tree });
+                Assert.Equal("Estimate", tree.Nodes[0].Text);
+                Assert.Equal("VAS", tree.Nodes[0].Nodes[0].Text);
+            }
+        }
     }
 }
