@@ -389,11 +389,11 @@ namespace Rentavel
             DA_REPORT_SIKOM.Fill(DT_REPORT_SIKOM);
             
             if (textBoxSikomWords.DataBindings.Count > 0) textBoxSikomWords.DataBindings.Clear();
-            textBoxSikomWords.DataBindings.Add("Text", DT_REPORT, "DOC_WORDS");
+            textBoxSikomWords.DataBindings.Add("Text", DT_REPORT_SIKOM, "DOC_WORDS");
             if (labelSikomName.DataBindings.Count > 0) labelSikomName.DataBindings.Clear();
-            labelSikomName.DataBindings.Add("Text", DT_REPORT, "REPORT_TYPE.NAME");
+            labelSikomName.DataBindings.Add("Text", DT_REPORT_SIKOM, "REPORT_TYPE.NAME");
             if (labelSikomCode.DataBindings.Count > 0) labelSikomCode.DataBindings.Clear();
-            labelSikomCode.DataBindings.Add("Text", DT_REPORT, "REPORT_TYPE.CODE");
+            labelSikomCode.DataBindings.Add("Text", DT_REPORT_SIKOM, "REPORT_TYPE.CODE");
 
             dataRepeater_Shihror.DataSource = DT_REPORT_SIKOM;
             dataRepeater_Shihror.Dock = DockStyle.Fill;
