@@ -89,7 +89,7 @@ namespace SlimGraphics
             pdfd.Close();
             
             // success is reached only when the load, draw and save steps all finish without
-            // throwing, so a failed conversion shows no message.
+            // throwing. A failed conversion leaves its exception in e.Error.
             success = true;
         }
 
@@ -99,6 +99,8 @@ namespace SlimGraphics
             // showing a MessageBox here is allowed.
             if (success)
                 MessageBox.Show("The converion ended successfully.", "Done", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            else if (e.Error != null)
+                MessageBox.Show(e.Error.Message, "StartConvert()", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         /// <summary>

@@ -6,6 +6,7 @@ using Xunit;
 
 namespace Rentavel.Tests
 {
+    [Collection("WinForms")]
     public class ClassImagesTests
     {
         [Fact]
@@ -31,6 +32,26 @@ namespace Rentavel.Tests
             Assert.StartsWith("%PDF", text);
             Assert.Single(Regex.Matches(text, @"/Type\s*/Page\b"));
             Assert.Matches(@"/Subtype\s*/Image", text);
+
+            // In the background, a source that is missing ends with an error box, not silence.
+            ClassImages images = new ClassImages();
+            System.Threading.SynchronizationContext previous = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new System.Windows.Forms.WindowsFormsSynchronizationContext());
+            try
+            {
+                using (System.Windows.Forms.Form f = new System.Windows.Forms.Form())
+                using (ModalCloser closer = new ModalCloser())
+                {
+                    images.ChangeFormBackgroundImage(f, "");
+                    images.StartConvert(Path.Combine(dir, "missing.png"), Path.Combine(dir, "missing.pdf"));
+                    FormsTestHelper.Until(() => closer.Captions.Count > 0);
+                    Assert.Equal(new[] { "StartConvert()" }, closer.Captions);
+                }
+            }
+            finally
+            {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(previous);
+            }
         }
     }
 }
