@@ -13,7 +13,8 @@ namespace Rentavel.Tests
             this.db = db;
         }
 
-        // R1: a protocol is added with the next number, then updated through the key in Tag.
+        // R1: a protocol is added with the next number, then updated through the key in Tag; its
+        // medicines button lists the protocol's lines.
         [Fact]
         public void Protocol_IsAddedThenUpdatedByTheKeyInTag()
         {
@@ -34,6 +35,11 @@ namespace Rentavel.Tests
                 TextBox name = up.Find<TextBox>("textBoxProtocolName");
                 Assert.Equal("פרוטוקול כאב", name.Text);
                 name.Text = "פרוטוקול כאב חריף";
+                db.Scalar("INSERT INTO SOG_MidicinesInProtocols (ProtocolNum, NumInProtocol, MedicineNum) VALUES (" + next + ", 1, 1)");
+                int lines = -1;
+                using (new ModalCloser(f => { lines = f.Find<DataGridView>("dataGridView1").Rows.Count; f.Close(); }))
+                    up.Find<Button>("buttonMidicinesInProtocol").PerformClick();
+                Assert.Equal(1, lines);
                 up.Find<Button>("buttonOK").PerformClick();
             }
             Assert.Equal("פרוטוקול כאב חריף", db.Scalar("SELECT ProtocolName FROM SOG_MedicinesProtocols WHERE ProtocolNum=" + next));
